@@ -5,16 +5,16 @@ namespace UniversalDDLParser
 	{
 		private class DFA25 : DFA
 		{
-			private const string DFA25_eotS = "";
+			private const string DFA25_eotS = "\u0003\uFFFF\u0001\u0005\u0002\uFFFF";
 			private const string DFA25_eofS = "\u0006\uFFFF";
-			private const string DFA25_minS = "";
-			private const string DFA25_maxS = "";
-			private const string DFA25_acceptS = "";
+			private const string DFA25_minS = "\u0002\u002E\u0001\uFFFF\u0001\u0030\u0002\uFFFF";
+			private const string DFA25_maxS = "\u0002\u0039\u0001\uFFFF\u0001\u0039\u0002\uFFFF";
+			private const string DFA25_acceptS = "\u0002\uFFFF\u0001\u0001\u0001\uFFFF\u0001\u0001\u0001\u0002";
 			private const string DFA25_specialS = "\u0006\uFFFF}>";
 
 			private static readonly string[] DFA25_transitionS = {
-				"",
-				"",
+				"\u0001\u0002\u0001\uFFFF\n\u0001",
+				"\u0001\u0003\u0001\uFFFF\n\u0001",
 				"",
 				"\n\u0004",
 				"",
@@ -57,16 +57,16 @@ namespace UniversalDDLParser
 
 		private class DFA32 : DFA
 		{
-			private const string DFA32_eotS = "";
+			private const string DFA32_eotS = "\u0001\uFFFF\u0001\u0003\u0002\uFFFF\u0001\u0005\u0002\uFFFF";
 			private const string DFA32_eofS = "\u0007\uFFFF";
-			private const string DFA32_minS = "";
-			private const string DFA32_maxS = "";
-			private const string DFA32_acceptS = "";
+			private const string DFA32_minS = "\u0002\u002E\u0002\uFFFF\u0001\u0030\u0002\uFFFF";
+			private const string DFA32_maxS = "\u0002\u0039\u0002\uFFFF\u0001\u0039\u0002\uFFFF";
+			private const string DFA32_acceptS = "\u0002\uFFFF\u0001\u0003\u0001\u0004\u0001\uFFFF\u0001\u0002\u0001\u0001";
 			private const string DFA32_specialS = "\u0007\uFFFF}>";
 
 			private static readonly string[] DFA32_transitionS = {
-				"",
-				"",
+				"\u0001\u0002\u0001\uFFFF\n\u0001",
+				"\u0001\u0004\u0001\uFFFF\n\u0001",
 				"",
 				"",
 				"\n\u0006",
@@ -110,25 +110,25 @@ namespace UniversalDDLParser
 
 		private class DFA37 : DFA
 		{
-			private const string DFA37_eotS = "";
+			private const string DFA37_eotS = "\u0001\uFFFF\u0001\u0005\u0005\uFFFF\u0001\u0003\u0001\u0009\u0001\uFFFF\u0001\u0003";
 			private const string DFA37_eofS = "\u000B\uFFFF";
-			private const string DFA37_minS = "";
-			private const string DFA37_maxS = "";
-			private const string DFA37_acceptS = "";
-			private const string DFA37_specialS = "";
+			private const string DFA37_minS = "\u0001\u0000\u0001\u0027\u0001\u0000\u0004\uFFFF\u0002\u0000\u0001\uFFFF\u0001\u0000";
+			private const string DFA37_maxS = "\u0001\uFFFF\u0001\u0027\u0001\uFFFF\u0004\uFFFF\u0002\uFFFF\u0001\uFFFF\u0001\uFFFF";
+			private const string DFA37_acceptS = "\u0003\uFFFF\u0001\u0004\u0001\u0002\u0001\u0005\u0001\u0001\u0002\uFFFF\u0001\u0003\u0001\uFFFF";
+			private const string DFA37_specialS = "\u0001\u0000\u0001\uFFFF\u0001\u0001\u0004\uFFFF\u0001\u0002\u0001\u0003\u0001\uFFFF\u0001\u0004}>";
 
 			private static readonly string[] DFA37_transitionS = {
-				"",
+				"\u0027\u0003\u0001\u0001\u0034\u0003\u0001\u0002\uFFA3\u0003",
 				"\u0001\u0004",
+				"\u0027\u0003\u0001\u0007\u0034\u0003\u0001\u0006\uFFA3\u0003",
 				"",
 				"",
 				"",
 				"",
+				"\u0027\u0009\u0001\u0008\uFFD8\u0009",
+				"\u0027\u0003\u0001\n\uFFD8\u0003",
 				"",
-				"",
-				"",
-				"",
-				"",
+				"\u0027\u0009\u0001\u0008\uFFD8\u0009",
 			};
 
 			private static readonly short[] DFA37_eot = DFA.UnpackEncodedString(DFA37_eotS);
@@ -245,25 +245,25 @@ namespace UniversalDDLParser
 
 		private class DFA38 : DFA
 		{
-			private const string DFA38_eotS = "";
+			private const string DFA38_eotS = "\u0001\uFFFF\u0001\u0005\u0005\uFFFF\u0001\u0003\u0001\u0009\u0001\uFFFF\u0001\u0003";
 			private const string DFA38_eofS = "\u000B\uFFFF";
-			private const string DFA38_minS = "";
-			private const string DFA38_maxS = "";
-			private const string DFA38_acceptS = "";
-			private const string DFA38_specialS = "";
+			private const string DFA38_minS = "\u0001\u0000\u0001\u0022\u0001\u0000\u0004\uFFFF\u0002\u0000\u0001\uFFFF\u0001\u0000";
+			private const string DFA38_maxS = "\u0001\uFFFF\u0001\u0022\u0001\uFFFF\u0004\uFFFF\u0002\uFFFF\u0001\uFFFF\u0001\uFFFF";
+			private const string DFA38_acceptS = "\u0003\uFFFF\u0001\u0004\u0001\u0002\u0001\u0005\u0001\u0001\u0002\uFFFF\u0001\u0003\u0001\uFFFF";
+			private const string DFA38_specialS = "\u0001\u0000\u0001\uFFFF\u0001\u0001\u0004\uFFFF\u0001\u0002\u0001\u0003\u0001\uFFFF\u0001\u0004}>";
 
 			private static readonly string[] DFA38_transitionS = {
-				"",
+				"\u0022\u0003\u0001\u0001\u0039\u0003\u0001\u0002\uFFA3\u0003",
 				"\u0001\u0004",
+				"\u0022\u0003\u0001\u0007\u0039\u0003\u0001\u0006\uFFA3\u0003",
 				"",
 				"",
 				"",
 				"",
+				"\u0022\u0009\u0001\u0008\uFFDD\u0009",
+				"\u0022\u0003\u0001\n\uFFDD\u0003",
 				"",
-				"",
-				"",
-				"",
-				"",
+				"\u0022\u0009\u0001\u0008\uFFDD\u0009",
 			};
 
 			private static readonly short[] DFA38_eot = DFA.UnpackEncodedString(DFA38_eotS);

@@ -515,7 +515,7 @@ public partial class DDLLexer : Lexer {
             // exception propagates to the caller.
             int _type = ABS;
     		// Keyword tokens always go on the default channel, so the parser sees them.
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mB_(); 
@@ -534,7 +534,7 @@ public partial class DDLLexer : Lexer {
     private void mACCESSIBLE_SYM()
     {
             int _type = ACCESSIBLE_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	// Repeated helper calls such as the two mC_ calls each consume a separate character. They
     	// are not interchangeable with a single call.
@@ -562,7 +562,7 @@ public partial class DDLLexer : Lexer {
     private void mACOS()
     {
             int _type = ACOS;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mC_(); 
@@ -582,7 +582,7 @@ public partial class DDLLexer : Lexer {
     private void mACTION()
     {
             int _type = ACTION;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mC_(); 
@@ -604,7 +604,7 @@ public partial class DDLLexer : Lexer {
     private void mADD_SYM()
     {
             int _type = ADD_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mD_(); 
@@ -623,7 +623,7 @@ public partial class DDLLexer : Lexer {
     private void mADDDATE()
     {
             int _type = ADDDATE;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mD_(); 
@@ -646,7 +646,7 @@ public partial class DDLLexer : Lexer {
     private void mADDTIME()
     {
             int _type = ADDTIME;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mD_(); 
@@ -669,7 +669,7 @@ public partial class DDLLexer : Lexer {
     private void mAES_DECRYPT()
     {
             int _type = AES_DECRYPT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mE_(); 
@@ -699,7 +699,7 @@ public partial class DDLLexer : Lexer {
     private void mAES_ENCRYPT()
     {
             int _type = AES_ENCRYPT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mE_(); 
@@ -728,7 +728,7 @@ public partial class DDLLexer : Lexer {
     private void mAFTER_SYM()
     {
             int _type = AFTER_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mF_(); 
@@ -749,7 +749,7 @@ public partial class DDLLexer : Lexer {
     private void mAGAINST()
     {
             int _type = AGAINST;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mG_(); 
@@ -772,7 +772,7 @@ public partial class DDLLexer : Lexer {
     private void mAGGREGATE_SYM()
     {
             int _type = AGGREGATE_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mG_(); 
@@ -797,7 +797,7 @@ public partial class DDLLexer : Lexer {
     private void mALGORITHM_SYM()
     {
             int _type = ALGORITHM_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mL_(); 
@@ -822,7 +822,7 @@ public partial class DDLLexer : Lexer {
     private void mALL()
     {
             int _type = ALL;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mL_(); 
@@ -841,7 +841,7 @@ public partial class DDLLexer : Lexer {
     private void mALTER()
     {
             int _type = ALTER;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mL_(); 
@@ -862,7 +862,7 @@ public partial class DDLLexer : Lexer {
     private void mANALYZE_SYM()
     {
             int _type = ANALYZE_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mN_(); 
@@ -885,7 +885,7 @@ public partial class DDLLexer : Lexer {
     private void mANY()
     {
             int _type = ANY;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mN_(); 
@@ -904,7 +904,7 @@ public partial class DDLLexer : Lexer {
     private void mARMSCII8()
     {
             int _type = ARMSCII8;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mR_(); 
@@ -927,7 +927,7 @@ public partial class DDLLexer : Lexer {
     private void mAS_SYM()
     {
             int _type = AS_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mS_(); 
@@ -945,7 +945,7 @@ public partial class DDLLexer : Lexer {
     private void mASC()
     {
             int _type = ASC;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mS_(); 
@@ -964,7 +964,7 @@ public partial class DDLLexer : Lexer {
     private void mASCII_SYM()
     {
             int _type = ASCII_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mS_(); 
@@ -985,7 +985,7 @@ public partial class DDLLexer : Lexer {
     private void mASENSITIVE_SYM()
     {
             int _type = ASENSITIVE_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mS_(); 
@@ -1011,7 +1011,7 @@ public partial class DDLLexer : Lexer {
     private void mASIN()
     {
             int _type = ASIN;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mS_(); 
@@ -1031,7 +1031,7 @@ public partial class DDLLexer : Lexer {
     private void mAT_SYM()
     {
             int _type = AT_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mT_(); 
@@ -1049,7 +1049,7 @@ public partial class DDLLexer : Lexer {
     private void mATAN()
     {
             int _type = ATAN;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mT_(); 
@@ -1069,7 +1069,7 @@ public partial class DDLLexer : Lexer {
     private void mATAN2()
     {
             int _type = ATAN2;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mT_(); 
@@ -1089,7 +1089,7 @@ public partial class DDLLexer : Lexer {
     private void mAUTHORS_SYM()
     {
             int _type = AUTHORS_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mU_(); 
@@ -1112,7 +1112,7 @@ public partial class DDLLexer : Lexer {
     private void mAUTO_INCREMENT()
     {
             int _type = AUTO_INCREMENT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mU_(); 
@@ -1144,7 +1144,7 @@ public partial class DDLLexer : Lexer {
     private void mAUTOEXTEND_SIZE_SYM()
     {
             int _type = AUTOEXTEND_SIZE_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mU_(); 
@@ -1178,7 +1178,7 @@ public partial class DDLLexer : Lexer {
     private void mAVG()
     {
             int _type = AVG;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mV_(); 
@@ -1197,7 +1197,7 @@ public partial class DDLLexer : Lexer {
     private void mAVG_ROW_LENGTH()
     {
             int _type = AVG_ROW_LENGTH;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mA_(); 
     	mV_(); 
@@ -1229,7 +1229,7 @@ public partial class DDLLexer : Lexer {
     private void mBACKUP_SYM()
     {
             int _type = BACKUP_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mA_(); 
@@ -1251,7 +1251,7 @@ public partial class DDLLexer : Lexer {
     private void mBEFORE_SYM()
     {
             int _type = BEFORE_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mE_(); 
@@ -1273,7 +1273,7 @@ public partial class DDLLexer : Lexer {
     private void mBEGIN_SYM()
     {
             int _type = BEGIN_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mE_(); 
@@ -1294,7 +1294,7 @@ public partial class DDLLexer : Lexer {
     private void mBENCHMARK()
     {
             int _type = BENCHMARK;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mE_(); 
@@ -1319,7 +1319,7 @@ public partial class DDLLexer : Lexer {
     private void mBETWEEN()
     {
             int _type = BETWEEN;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mE_(); 
@@ -1342,7 +1342,7 @@ public partial class DDLLexer : Lexer {
     private void mBIG5()
     {
             int _type = BIG5;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mI_(); 
@@ -1361,7 +1361,7 @@ public partial class DDLLexer : Lexer {
     private void mBIGINT()
     {
             int _type = BIGINT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mI_(); 
@@ -1383,7 +1383,7 @@ public partial class DDLLexer : Lexer {
     private void mBIN()
     {
             int _type = BIN;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mI_(); 
@@ -1402,7 +1402,7 @@ public partial class DDLLexer : Lexer {
     private void mBINARY()
     {
             int _type = BINARY;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mI_(); 
@@ -1424,7 +1424,7 @@ public partial class DDLLexer : Lexer {
     private void mBINLOG_SYM()
     {
             int _type = BINLOG_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mI_(); 
@@ -1446,7 +1446,7 @@ public partial class DDLLexer : Lexer {
     private void mBIT_AND()
     {
             int _type = BIT_AND;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mI_(); 
@@ -1471,7 +1471,7 @@ public partial class DDLLexer : Lexer {
     private void mBIT_LENGTH()
     {
             int _type = BIT_LENGTH;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mI_(); 
@@ -1497,7 +1497,7 @@ public partial class DDLLexer : Lexer {
     private void mBIT_OR()
     {
             int _type = BIT_OR;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mI_(); 
@@ -1522,7 +1522,7 @@ public partial class DDLLexer : Lexer {
             // mBIT_LENGTH consumes the same first three characters, so which rule is tried depends
             // on the caller's prediction.
             int _type = BIT_SYM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
 
     	mB_(); 
     	mI_(); 

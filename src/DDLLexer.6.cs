@@ -13,7 +13,7 @@ namespace UniversalDDLParser
 			// copied into the shared state. If any match throws, the copy never runs and the state
 			// is left as it was.
 			int _type = LATIN1_GENERAL_CS;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11387:2: ( L_ A_ T_ I_ N_ '1_' G_ E_ N_ E_ R_ A_ L_ '_' C_ S_ )
 			// DDL.g3:11387:4: L_ A_ T_ I_ N_ '1_' G_ E_ N_ E_ R_ A_ L_ '_' C_ S_
 			{
@@ -72,7 +72,7 @@ namespace UniversalDDLParser
 			// and does not look further, so the choice between the two is made before this method
 			// is called.
 			int _type = LATIN1;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11393:2: ( L_ A_ T_ I_ N_ '1' )
 			// DDL.g3:11393:4: L_ A_ T_ I_ N_ '1'
 			{
@@ -103,7 +103,7 @@ namespace UniversalDDLParser
 			// Same pattern as LATIN1, differing only in the final digit. The same holds for LATIN5
 			// and LATIN7.
 			int _type = LATIN2;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11399:2: ( L_ A_ T_ I_ N_ '2' )
 			// DDL.g3:11399:4: L_ A_ T_ I_ N_ '2'
 			{
@@ -130,7 +130,7 @@ namespace UniversalDDLParser
 		private void mLATIN5() 
 		{
 			int _type = LATIN5;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11405:2: ( L_ A_ T_ I_ N_ '5' )
 			// DDL.g3:11405:4: L_ A_ T_ I_ N_ '5'
 			{
@@ -157,7 +157,7 @@ namespace UniversalDDLParser
 		private void mLATIN7() 
 		{
 			int _type = LATIN7;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11411:2: ( L_ A_ T_ I_ N_ '7' )
 			// DDL.g3:11411:4: L_ A_ T_ I_ N_ '7'
 			{
@@ -184,7 +184,7 @@ namespace UniversalDDLParser
 		private void mLEADING() 
 		{
 			int _type = LEADING;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11417:2: ( L_ E_ A_ D_ I_ N_ G_ )
 			// DDL.g3:11417:4: L_ E_ A_ D_ I_ N_ G_
 			{
@@ -216,7 +216,7 @@ namespace UniversalDDLParser
 			// LEAVE is a prefix of LEAVES. This method stops after five characters and never
 			// checks whether an S follows.
 			int _type = LEAVE_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11423:2: ( L_ E_ A_ V_ E_ )
 			// DDL.g3:11423:4: L_ E_ A_ V_ E_
 			{
@@ -243,7 +243,7 @@ namespace UniversalDDLParser
 		{
 			// The longer form of LEAVE. The choice between the two forms is not made here.
 			int _type = LEAVES;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11429:2: ( L_ E_ A_ V_ E_ S_ )
 			// DDL.g3:11429:4: L_ E_ A_ V_ E_ S_
 			{
@@ -271,7 +271,7 @@ namespace UniversalDDLParser
 		private void mLEFT() 
 		{
 			int _type = LEFT;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11435:2: ( L_ E_ F_ T_ )
 			// DDL.g3:11435:4: L_ E_ F_ T_
 			{
@@ -295,7 +295,7 @@ namespace UniversalDDLParser
 		private void mLENGTH() 
 		{
 			int _type = LENGTH;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11441:2: ( L_ E_ N_ G_ T_ H_ | O_ C_ T_ E_ T_ '_' L_ E_ N_ G_ T_ H_ )
 			int alt6 = 2;
 			// Only the first character is inspected because the two spellings start with different
@@ -382,7 +382,7 @@ namespace UniversalDDLParser
 		private void mLESS_SYM() 
 		{
 			int _type = LESS_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11448:2: ( L_ E_ S_ S_ )
 			// DDL.g3:11448:4: L_ E_ S_ S_
 			{
@@ -408,7 +408,7 @@ namespace UniversalDDLParser
 		private void mLEVEL_SYM() 
 		{
 			int _type = LEVEL_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11454:2: ( L_ E_ V_ E_ L_ )
 			// DDL.g3:11454:4: L_ E_ V_ E_ L_
 			{
@@ -434,7 +434,7 @@ namespace UniversalDDLParser
 		private void mLIKE_SYM() 
 		{
 			int _type = LIKE_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11460:2: ( L_ I_ K_ E_ )
 			// DDL.g3:11460:4: L_ I_ K_ E_
 			{
@@ -458,7 +458,7 @@ namespace UniversalDDLParser
 		private void mLIMIT() 
 		{
 			int _type = LIMIT;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11466:2: ( L_ I_ M_ I_ T_ )
 			// DDL.g3:11466:4: L_ I_ M_ I_ T_
 			{
@@ -484,7 +484,7 @@ namespace UniversalDDLParser
 		private void mLINEAR_SYM() 
 		{
 			int _type = LINEAR_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11472:2: ( L_ I_ N_ E_ A_ R_ )
 			// DDL.g3:11472:4: L_ I_ N_ E_ A_ R_
 			{
@@ -512,7 +512,7 @@ namespace UniversalDDLParser
 		private void mLINES() 
 		{
 			int _type = LINES;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11478:2: ( L_ I_ N_ E_ S_ )
 			// DDL.g3:11478:4: L_ I_ N_ E_ S_
 			{
@@ -538,7 +538,7 @@ namespace UniversalDDLParser
 		private void mLINESTRING_SYM() 
 		{
 			int _type = LINESTRING_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11484:2: ( L_ I_ N_ E_ S_ T_ R_ I_ N_ G_ )
 			// DDL.g3:11484:4: L_ I_ N_ E_ S_ T_ R_ I_ N_ G_
 			{
@@ -574,7 +574,7 @@ namespace UniversalDDLParser
 		private void mLIST_SYM() 
 		{
 			int _type = LIST_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11490:2: ( L_ I_ S_ T_ )
 			// DDL.g3:11490:4: L_ I_ S_ T_
 			{
@@ -600,7 +600,7 @@ namespace UniversalDDLParser
 			// A two-character keyword. It is also the start of other words, so this method alone
 			// does not ensure the input ends after LN.
 			int _type = LN;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11496:2: ( L_ N_ )
 			// DDL.g3:11496:4: L_ N_
 			{
@@ -622,7 +622,7 @@ namespace UniversalDDLParser
 			// LOAD is a prefix of LOAD_FILE, and LOCK of LOCKS. Each method matches only its own
 			// exact length.
 			int _type = LOAD;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11502:2: ( L_ O_ A_ D_ )
 			// DDL.g3:11502:4: L_ O_ A_ D_
 			{
@@ -646,7 +646,7 @@ namespace UniversalDDLParser
 		private void mLOAD_FILE() 
 		{
 			int _type = LOAD_FILE;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11508:2: ( L_ O_ A_ D_ '_' F_ I_ L_ E_ )
 			// DDL.g3:11508:4: L_ O_ A_ D_ '_' F_ I_ L_ E_
 			{
@@ -681,7 +681,7 @@ namespace UniversalDDLParser
 		private void mLOCAL_SYM() 
 		{
 			int _type = LOCAL_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11514:2: ( L_ O_ C_ A_ L_ )
 			// DDL.g3:11514:4: L_ O_ C_ A_ L_
 			{
@@ -707,7 +707,7 @@ namespace UniversalDDLParser
 		private void mLOCATE() 
 		{
 			int _type = LOCATE;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11520:2: ( L_ O_ C_ A_ T_ E_ | P_ O_ S_ I_ T_ I_ O_ N_ )
 			int alt7 = 2;
 			// Same single-character decision as LENGTH: 'L'/'l' selects LOCATE and 'P'/'p' selects
@@ -782,7 +782,7 @@ namespace UniversalDDLParser
 		private void mLOCK() 
 		{
 			int _type = LOCK;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11527:2: ( L_ O_ C_ K_ )
 			// DDL.g3:11527:4: L_ O_ C_ K_
 			{
@@ -806,7 +806,7 @@ namespace UniversalDDLParser
 		private void mLOCKS_SYM() 
 		{
 			int _type = LOCKS_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11533:2: ( L_ O_ C_ K_ S_ )
 			// DDL.g3:11533:4: L_ O_ C_ K_ S_
 			{
@@ -834,7 +834,7 @@ namespace UniversalDDLParser
 			// LOG is a prefix of LOG10, LOG2, LOGFILE, LOGS and LOGGING. None of those
 			// alternatives is checked here.
 			int _type = LOG;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11539:2: ( L_ O_ G_ )
 			// DDL.g3:11539:4: L_ O_ G_
 			{
@@ -856,7 +856,7 @@ namespace UniversalDDLParser
 		private void mLOG10() 
 		{
 			int _type = LOG10;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11545:2: ( L_ O_ G_ '10' )
 			// DDL.g3:11545:4: L_ O_ G_ '10'
 			{
@@ -881,7 +881,7 @@ namespace UniversalDDLParser
 		private void mLOG2() 
 		{
 			int _type = LOG2;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11551:2: ( L_ O_ G_ '2' )
 			// DDL.g3:11551:4: L_ O_ G_ '2'
 			{
@@ -906,7 +906,7 @@ namespace UniversalDDLParser
 		private void mLOGFILE_SYM() 
 		{
 			int _type = LOGFILE_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11558:2: ( L_ O_ G_ F_ I_ L_ E_ )
 			// DDL.g3:11558:4: L_ O_ G_ F_ I_ L_ E_
 			{
@@ -936,7 +936,7 @@ namespace UniversalDDLParser
 		private void mLOGS_SYM() 
 		{
 			int _type = LOGS_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11564:2: ( L_ O_ G_ S_ )
 			// DDL.g3:11564:4: L_ O_ G_ S_
 			{
@@ -960,7 +960,7 @@ namespace UniversalDDLParser
 		private void mLOGGING() 
 		{
 			int _type = LOGGING;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11570:2: ( L_ O_ G_ G_ I_ N_ G_ )
 			// DDL.g3:11570:4: L_ O_ G_ G_ I_ N_ G_
 			{
@@ -992,7 +992,7 @@ namespace UniversalDDLParser
 		{
 			// LONG is a prefix of LONGBLOB and LONGTEXT; only four characters are matched here.
 			int _type = LONG_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11576:2: ( L_ O_ N_ G_ )
 			// DDL.g3:11576:4: L_ O_ N_ G_
 			{
@@ -1016,7 +1016,7 @@ namespace UniversalDDLParser
 		private void mLONGBLOB() 
 		{
 			int _type = LONGBLOB;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11582:2: ( L_ O_ N_ G_ B_ L_ O_ B_ )
 			// DDL.g3:11582:4: L_ O_ N_ G_ B_ L_ O_ B_
 			{
@@ -1048,7 +1048,7 @@ namespace UniversalDDLParser
 		private void mLONGTEXT() 
 		{
 			int _type = LONGTEXT;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11588:2: ( L_ O_ N_ G_ T_ E_ X_ T_ )
 			// DDL.g3:11588:4: L_ O_ N_ G_ T_ E_ X_ T_
 			{
@@ -1080,7 +1080,7 @@ namespace UniversalDDLParser
 		private void mLOOP_SYM() 
 		{
 			int _type = LOOP_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11594:2: ( L_ O_ O_ P_ )
 			// DDL.g3:11594:4: L_ O_ O_ P_
 			{
@@ -1105,7 +1105,7 @@ namespace UniversalDDLParser
 		private void mLOW_PRIORITY() 
 		{
 			int _type = LOW_PRIORITY;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11600:2: ( L_ O_ W_ '_' P_ R_ I_ O_ R_ I_ T_ Y_ )
 			// DDL.g3:11600:4: L_ O_ W_ '_' P_ R_ I_ O_ R_ I_ T_ Y_
 			{
@@ -1146,7 +1146,7 @@ namespace UniversalDDLParser
 		private void mLOWER() 
 		{
 			int _type = LOWER;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11606:2: ( L_ O_ W_ E_ R_ | L_ C_ A_ S_ E_ )
 			int alt8 = 2;
 			// Both spellings start with L, so one character cannot decide between them. The second
@@ -1227,7 +1227,7 @@ namespace UniversalDDLParser
 		private void mLPAD() 
 		{
 			int _type = LPAD;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11613:2: ( L_ P_ A_ D_ )
 			// DDL.g3:11613:4: L_ P_ A_ D_
 			{
@@ -1251,7 +1251,7 @@ namespace UniversalDDLParser
 		private void mLTRIM() 
 		{
 			int _type = LTRIM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11619:2: ( L_ T_ R_ I_ M_ )
 			// DDL.g3:11619:4: L_ T_ R_ I_ M_
 			{
@@ -1278,7 +1278,7 @@ namespace UniversalDDLParser
 		{
 			// The C fragment is called twice for the doubled letter in this spelling.
 			int _type = MACCE;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11625:2: ( M_ A_ C_ C_ E_ )
 			// DDL.g3:11625:4: M_ A_ C_ C_ E_
 			{
@@ -1304,7 +1304,7 @@ namespace UniversalDDLParser
 		private void mMACROMAN() 
 		{
 			int _type = MACROMAN;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11631:2: ( M_ A_ C_ R_ O_ M_ A_ N_ )
 			// DDL.g3:11631:4: M_ A_ C_ R_ O_ M_ A_ N_
 			{
@@ -1336,7 +1336,7 @@ namespace UniversalDDLParser
 		private void mMAKE_SET() 
 		{
 			int _type = MAKE_SET;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11637:2: ( M_ A_ K_ E_ '_' S_ E_ T_ )
 			// DDL.g3:11637:4: M_ A_ K_ E_ '_' S_ E_ T_
 			{
@@ -1370,7 +1370,7 @@ namespace UniversalDDLParser
 		private void mMAKEDATE() 
 		{
 			int _type = MAKEDATE;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11643:2: ( M_ A_ K_ E_ D_ A_ T_ E_ )
 			// DDL.g3:11643:4: M_ A_ K_ E_ D_ A_ T_ E_
 			{
@@ -1402,7 +1402,7 @@ namespace UniversalDDLParser
 		private void mMAKETIME() 
 		{
 			int _type = MAKETIME;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11649:2: ( M_ A_ K_ E_ T_ I_ M_ E_ )
 			// DDL.g3:11649:4: M_ A_ K_ E_ T_ I_ M_ E_
 			{
@@ -1436,7 +1436,7 @@ namespace UniversalDDLParser
 			// The MASTER_ options share a long common prefix. Each method matches its complete
 			// spelling, including every literal underscore, and nothing beyond it.
 			int _type = MASTER_CONNECT_RETRY;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11656:2: ( M_ A_ S_ T_ E_ R_ '_' C_ O_ N_ N_ E_ C_ T_ '_' R_ E_ T_ R_ Y_ )
 			// DDL.g3:11656:4: M_ A_ S_ T_ E_ R_ '_' C_ O_ N_ N_ E_ C_ T_ '_' R_ E_ T_ R_ Y_
 			{
@@ -1495,7 +1495,7 @@ namespace UniversalDDLParser
 		private void mMASTER_HOST_SYM() 
 		{
 			int _type = MASTER_HOST_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11663:2: ( M_ A_ S_ T_ E_ R_ '_' H_ O_ S_ T_ )
 			// DDL.g3:11663:4: M_ A_ S_ T_ E_ R_ '_' H_ O_ S_ T_
 			{
@@ -1533,7 +1533,7 @@ namespace UniversalDDLParser
 		private void mMASTER_LOG_FILE_SYM() 
 		{
 			int _type = MASTER_LOG_FILE_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11669:2: ( M_ A_ S_ T_ E_ R_ '_' L_ O_ G_ '_' F_ I_ L_ E_ )
 			// DDL.g3:11669:4: M_ A_ S_ T_ E_ R_ '_' L_ O_ G_ '_' F_ I_ L_ E_
 			{
@@ -1581,7 +1581,7 @@ namespace UniversalDDLParser
 		private void mMASTER_LOG_POS_SYM() 
 		{
 			int _type = MASTER_LOG_POS_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11675:2: ( M_ A_ S_ T_ E_ R_ '_' L_ O_ G_ '_' P_ O_ S_ )
 			// DDL.g3:11675:4: M_ A_ S_ T_ E_ R_ '_' L_ O_ G_ '_' P_ O_ S_
 			{
@@ -1625,7 +1625,7 @@ namespace UniversalDDLParser
 		private void mMASTER_PASSWORD_SYM() 
 		{
 			int _type = MASTER_PASSWORD_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11681:2: ( M_ A_ S_ T_ E_ R_ '_' P_ A_ S_ S_ W_ O_ R_ D_ )
 			// DDL.g3:11681:4: M_ A_ S_ T_ E_ R_ '_' P_ A_ S_ S_ W_ O_ R_ D_
 			{
@@ -1672,7 +1672,7 @@ namespace UniversalDDLParser
 		private void mMASTER_PORT_SYM() 
 		{
 			int _type = MASTER_PORT_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11687:2: ( M_ A_ S_ T_ E_ R_ '_' P_ O_ R_ T_ )
 			// DDL.g3:11687:4: M_ A_ S_ T_ E_ R_ '_' P_ O_ R_ T_
 			{
@@ -1710,7 +1710,7 @@ namespace UniversalDDLParser
 		private void mMASTER_POS_WAIT() 
 		{
 			int _type = MASTER_POS_WAIT;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11693:2: ( M_ A_ S_ T_ E_ R_ '_' P_ O_ S_ '_' W_ A_ I_ T_ )
 			// DDL.g3:11693:4: M_ A_ S_ T_ E_ R_ '_' P_ O_ S_ '_' W_ A_ I_ T_
 			{
@@ -1757,7 +1757,7 @@ namespace UniversalDDLParser
 		private void mMASTER_SERVER_ID_SYM() 
 		{
 			int _type = MASTER_SERVER_ID_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11699:2: ( M_ A_ S_ T_ E_ R_ '_' S_ E_ R_ V_ E_ R_ '_' I_ D_ )
 			// DDL.g3:11699:4: M_ A_ S_ T_ E_ R_ '_' S_ E_ R_ V_ E_ R_ '_' I_ D_
 			{
@@ -1808,7 +1808,7 @@ namespace UniversalDDLParser
 			// MASTER_SSL_CA is a prefix of MASTER_SSL_CAPATH, and MASTER_SSL of every MASTER_SSL_
 			// option. These methods match only their own exact length.
 			int _type = MASTER_SSL_CA_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11705:2: ( M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' C_ A_ )
 			// DDL.g3:11705:4: M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' C_ A_
 			{
@@ -1853,7 +1853,7 @@ namespace UniversalDDLParser
 		private void mMASTER_SSL_CAPATH_SYM() 
 		{
 			int _type = MASTER_SSL_CAPATH_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11711:2: ( M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' C_ A_ P_ A_ T_ H_ )
 			// DDL.g3:11711:4: M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' C_ A_ P_ A_ T_ H_
 			{
@@ -1903,7 +1903,7 @@ namespace UniversalDDLParser
 		private void mMASTER_SSL_CERT_SYM() 
 		{
 			int _type = MASTER_SSL_CERT_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11717:2: ( M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' C_ E_ R_ T_ )
 			// DDL.g3:11717:4: M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' C_ E_ R_ T_
 			{
@@ -1949,7 +1949,7 @@ namespace UniversalDDLParser
 		private void mMASTER_SSL_CIPHER_SYM() 
 		{
 			int _type = MASTER_SSL_CIPHER_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11723:2: ( M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' C_ I_ P_ H_ E_ R_ )
 			// DDL.g3:11723:4: M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' C_ I_ P_ H_ E_ R_
 			{
@@ -1999,7 +1999,7 @@ namespace UniversalDDLParser
 		private void mMASTER_SSL_KEY_SYM() 
 		{
 			int _type = MASTER_SSL_KEY_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11729:2: ( M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' K_ E_ Y_ )
 			// DDL.g3:11729:4: M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' K_ E_ Y_
 			{
@@ -2045,7 +2045,7 @@ namespace UniversalDDLParser
 			// This stops right after SSL, with no trailing underscore, so it matches a prefix of
 			// every MASTER_SSL_ option method.
 			int _type = MASTER_SSL_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11735:2: ( M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ )
 			// DDL.g3:11735:4: M_ A_ S_ T_ E_ R_ '_' S_ S_ L_
 			{
@@ -2083,7 +2083,7 @@ namespace UniversalDDLParser
 			// The longest spelling in this group. It contains four literal underscores, each of
 			// which must appear exactly where it is matched.
 			int _type = MASTER_SSL_VERIFY_SERVER_CERT;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11737:2: ( M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' V_ E_ R_ I_ F_ Y_ '_' S_ E_ R_ V_ E_ R_ '_' C_ E_ R_ T_ )
 			// DDL.g3:11737:4: M_ A_ S_ T_ E_ R_ '_' S_ S_ L_ '_' V_ E_ R_ I_ F_ Y_ '_' S_ E_ R_ V_ E_ R_ '_' C_ E_ R_ T_
 			{
@@ -2158,7 +2158,7 @@ namespace UniversalDDLParser
 		{
 			// The bare prefix shared by all MASTER_ options; only six characters are matched here.
 			int _type = MASTER_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11739:2: ( M_ A_ S_ T_ E_ R_ )
 			// DDL.g3:11739:4: M_ A_ S_ T_ E_ R_
 			{
@@ -2186,7 +2186,7 @@ namespace UniversalDDLParser
 		private void mMASTER_USER_SYM() 
 		{
 			int _type = MASTER_USER_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11745:2: ( M_ A_ S_ T_ E_ R_ '_' U_ S_ E_ R_ )
 			// DDL.g3:11745:4: M_ A_ S_ T_ E_ R_ '_' U_ S_ E_ R_
 			{
@@ -2224,7 +2224,7 @@ namespace UniversalDDLParser
 		private void mMATCH() 
 		{
 			int _type = MATCH;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11751:2: ( M_ A_ T_ C_ H_ )
 			// DDL.g3:11751:4: M_ A_ T_ C_ H_
 			{
@@ -2252,7 +2252,7 @@ namespace UniversalDDLParser
 			// MAX is a prefix of MAXEXTENTS, MAXVALUE, MAXTRANS and every MAX_ option. This method
 			// matches exactly three characters.
 			int _type = MAX_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11757:2: ( M_ A_ X_ )
 			// DDL.g3:11757:4: M_ A_ X_
 			{
@@ -2274,7 +2274,7 @@ namespace UniversalDDLParser
 		private void mMAXEXTENTS() 
 		{
 			int _type = MAXEXTENTS;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11763:2: ( M_ A_ X_ E_ X_ T_ E_ N_ T_ S_ )
 			// DDL.g3:11763:4: M_ A_ X_ E_ X_ T_ E_ N_ T_ S_
 			{
@@ -2311,7 +2311,7 @@ namespace UniversalDDLParser
 		private void mMAX_CONNECTIONS_PER_HOUR() 
 		{
 			int _type = MAX_CONNECTIONS_PER_HOUR;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11770:2: ( M_ A_ X_ '_' C_ O_ N_ N_ E_ C_ T_ I_ O_ N_ S_ '_' P_ E_ R_ '_' H_ O_ U_ R_ )
 			// DDL.g3:11770:4: M_ A_ X_ '_' C_ O_ N_ N_ E_ C_ T_ I_ O_ N_ S_ '_' P_ E_ R_ '_' H_ O_ U_ R_
 			{
@@ -2379,7 +2379,7 @@ namespace UniversalDDLParser
 		private void mMAX_QUERIES_PER_HOUR() 
 		{
 			int _type = MAX_QUERIES_PER_HOUR;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11777:2: ( M_ A_ X_ '_' Q_ U_ E_ R_ I_ E_ S_ '_' P_ E_ R_ '_' H_ O_ U_ R_ )
 			// DDL.g3:11777:4: M_ A_ X_ '_' Q_ U_ E_ R_ I_ E_ S_ '_' P_ E_ R_ '_' H_ O_ U_ R_
 			{
@@ -2435,7 +2435,7 @@ namespace UniversalDDLParser
 		private void mMAX_ROWS() 
 		{
 			int _type = MAX_ROWS;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11784:2: ( M_ A_ X_ '_' R_ O_ W_ S_ )
 			// DDL.g3:11784:4: M_ A_ X_ '_' R_ O_ W_ S_
 			{
@@ -2467,7 +2467,7 @@ namespace UniversalDDLParser
 		private void mMAX_SIZE_SYM() 
 		{
 			int _type = MAX_SIZE_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11790:2: ( M_ A_ X_ '_' S_ I_ Z_ E_ )
 			// DDL.g3:11790:4: M_ A_ X_ '_' S_ I_ Z_ E_
 			{
@@ -2499,7 +2499,7 @@ namespace UniversalDDLParser
 		private void mMAX_UPDATES_PER_HOUR() 
 		{
 			int _type = MAX_UPDATES_PER_HOUR;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11797:2: ( M_ A_ X_ '_' U_ P_ D_ A_ T_ E_ S_ '_' P_ E_ R_ '_' H_ O_ U_ R_ )
 			// DDL.g3:11797:4: M_ A_ X_ '_' U_ P_ D_ A_ T_ E_ S_ '_' P_ E_ R_ '_' H_ O_ U_ R_
 			{
@@ -2555,7 +2555,7 @@ namespace UniversalDDLParser
 		private void mMAX_USER_CONNECTIONS_SYM() 
 		{
 			int _type = MAX_USER_CONNECTIONS_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11804:2: ( M_ A_ X_ '_' U_ S_ E_ R_ '_' C_ O_ N_ N_ E_ C_ T_ I_ O_ N_ S_ )
 			// DDL.g3:11804:4: M_ A_ X_ '_' U_ S_ E_ R_ '_' C_ O_ N_ N_ E_ C_ T_ I_ O_ N_ S_
 			{
@@ -2612,7 +2612,7 @@ namespace UniversalDDLParser
 		private void mMAXVALUE_SYM() 
 		{
 			int _type = MAXVALUE_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11810:2: ( M_ A_ X_ V_ A_ L_ U_ E_ )
 			// DDL.g3:11810:4: M_ A_ X_ V_ A_ L_ U_ E_
 			{
@@ -2644,7 +2644,7 @@ namespace UniversalDDLParser
 		private void mMAXTRANS() 
 		{
 			int _type = MAXTRANS;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11816:2: ( M_ A_ X_ T_ R_ A_ N_ S_ )
 			// DDL.g3:11816:4: M_ A_ X_ T_ R_ A_ N_ S_
 			{
@@ -2676,7 +2676,7 @@ namespace UniversalDDLParser
 		private void mMD5() 
 		{
 			int _type = MD5;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11822:2: ( M_ D_ '5' )
 			// DDL.g3:11822:4: M_ D_ '5'
 			{
@@ -2700,7 +2700,7 @@ namespace UniversalDDLParser
 			// MEDIUM is a prefix of MEDIUMBLOB, MEDIUMINT and MEDIUMTEXT. Only six characters are
 			// matched here.
 			int _type = MEDIUM_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11828:2: ( M_ E_ D_ I_ U_ M_ )
 			// DDL.g3:11828:4: M_ E_ D_ I_ U_ M_
 			{
@@ -2728,7 +2728,7 @@ namespace UniversalDDLParser
 		private void mMEDIUMBLOB() 
 		{
 			int _type = MEDIUMBLOB;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11834:2: ( M_ E_ D_ I_ U_ M_ B_ L_ O_ B_ )
 			// DDL.g3:11834:4: M_ E_ D_ I_ U_ M_ B_ L_ O_ B_
 			{
@@ -2764,7 +2764,7 @@ namespace UniversalDDLParser
 		private void mMEDIUMINT() 
 		{
 			int _type = MEDIUMINT;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11840:2: ( M_ E_ D_ I_ U_ M_ I_ N_ T_ )
 			// DDL.g3:11840:4: M_ E_ D_ I_ U_ M_ I_ N_ T_
 			{
@@ -2798,7 +2798,7 @@ namespace UniversalDDLParser
 		private void mMEDIUMTEXT() 
 		{
 			int _type = MEDIUMTEXT;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11846:2: ( M_ E_ D_ I_ U_ M_ T_ E_ X_ T_ )
 			// DDL.g3:11846:4: M_ E_ D_ I_ U_ M_ T_ E_ X_ T_
 			{
@@ -2834,7 +2834,7 @@ namespace UniversalDDLParser
 		private void mMEMORY_SYM() 
 		{
 			int _type = MEMORY_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11852:2: ( M_ E_ M_ O_ R_ Y_ )
 			// DDL.g3:11852:4: M_ E_ M_ O_ R_ Y_
 			{
@@ -2864,7 +2864,7 @@ namespace UniversalDDLParser
 		private void mMERGE_SYM() 
 		{
 			int _type = MERGE_SYM;
-			int _channel = DEFAULT_TOKEN_CHANNEL;
+			int _channel = DefaultTokenChannel;
 			// DDL.g3:11858:2: ( M_ E_ R_ G_ E_ )
 			// DDL.g3:11858:4: M_ E_ R_ G_ E_
 			{

@@ -884,7 +884,7 @@ public partial class DDLLexer : Lexer {
     }
 
 	/// <summary>
-	/// NOT_SYM has two spellings. One is the letters N O T in any case; the other is a single '@'
+	/// NOT_SYM has two spellings. One is the letters N O T in any case; the other is a single '!'
 	/// character, which the grammar maps to the same token. Both spellings therefore reach the
 	/// parser as NOT_SYM.
 	/// </summary>
@@ -894,17 +894,17 @@ public partial class DDLLexer : Lexer {
 
     	int _type = NOT_SYM;
     	int _channel = DefaultTokenChannel;
-    	// E:\\projects\\antlr_dpl_dt_grammar\\2.5\\tsqlLexer.g4:7278:2: ( N O T | '\\u0040' )
+    	// E:\\projects\\antlr_dpl_dt_grammar\\2.5\\tsqlLexer.g4:7278:2: ( N O T | '!' )
     	int alt9 = 2;
     	// The first input character alone picks the alternative: 'n' or 'N' selects the word form,
-    	// and '@' selects the symbol form.
+    	// and '!' selects the symbol form.
     	int LA9_0 = input.LA(1);
 
     	if ( (LA9_0 == 'n' || LA9_0 == 'N') )
     	{
     	    alt9 = 1;
     	}
-    	else if ( (LA9_0 == '@') )
+    	else if ( (LA9_0 == '!') )
     	{
     	    alt9 = 2;
     	}
@@ -930,9 +930,9 @@ public partial class DDLLexer : Lexer {
     	        }
     	        break;
     	    case 2 :
-    	        // E:\\projects\\antlr_dpl_dt_grammar\\2.5\\tsqlLexer.g4:7280:4: '\\u0040'
+    	        // E:\\projects\\antlr_dpl_dt_grammar\\2.5\\tsqlLexer.g4:7280:4: '!'
     	        {
-    	        Match('@'); 
+    	        Match('!'); 
 
     	        }
     	        break;

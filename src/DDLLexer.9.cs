@@ -19,7 +19,7 @@ public partial class DDLLexer : Lexer {
 	private void mSNAPSHOT_SYM() 
 	{
 		int _type = SNAPSHOT_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1883:14: ( S N A P S H O T )
 	    // DDLParser\\DDLParser.g:1884:3: S N A P S H O T
 	    {
@@ -44,7 +44,7 @@ public partial class DDLLexer : Lexer {
 	    // These assignments come after all matching, so a token type is recorded only for a fully
 	    // matched keyword.
 	    state.type = _type;
-	    // DEFAULT_TOKEN_CHANNEL keeps the keyword visible to the parser instead of moving it to a
+	    // DefaultTokenChannel keeps the keyword visible to the parser instead of moving it to a
 	    // hidden channel.
 	    state.channel = _channel;
 	}
@@ -53,7 +53,7 @@ public partial class DDLLexer : Lexer {
 	private void mSOCKET_SYM() 
 	{
 		int _type = SOCKET_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1888:12: ( S O C K E T )
 	    // DDLParser\\DDLParser.g:1889:3: S O C K E T
 	    {
@@ -79,7 +79,7 @@ public partial class DDLLexer : Lexer {
 	private void mSONAME_SYM() 
 	{
 		int _type = SONAME_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1893:13: ( S O N A M E )
 	    // DDLParser\\DDLParser.g:1894:3: S O N A M E
 	    {
@@ -105,7 +105,7 @@ public partial class DDLLexer : Lexer {
 	private void mSOUNDEX() 
 	{
 		int _type = SOUNDEX;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1898:9: ( S O U N D E X )
 	    // DDLParser\\DDLParser.g:1899:5: S O U N D E X
 	    {
@@ -133,7 +133,7 @@ public partial class DDLLexer : Lexer {
 	private void mSOUNDS_SYM() 
 	{
 		int _type = SOUNDS_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1903:12: ( S O U N D S )
 	    // DDLParser\\DDLParser.g:1904:3: S O U N D S
 	    {
@@ -159,7 +159,7 @@ public partial class DDLLexer : Lexer {
 	private void mSOURCE_SYM() 
 	{
 		int _type = SOURCE_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1908:12: ( S O U R C E )
 	    // DDLParser\\DDLParser.g:1909:3: S O U R C E
 	    {
@@ -185,7 +185,7 @@ public partial class DDLLexer : Lexer {
 	private void mSPACE() 
 	{
 		int _type = SPACE;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1913:7: ( S P A C E )
 	    // DDLParser\\DDLParser.g:1914:5: S P A C E
 	    {
@@ -209,7 +209,7 @@ public partial class DDLLexer : Lexer {
 	private void mSPATIAL_SYM() 
 	{
 		int _type = SPATIAL_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1918:13: ( S P A T I A L )
 	    // DDLParser\\DDLParser.g:1919:3: S P A T I A L
 	    {
@@ -237,7 +237,7 @@ public partial class DDLLexer : Lexer {
 	private void mSPECIFIC_SYM() 
 	{
 		int _type = SPECIFIC_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1923:14: ( S P E C I F I C )
 	    // DDLParser\\DDLParser.g:1924:3: S P E C I F I C
 	    {
@@ -267,7 +267,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQL_BIG_RESULT() 
 	{
 		int _type = SQL_BIG_RESULT;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1928:16: ( S Q L '_' B I G '_' R E S U L T )
 	    // DDLParser\\DDLParser.g:1929:5: S Q L '_' B I G '_' R E S U L T
 	    {
@@ -309,7 +309,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQL_BUFFER_RESULT() 
 	{
 		int _type = SQL_BUFFER_RESULT;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1933:20: ( S Q L '_' B U F F E R '_' R E S U L T )
 	    // DDLParser\\DDLParser.g:1934:5: S Q L '_' B U F F E R '_' R E S U L T
 	    {
@@ -355,7 +355,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQL_CACHE_SYM() 
 	{
 		int _type = SQL_CACHE_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1938:15: ( S Q L '_' C A C H E )
 	    // DDLParser\\DDLParser.g:1939:5: S Q L '_' C A C H E
 	    {
@@ -390,7 +390,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQL_CALC_FOUND_ROWS() 
 	{
 		int _type = SQL_CALC_FOUND_ROWS;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1943:23: ( S Q L '_' C A L C '_' F O U N D '_' R O W S )
 	    // DDLParser\\DDLParser.g:1944:5: S Q L '_' C A L C '_' F O U N D '_' R O W S
 	    {
@@ -439,7 +439,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQL_NO_CACHE_SYM() 
 	{
 		int _type = SQL_NO_CACHE_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1948:18: ( S Q L '_' N O '_' C A C H E )
 	    // DDLParser\\DDLParser.g:1949:5: S Q L '_' N O '_' C A C H E
 	    {
@@ -475,7 +475,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQL_SMALL_RESULT() 
 	{
 		int _type = SQL_SMALL_RESULT;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1953:18: ( S Q L '_' S M A L L '_' R E S U L T )
 	    // DDLParser\\DDLParser.g:1954:5: S Q L '_' S M A L L '_' R E S U L T
 	    {
@@ -523,7 +523,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQL_SYM() 
 	{
 		int _type = SQL_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1958:9: ( S Q L )
 	    // DDLParser\\DDLParser.g:1959:5: S Q L
 	    {
@@ -543,7 +543,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQL_THREAD() 
 	{
 		int _type = SQL_THREAD;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1963:12: ( S Q L '_' T H R E A D )
 	    // DDLParser\\DDLParser.g:1964:5: S Q L '_' T H R E A D
 	    {
@@ -576,7 +576,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQLEXCEPTION_SYM() 
 	{
 		int _type = SQLEXCEPTION_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1968:17: ( S Q L E X C E P T I O N )
 	    // DDLParser\\DDLParser.g:1969:5: S Q L E X C E P T I O N
 	    {
@@ -614,7 +614,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQLSTATE_SYM() 
 	{
 		int _type = SQLSTATE_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1973:14: ( S Q L S T A T E )
 	    // DDLParser\\DDLParser.g:1974:5: S Q L S T A T E
 	    {
@@ -644,7 +644,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQLWARNING_SYM() 
 	{
 		int _type = SQLWARNING_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1978:15: ( S Q L W A R N I N G )
 	    // DDLParser\\DDLParser.g:1979:5: S Q L W A R N I N G
 	    {
@@ -678,7 +678,7 @@ public partial class DDLLexer : Lexer {
 	private void mSQRT() 
 	{
 		int _type = SQRT;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1983:7: ( S Q R T )
 	    // DDLParser\\DDLParser.g:1984:5: S Q R T
 	    {
@@ -700,7 +700,7 @@ public partial class DDLLexer : Lexer {
 	private void mSSL_SYM() 
 	{
 		int _type = SSL_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1988:9: ( S S L )
 	    // DDLParser\\DDLParser.g:1989:5: S S L
 	    {
@@ -724,7 +724,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTART_SYM() 
 	{
 		int _type = START_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1993:11: ( S T A R T )
 	    // DDLParser\\DDLParser.g:1994:5: S T A R T
 	    {
@@ -748,7 +748,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTARTING() 
 	{
 		int _type = STARTING;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:1998:10: ( S T A R T I N G )
 	    // DDLParser\\DDLParser.g:1999:5: S T A R T I N G
 	    {
@@ -778,7 +778,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTATS_AUTO_RECALC() 
 	{
 		int _type = STATS_AUTO_RECALC;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2003:17: ( S T A T S '_' A U T O '_' R E C A L C )
 	    // DDLParser\\DDLParser.g:2004:5: S T A T S '_' A U T O '_' R E C A L C
 	    {
@@ -824,7 +824,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTATS_PERSISTENT() 
 	{
 		int _type = STATS_PERSISTENT;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2008:17: ( S T A T S '_' P E R S I S T E N T )
 	    // DDLParser\\DDLParser.g:2009:5: S T A T S '_' P E R S I S T E N T
 	    {
@@ -869,7 +869,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTARTS_SYM() 
 	{
 		int _type = STARTS_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2013:13: ( S T A R T S )
 	    // DDLParser\\DDLParser.g:2014:5: S T A R T S
 	    {
@@ -899,7 +899,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTD() 
 	{
 		int _type = STD;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2018:7: ( S T D )
 	    // DDLParser\\DDLParser.g:2019:5: S T D
 	    {
@@ -919,7 +919,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTDDEV() 
 	{
 		int _type = STDDEV;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2023:10: ( S T D D E V )
 	    // DDLParser\\DDLParser.g:2024:5: S T D D E V
 	    {
@@ -945,7 +945,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTDDEV_POP() 
 	{
 		int _type = STDDEV_POP;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2028:14: ( S T D D E V '_' P O P )
 	    // DDLParser\\DDLParser.g:2029:5: S T D D E V '_' P O P
 	    {
@@ -978,7 +978,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTDDEV_SAMP() 
 	{
 		int _type = STDDEV_SAMP;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2033:15: ( S T D D E V '_' S A M P )
 	    // DDLParser\\DDLParser.g:2034:5: S T D D E V '_' S A M P
 	    {
@@ -1013,7 +1013,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTOP_SYM() 
 	{
 		int _type = STOP_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2038:10: ( S T O P )
 	    // DDLParser\\DDLParser.g:2039:5: S T O P
 	    {
@@ -1035,7 +1035,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTORAGE_SYM() 
 	{
 		int _type = STORAGE_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2043:13: ( S T O R A G E )
 	    // DDLParser\\DDLParser.g:2044:3: S T O R A G E
 	    {
@@ -1063,7 +1063,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTR_TO_DATE() 
 	{
 		int _type = STR_TO_DATE;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2048:13: ( S T R '_' T O '_' D A T E )
 	    // DDLParser\\DDLParser.g:2049:5: S T R '_' T O '_' D A T E
 	    {
@@ -1097,7 +1097,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTRAIGHT_JOIN() 
 	{
 		int _type = STRAIGHT_JOIN;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2053:16: ( S T R A I G H T '_' J O I N )
 	    // DDLParser\\DDLParser.g:2054:5: S T R A I G H T '_' J O I N
 	    {
@@ -1136,7 +1136,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTRCMP() 
 	{
 		int _type = STRCMP;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2058:8: ( S T R C M P )
 	    // DDLParser\\DDLParser.g:2059:5: S T R C M P
 	    {
@@ -1162,7 +1162,7 @@ public partial class DDLLexer : Lexer {
 	private void mSTRING_SYM() 
 	{
 		int _type = STRING_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2063:12: ( S T R I N G )
 	    // DDLParser\\DDLParser.g:2064:5: S T R I N G
 	    {
@@ -1188,7 +1188,7 @@ public partial class DDLLexer : Lexer {
 	private void mSUBJECT_SYM() 
 	{
 		int _type = SUBJECT_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2068:13: ( S U B J E C T )
 	    // DDLParser\\DDLParser.g:2069:3: S U B J E C T
 	    {
@@ -1219,7 +1219,7 @@ public partial class DDLLexer : Lexer {
 	private void mSUBPARTITION_SYM() 
 	{
 		int _type = SUBPARTITION_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2073:19: ( S U B P A R T I T I O N )
 	    // DDLParser\\DDLParser.g:2074:5: S U B P A R T I T I O N
 	    {
@@ -1257,7 +1257,7 @@ public partial class DDLLexer : Lexer {
 	private void mSUBPARTITIONS_SYM() 
 	{
 		int _type = SUBPARTITIONS_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2078:21: ( S U B P A R T I T I O N S )
 	    // DDLParser\\DDLParser.g:2079:5: S U B P A R T I T I O N S
 	    {
@@ -1297,7 +1297,7 @@ public partial class DDLLexer : Lexer {
 	private void mSUBSTRING() 
 	{
 		int _type = SUBSTRING;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 		// alt43 picks between the two spellings: 1 reads the full nine-letter SUBSTRING and 2
 		// reads the six-letter SUBSTR. It starts at 2, so input that passes the first six checks
 		// but not the seventh takes the short form.
@@ -1472,7 +1472,7 @@ public partial class DDLLexer : Lexer {
 	private void mSUBSTRING_INDEX() 
 	{
 		int _type = SUBSTRING_INDEX;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2087:17: ( S U B S T R I N G '_' I N D E X )
 	    // DDLParser\\DDLParser.g:2088:5: S U B S T R I N G '_' I N D E X
 	    {
@@ -1515,7 +1515,7 @@ public partial class DDLLexer : Lexer {
 	private void mSUBTIME() 
 	{
 		int _type = SUBTIME;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2092:11: ( S U B T I M E )
 	    // DDLParser\\DDLParser.g:2093:5: S U B T I M E
 	    {
@@ -1543,7 +1543,7 @@ public partial class DDLLexer : Lexer {
 	private void mSUM() 
 	{
 		int _type = SUM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2097:6: ( S U M )
 	    // DDLParser\\DDLParser.g:2098:5: S U M
 	    {
@@ -1563,7 +1563,7 @@ public partial class DDLLexer : Lexer {
 	private void mSUPER_SYM() 
 	{
 		int _type = SUPER_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2102:11: ( S U P E R )
 	    // DDLParser\\DDLParser.g:2103:5: S U P E R
 	    {
@@ -1587,7 +1587,7 @@ public partial class DDLLexer : Lexer {
 	private void mSUSPEND_SYM() 
 	{
 		int _type = SUSPEND_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2107:13: ( S U S P E N D )
 	    // DDLParser\\DDLParser.g:2108:5: S U S P E N D
 	    {
@@ -1615,7 +1615,7 @@ public partial class DDLLexer : Lexer {
 	private void mSWAPS_SYM() 
 	{
 		int _type = SWAPS_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2112:11: ( S W A P S )
 	    // DDLParser\\DDLParser.g:2113:5: S W A P S
 	    {
@@ -1639,7 +1639,7 @@ public partial class DDLLexer : Lexer {
 	private void mSWE7() 
 	{
 		int _type = SWE7;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2117:7: ( S W E '7' )
 	    // DDLParser\\DDLParser.g:2118:5: S W E '7'
 	    {
@@ -1662,7 +1662,7 @@ public partial class DDLLexer : Lexer {
 	private void mSWITCHES_SYM() 
 	{
 		int _type = SWITCHES_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2122:14: ( S W I T C H E S )
 	    // DDLParser\\DDLParser.g:2123:5: S W I T C H E S
 	    {
@@ -1692,7 +1692,7 @@ public partial class DDLLexer : Lexer {
 	private void mSYSDATE() 
 	{
 		int _type = SYSDATE;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2127:10: ( S Y S D A T E )
 	    // DDLParser\\DDLParser.g:2128:5: S Y S D A T E
 	    {
@@ -1720,7 +1720,7 @@ public partial class DDLLexer : Lexer {
 	private void mSYSTEM_USER() 
 	{
 		int _type = SYSTEM_USER;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2132:13: ( S Y S T E M '_' U S E R )
 	    // DDLParser\\DDLParser.g:2133:5: S Y S T E M '_' U S E R
 	    {
@@ -1756,7 +1756,7 @@ public partial class DDLLexer : Lexer {
 	private void mTABLE() 
 	{
 		int _type = TABLE;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2137:7: ( T A B L E )
 	    // DDLParser\\DDLParser.g:2138:5: T A B L E
 	    {
@@ -1780,7 +1780,7 @@ public partial class DDLLexer : Lexer {
 	private void mTABLE_CHECKSUM_SYM() 
 	{
 		int _type = TABLE_CHECKSUM_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2142:18: ( T A B L E '_' C H E C K S U M )
 	    // DDLParser\\DDLParser.g:2143:5: T A B L E '_' C H E C K S U M
 	    {
@@ -1821,7 +1821,7 @@ public partial class DDLLexer : Lexer {
 	private void mTABLES() 
 	{
 		int _type = TABLES;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2147:8: ( T A B L E S )
 	    // DDLParser\\DDLParser.g:2148:5: T A B L E S
 	    {
@@ -1847,7 +1847,7 @@ public partial class DDLLexer : Lexer {
 	private void mTABLESPACE() 
 	{
 		int _type = TABLESPACE;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2152:12: ( T A B L E S P A C E )
 	    // DDLParser\\DDLParser.g:2153:5: T A B L E S P A C E
 	    {
@@ -1881,7 +1881,7 @@ public partial class DDLLexer : Lexer {
 	private void mTAN() 
 	{
 		int _type = TAN;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2157:5: ( T A N )
 	    // DDLParser\\DDLParser.g:2158:5: T A N
 	    {
@@ -1901,7 +1901,7 @@ public partial class DDLLexer : Lexer {
 	private void mTEMPORARY() 
 	{
 		int _type = TEMPORARY;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2162:11: ( T E M P O R A R Y )
 	    // DDLParser\\DDLParser.g:2163:5: T E M P O R A R Y
 	    {
@@ -1933,7 +1933,7 @@ public partial class DDLLexer : Lexer {
 	private void mTEMPTABLE_SYM() 
 	{
 		int _type = TEMPTABLE_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2167:14: ( T E M P T A B L E )
 	    // DDLParser\\DDLParser.g:2168:5: T E M P T A B L E
 	    {
@@ -1965,7 +1965,7 @@ public partial class DDLLexer : Lexer {
 	private void mTERMINATED() 
 	{
 		int _type = TERMINATED;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2172:12: ( T E R M I N A T E D )
 	    // DDLParser\\DDLParser.g:2173:5: T E R M I N A T E D
 	    {
@@ -1999,7 +1999,7 @@ public partial class DDLLexer : Lexer {
 	private void mTEXT_SYM() 
 	{
 		int _type = TEXT_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2177:10: ( T E X T )
 	    // DDLParser\\DDLParser.g:2178:5: T E X T
 	    {
@@ -2021,7 +2021,7 @@ public partial class DDLLexer : Lexer {
 	private void mTHAN_SYM() 
 	{
 		int _type = THAN_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2182:10: ( T H A N )
 	    // DDLParser\\DDLParser.g:2183:3: T H A N
 	    {
@@ -2043,7 +2043,7 @@ public partial class DDLLexer : Lexer {
 	private void mTHEN_SYM() 
 	{
 		int _type = THEN_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2187:10: ( T H E N )
 	    // DDLParser\\DDLParser.g:2188:3: T H E N
 	    {
@@ -2065,7 +2065,7 @@ public partial class DDLLexer : Lexer {
 	private void mTIME_FORMAT() 
 	{
 		int _type = TIME_FORMAT;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2192:14: ( T I M E '_' F O R M A T )
 	    // DDLParser\\DDLParser.g:2193:5: T I M E '_' F O R M A T
 	    {
@@ -2104,7 +2104,7 @@ public partial class DDLLexer : Lexer {
 	private void mTIME_SYM() 
 	{
 		int _type = TIME_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2197:9: ( T I M E )
 	    // DDLParser\\DDLParser.g:2198:5: T I M E
 	    {
@@ -2126,7 +2126,7 @@ public partial class DDLLexer : Lexer {
 	private void mTIME_TO_SEC() 
 	{
 		int _type = TIME_TO_SEC;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2202:13: ( T I M E '_' T O '_' S E C )
 	    // DDLParser\\DDLParser.g:2203:5: T I M E '_' T O '_' S E C
 	    {
@@ -2160,7 +2160,7 @@ public partial class DDLLexer : Lexer {
 	private void mTIMEDIFF() 
 	{
 		int _type = TIMEDIFF;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2208:5: ( T I M E D I F F )
 	    // DDLParser\\DDLParser.g:2208:7: T I M E D I F F
 	    {
@@ -2194,7 +2194,7 @@ public partial class DDLLexer : Lexer {
 	private void mTIMESTAMP() 
 	{
 		int _type = TIMESTAMP;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2212:12: ( T I M E S T A M P )
 	    // DDLParser\\DDLParser.g:2213:5: T I M E S T A M P
 	    {
@@ -2226,7 +2226,7 @@ public partial class DDLLexer : Lexer {
 	private void mTIMESTAMPADD() 
 	{
 		int _type = TIMESTAMPADD;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2217:14: ( T I M E S T A M P A D D )
 	    // DDLParser\\DDLParser.g:2218:5: T I M E S T A M P A D D
 	    {
@@ -2264,7 +2264,7 @@ public partial class DDLLexer : Lexer {
 	private void mTIMESTAMPDIFF() 
 	{
 		int _type = TIMESTAMPDIFF;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2222:16: ( T I M E S T A M P D I F F )
 	    // DDLParser\\DDLParser.g:2223:5: T I M E S T A M P D I F F
 	    {
@@ -2304,7 +2304,7 @@ public partial class DDLLexer : Lexer {
 	private void mTINYBLOB() 
 	{
 		int _type = TINYBLOB;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2227:10: ( T I N Y B L O B )
 	    // DDLParser\\DDLParser.g:2228:5: T I N Y B L O B
 	    {
@@ -2334,7 +2334,7 @@ public partial class DDLLexer : Lexer {
 	private void mTINYINT() 
 	{
 		int _type = TINYINT;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2232:9: ( T I N Y I N T )
 	    // DDLParser\\DDLParser.g:2233:5: T I N Y I N T
 	    {
@@ -2362,7 +2362,7 @@ public partial class DDLLexer : Lexer {
 	private void mTINYTEXT() 
 	{
 		int _type = TINYTEXT;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2237:10: ( T I N Y T E X T )
 	    // DDLParser\\DDLParser.g:2238:5: T I N Y T E X T
 	    {
@@ -2392,7 +2392,7 @@ public partial class DDLLexer : Lexer {
 	private void mTIS620() 
 	{
 		int _type = TIS620;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2242:8: ( T I S '620' )
 	    // DDLParser\\DDLParser.g:2243:5: T I S '620'
 	    {
@@ -2416,7 +2416,7 @@ public partial class DDLLexer : Lexer {
 	private void mTO_BASE64() 
 	{
 		int _type = TO_BASE64;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2247:11: ( T O '_' B A S E '64' )
 	    // DDLParser\\DDLParser.g:2248:5: T O '_' B A S E '64'
 	    {
@@ -2447,7 +2447,7 @@ public partial class DDLLexer : Lexer {
 	private void mTO_DAYS() 
 	{
 		int _type = TO_DAYS;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2252:8: ( T O '_' D A Y S )
 	    // DDLParser\\DDLParser.g:2253:5: T O '_' D A Y S
 	    {
@@ -2474,7 +2474,7 @@ public partial class DDLLexer : Lexer {
 	private void mTO_SECONDS() 
 	{
 		int _type = TO_SECONDS;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2257:11: ( T O '_' S E C O N D S )
 	    // DDLParser\\DDLParser.g:2258:5: T O '_' S E C O N D S
 	    {
@@ -2511,7 +2511,7 @@ public partial class DDLLexer : Lexer {
 	private void mTO_SYM() 
 	{
 		int _type = TO_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2262:8: ( T O )
 	    // DDLParser\\DDLParser.g:2263:5: T O
 	    {
@@ -2529,7 +2529,7 @@ public partial class DDLLexer : Lexer {
 	private void mTO_CHAR() 
 	{
 		int _type = TO_CHAR;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2267:9: ( T O '_' C H A R )
 	    // DDLParser\\DDLParser.g:2268:5: T O '_' C H A R
 	    {
@@ -2556,7 +2556,7 @@ public partial class DDLLexer : Lexer {
 	private void mTRAILING() 
 	{
 		int _type = TRAILING;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2272:11: ( T R A I L I N G )
 	    // DDLParser\\DDLParser.g:2273:5: T R A I L I N G
 	    {
@@ -2589,7 +2589,7 @@ public partial class DDLLexer : Lexer {
 	private void mTRANSACTION() 
 	{
 		int _type = TRANSACTION;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2277:13: ( T R A N S A C T I O N )
 	    // DDLParser\\DDLParser.g:2278:5: T R A N S A C T I O N
 	    {
@@ -2625,7 +2625,7 @@ public partial class DDLLexer : Lexer {
 	private void mTRANSACTIONAL_SYM() 
 	{
 		int _type = TRANSACTIONAL_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2282:19: ( T R A N S A C T I O N A L )
 	    // DDLParser\\DDLParser.g:2283:5: T R A N S A C T I O N A L
 	    {
@@ -2665,7 +2665,7 @@ public partial class DDLLexer : Lexer {
 	private void mTRIGGER_SYM() 
 	{
 		int _type = TRIGGER_SYM;
-		int _channel = DEFAULT_TOKEN_CHANNEL;
+		int _channel = DefaultTokenChannel;
 	    // DDLParser\\DDLParser.g:2287:13: ( T R I G G E R )
 	    // DDLParser\\DDLParser.g:2288:5: T R I G G E R
 	    {
