@@ -93,7 +93,7 @@ tokens {
 
 @namespace { UniversalDDLParser }
 
-compileUnit
+public compileUnit
 	: compilation_unit
 	;
 

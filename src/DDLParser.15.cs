@@ -30,8 +30,6 @@ using ArrayList 	= System.Collections.ArrayList;
 
 using Antlr.Runtime.Tree;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
-[System.CLSCompliant(false)]
 public partial class DDLParser : Parser
 {
 	// $ANTLR start "load_data_statement"

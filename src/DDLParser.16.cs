@@ -1,37 +1,6 @@
 using Antlr.Runtime;
 namespace UniversalDDLParser {
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
-[System.CLSCompliant(false)]
 public partial class DDLParser : Parser {
-    public const int BINLOG_SYM = 49;
-    public const int BITAND = 50;
-    public const int BY_SYM = 65;
-    public const int CHARACTER_SYM = 79;
-    public const int COMMA = 96;
-    public const int CONCURRENT = 106;
-    public const int COT = 122;
-    public const int COUNT = 123;
-    public const int IDENTIFIED_SYM = 295;
-    public const int IGNORE_SYM = 298;
-    public const int INFILE = 304;
-    public const int INTEGER_NUM = 319;
-    public const int INTO = 322;
-    public const int LINES = 367;
-    public const int LOAD = 371;
-    public const int LOCAL_SYM = 373;
-    public const int LOW_PRIORITY = 388;
-    public const int LPAREN = 390;
-    public const int PARTITION_SYM = 514;
-    public const int REPLACE = 578;
-    public const int ROWS_SYM = 595;
-    public const int RPAREN = 599;
-    public const int SET_SYM = 622;
-    public const int TABLE = 691;
-    public const int TEXT_STRING = 699;
-    public const int USER_VAR = 756;
-    public const int XML_SYM = 807;
-    private global::Antlr.Runtime.Tree.ITreeAdaptor adaptor;
-    private DFA127 dfa127;
     [GrammarRule("load_xml_statement")]
     private AstParserRuleReturnScope<global::Antlr.Runtime.Tree.CommonTree, global::Antlr.Runtime.IToken> load_xml_statement() {
         AstParserRuleReturnScope<global::Antlr.Runtime.Tree.CommonTree, global::Antlr.Runtime.IToken> retval = new AstParserRuleReturnScope<global::Antlr.Runtime.Tree.CommonTree, global::Antlr.Runtime.IToken>();

@@ -8,7 +8,6 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 using Antlr.Runtime.Tree;
-using ANTLR.Utility;
 using System.Text.RegularExpressions;
 
 namespace UniversalDDLParser{

@@ -9,7 +9,6 @@ namespace UniversalDDLParser
 		/// Token type of the imaginary root node built by if_not_exists; it must not collide with
 		/// any real token type used by the lexer.
 		/// </summary>
-		public const int IF_NOT_EXISTS = 859;
 
 		/// <summary>
 		/// Recognises CREATE [TEMPORARY] TABLE [IF NOT EXISTS] name [options] [partitions] followed

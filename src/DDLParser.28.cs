@@ -1,34 +1,5 @@
 namespace UniversalDDLParser {
- [System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2"), System.CLSCompliant(false)]
  public partial class DDLParser : Antlr.Runtime.Parser {
-  public const int BINARY = 48;
-  public const int CHARACTER_SYM = 79;
-  public const int CLOSE_SYM = 87;
-  public const int COALESCE = 88;
-  public const int COERCIBILITY = 89;
-  public const int COLLATE_SYM = 90;
-  public const int COLLATION = 91;
-  public const int DEFAULT = 167;
-  public const int FLOAT4_SYM = 238;
-  public const int FLOAT8_SYM = 239;
-  public const int GEOMETRYCOLLECTION = 262;
-  public const int GEOMETRY_SYM = 263;
-  public const int INT2_SYM = 316;
-  public const int INT8_SYM = 318;
-  public const int KILL_SYM = 341;
-  public const int KOI8R = 342;
-  public const int KOI8U = 343;
-  public const int LINESTRING_SYM = 368;
-  public const int MULTILINESTRING_SYM = 454;
-  public const int MULTIPOLYGON_SYM = 456;
-  public const int NOT_SYM = 474;
-  public const int NULL_SYM = 479;
-  public const int POLYGON_SYM = 525;
-  public const int SERIAL2_SYM = 614;
-  public const int SERIAL8_SYM = 616;
-  public const int SET_SYM = 622;
-  public const int POINT_SYM = 868;
-  private Antlr.Runtime.Tree.ITreeAdaptor adaptor;
   [Antlr.Runtime.GrammarRule("data_type_style")]
   private Antlr.Runtime.AstParserRuleReturnScope<Antlr.Runtime.Tree.CommonTree, Antlr.Runtime.IToken> data_type_style() {
    Antlr.Runtime.AstParserRuleReturnScope<Antlr.Runtime.Tree.CommonTree, Antlr.Runtime.IToken> retval = new Antlr.Runtime.AstParserRuleReturnScope<Antlr.Runtime.Tree.CommonTree, Antlr.Runtime.IToken>();

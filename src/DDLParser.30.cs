@@ -63,15 +63,15 @@ public partial class DDLParser : Parser
     			alt199 = 1;
     			}
     			break;
-    		case SINGLE_QUOTED_TEXT:
+    		case TEXT_STRING:
     			{
     			alt199 = 2;
     			}
     			break;
     		case INTEGER_NUM:
-    		case FLOAT_NUM:
-    		case REAL_NUM:
-    		case DECIMAL_NUM:
+    		case MINUS:
+    		case PLUS:
+    		case REAL_NUMBER:
     			{
     			alt199 = 3;
     			}

@@ -13,8 +13,6 @@ using Hashtable 	= System.Collections.Hashtable;
 using Antlr.Runtime.Tree;
 
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
-[System.CLSCompliant(false)]
 public partial class DDLParser : Parser
 {
 

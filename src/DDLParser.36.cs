@@ -3,33 +3,8 @@ using Antlr.Runtime.Tree;
 
 namespace UniversalDDLParser {
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
-[System.CLSCompliant(false)]
 public partial class DDLParser : Parser {
-    public const int COMMA=96;
-    public const int COMMENT_SYM=97;
-    public const int CONSTRAINT=111;
-    public const int DIRECTORY_SYM=178;
-    public const int ENGINE_SYM=205;
-    public const int EQ_SYM=207;
-    public const int INDEX_SYM=301;
-    public const int INTEGER_NUM=319;
-    public const int IN_SYM=325;
-    public const int LESS_SYM=361;
-    public const int LPAREN=390;
-    public const int MAXVALUE_SYM=419;
-    public const int MAX_CONNECTIONS_PER_HOUR=420;
-    public const int MAX_QUERIES_PER_HOUR=421;
-    public const int MAX_ROWS=422;
-    public const int MIN_ROWS=442;
-    public const int PARTITION_SYM=514;
-    public const int RPAREN=599;
-    public const int STORAGE_SYM=671;
-    public const int TEXT_STRING=699;
-    public const int THAN_SYM=701;
-    public const int VALUES=775;
 
-    private Antlr.Runtime.Tree.ITreeAdaptor adaptor;
     [GrammarRule("partition_definition")]
     private AstParserRuleReturnScope<CommonTree, IToken> partition_definition() {
       AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();

@@ -9,38 +9,8 @@ namespace UniversalDDLParser {
 	using ITreeNodeStream = Antlr.Runtime.Tree.ITreeNodeStream;
 
  
-	[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
-	[System.CLSCompliant(false)]
 	public partial  class DDLParser : Parser {
-		public const int ALTER=19;
-		public const int ANALYZE_SYM=20;
-		public const int CHECK_SYM=83;
-		public const int COMMA=96;
-		public const int COMMENT_SYM=97;
-		public const int CONTINUE_SYM=115;
-		public const int DEFAULT=167;
-		public const int DISCARD=180;
-		public const int ENGINE_SYM=205;
-		public const int EQ_SYM=207;
-		public const int ID=294;
-		public const int IGNORE_SYM=298;
-		public const int INDEX_SYM=301;
-		public const int KEY_BLOCK_SIZE=339;
-		public const int MIN_ROWS=442;
-		public const int NOPARALLEL=472;
-		public const int PACK_KEYS_SYM=506;
-		public const int PARTITION_SYM=514;
-		public const int PCTUSED=517;
-		public const int ROW_FORMAT_SYM=596;
-		public const int TABLE=691;
-		public const int TABLESPACE=693;
-		public const int TEXT_STRING=699;
-		public const int TO_SYM=718;
-		public const int UNION_SYM=742;
-		public const int ALTER_TABLE_STATEMENT=820;
-		public const int ALTER_TABLE_STATEMENT_E=821;
 
-		private Antlr.Runtime.Tree.ITreeAdaptor adaptor;
 		[GrammarRule("alter_table_statement")]
 		private AstParserRuleReturnScope<CommonTree, IToken> alter_table_statement()
 		{

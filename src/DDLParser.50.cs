@@ -108,9 +108,9 @@ public partial class DDLParser : Parser
         try
         {
             // While backtracking, a rule that was already tried at this input position is not run
-            // again. The memo for rule index 113 either skips ahead over the input it consumed
+            // again. The memo for rule index 155 either skips ahead over the input it consumed
             // last time or marks the attempt as failed, so repeated speculation stays linear.
-            if (state.backtracking > 0 && AlreadyParsedRule(input, 113))
+            if (state.backtracking > 0 && AlreadyParsedRule(input, 155))
             {
                 // The returned scope has only Start set and no tree. That is enough for a
                 // speculative caller, which discards trees anyway.
@@ -947,7 +947,7 @@ public partial class DDLParser : Parser
             {
                 // The start index captured on entry is the key. Recording it against the position
                 // after the rule ran would cache the result under the wrong input location.
-                Memoize(input, 113, other_functions_StartIndex);
+                Memoize(input, 155, other_functions_StartIndex);
             }
         }
         return retval;

@@ -7,18 +7,9 @@ using Antlr.Runtime.Tree;
 using IDictionary 		= System.Collections.IDictionary;
 using DictionaryEntry   = System.Collections.DictionaryEntry;
 namespace	UniversalDDLParser {
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
-[System.CLSCompliant(false)]
 public partial class DDLParser : Parser
 {
-	public const int ALL=17;
-	public const int ANY=22;
-	public const int DISTINCT=182;
-	public const int EXISTS=219;
-	public const int NOT_SYM=474;
-	private ITreeAdaptor adaptor;
 
-	DFA594 dfa594;
     
 	#region Rules
 	[GrammarRule("bool_primary")]

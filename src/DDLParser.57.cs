@@ -10,8 +10,6 @@ using Hashtable 	= System.Collections.Hashtable;
 
 using Antlr.Runtime.Tree;using RewriteRuleITokenStream = Antlr.Runtime.Tree.RewriteRuleTokenStream;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
-[System.CLSCompliant(false)]
 
 public partial class DDLParser : Parser
 {

@@ -51,22 +51,22 @@ public partial class DDLParser : Parser
 						// Order decides the result. The predicates are tried top to bottom, and
 						// the first one that succeeds wins even when a later one would also match.
 						// For example, input that satisfies both the 1145 and the 1151 fragments
-						// goes to state 228, not 231. Each EvaluatePredicate call runs its
+						// goes to state 63, not 66. Each EvaluatePredicate call runs its
 						// fragment speculatively and reports only success or failure, so one pass
 						// can cost up to five trial parses. The last branch is the fallback: when
-						// none of the five fragments match, state 237 is taken, and no input
+						// none of the five fragments match, state 68 is taken, and no input
 						// leaves s at -1.
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						// Restores the saved index. After the Rewind the stream sits at the marked
@@ -88,17 +88,17 @@ public partial class DDLParser : Parser
 						int index601_7 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_7);
@@ -112,17 +112,17 @@ public partial class DDLParser : Parser
 						int index601_8 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_8);
@@ -136,17 +136,17 @@ public partial class DDLParser : Parser
 						int index601_9 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_9);
@@ -160,17 +160,17 @@ public partial class DDLParser : Parser
 						int index601_10 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_10);
@@ -184,17 +184,17 @@ public partial class DDLParser : Parser
 						int index601_11 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_11);
@@ -208,17 +208,17 @@ public partial class DDLParser : Parser
 						int index601_12 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_12);
@@ -232,17 +232,17 @@ public partial class DDLParser : Parser
 						int index601_13 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_13);
@@ -256,17 +256,17 @@ public partial class DDLParser : Parser
 						int index601_14 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_14);
@@ -280,17 +280,17 @@ public partial class DDLParser : Parser
 						int index601_15 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_15);
@@ -304,17 +304,17 @@ public partial class DDLParser : Parser
 						int index601_16 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_16);
@@ -328,17 +328,17 @@ public partial class DDLParser : Parser
 						int index601_17 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_17);
@@ -352,17 +352,17 @@ public partial class DDLParser : Parser
 						int index601_18 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_18);
@@ -376,17 +376,17 @@ public partial class DDLParser : Parser
 						int index601_19 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_19);
@@ -400,17 +400,17 @@ public partial class DDLParser : Parser
 						int index601_20 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_20);
@@ -424,17 +424,17 @@ public partial class DDLParser : Parser
 						int index601_21 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_21);
@@ -448,17 +448,17 @@ public partial class DDLParser : Parser
 						int index601_22 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_22);
@@ -472,17 +472,17 @@ public partial class DDLParser : Parser
 						int index601_23 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_23);
@@ -496,17 +496,17 @@ public partial class DDLParser : Parser
 						int index601_24 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_24);
@@ -520,17 +520,17 @@ public partial class DDLParser : Parser
 						int index601_25 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_25);
@@ -544,17 +544,17 @@ public partial class DDLParser : Parser
 						int index601_26 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_26);
@@ -568,17 +568,17 @@ public partial class DDLParser : Parser
 						int index601_27 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_27);
@@ -592,17 +592,17 @@ public partial class DDLParser : Parser
 						int index601_28 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_28);
@@ -616,17 +616,17 @@ public partial class DDLParser : Parser
 						int index601_29 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_29);
@@ -640,17 +640,17 @@ public partial class DDLParser : Parser
 						int index601_30 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_30);
@@ -664,17 +664,17 @@ public partial class DDLParser : Parser
 						int index601_31 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_31);
@@ -688,17 +688,17 @@ public partial class DDLParser : Parser
 						int index601_32 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_32);
@@ -712,17 +712,17 @@ public partial class DDLParser : Parser
 						int index601_33 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_33);
@@ -736,17 +736,17 @@ public partial class DDLParser : Parser
 						int index601_34 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_34);
@@ -760,17 +760,17 @@ public partial class DDLParser : Parser
 						int index601_35 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_35);
@@ -784,17 +784,17 @@ public partial class DDLParser : Parser
 						int index601_36 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_36);
@@ -808,17 +808,17 @@ public partial class DDLParser : Parser
 						int index601_37 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_37);
@@ -832,17 +832,17 @@ public partial class DDLParser : Parser
 						int index601_38 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_38);
@@ -856,17 +856,17 @@ public partial class DDLParser : Parser
 						int index601_39 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_39);
@@ -880,17 +880,17 @@ public partial class DDLParser : Parser
 						int index601_40 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_40);
@@ -904,17 +904,17 @@ public partial class DDLParser : Parser
 						int index601_41 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_41);
@@ -928,17 +928,17 @@ public partial class DDLParser : Parser
 						int index601_42 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_42);
@@ -952,17 +952,17 @@ public partial class DDLParser : Parser
 						int index601_43 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_43);
@@ -976,17 +976,17 @@ public partial class DDLParser : Parser
 						int index601_44 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_44);
@@ -1000,17 +1000,17 @@ public partial class DDLParser : Parser
 						int index601_45 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_45);
@@ -1024,17 +1024,17 @@ public partial class DDLParser : Parser
 						int index601_46 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_46);
@@ -1048,17 +1048,17 @@ public partial class DDLParser : Parser
 						int index601_47 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_47);
@@ -1072,17 +1072,17 @@ public partial class DDLParser : Parser
 						int index601_48 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_48);
@@ -1096,17 +1096,17 @@ public partial class DDLParser : Parser
 						int index601_49 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_49);
@@ -1120,17 +1120,17 @@ public partial class DDLParser : Parser
 						int index601_50 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_50);
@@ -1144,17 +1144,17 @@ public partial class DDLParser : Parser
 						int index601_51 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_51);
@@ -1168,17 +1168,17 @@ public partial class DDLParser : Parser
 						int index601_52 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_52);
@@ -1187,7 +1187,7 @@ public partial class DDLParser : Parser
 
 					// From here the suffixes on the locals stop being consecutive. Case 46 uses
 					// 52, case 47 uses 55, and the following cases use 276, 323 and higher, while
-					// the labels keep counting up by one. The chain and the fallback to 237 are
+					// the labels keep counting up by one. The chain and the fallback to 68 are
 					// unchanged.
 					case 47:
 						int LA601_55 = input.LA(1);
@@ -1196,17 +1196,17 @@ public partial class DDLParser : Parser
 						int index601_55 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_55);
@@ -1223,17 +1223,17 @@ public partial class DDLParser : Parser
 						int index601_276 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_276);
@@ -1247,17 +1247,17 @@ public partial class DDLParser : Parser
 						int index601_323 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_323);
@@ -1271,17 +1271,17 @@ public partial class DDLParser : Parser
 						int index601_404 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_404);
@@ -1295,17 +1295,17 @@ public partial class DDLParser : Parser
 						int index601_483 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_483);
@@ -1319,17 +1319,17 @@ public partial class DDLParser : Parser
 						int index601_562 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_562);
@@ -1343,17 +1343,17 @@ public partial class DDLParser : Parser
 						int index601_641 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_641);
@@ -1367,17 +1367,17 @@ public partial class DDLParser : Parser
 						int index601_720 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_720);
@@ -1391,17 +1391,17 @@ public partial class DDLParser : Parser
 						int index601_799 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_799);
@@ -1415,17 +1415,17 @@ public partial class DDLParser : Parser
 						int index601_850 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_850);
@@ -1439,17 +1439,17 @@ public partial class DDLParser : Parser
 						int index601_921 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_921);
@@ -1463,17 +1463,17 @@ public partial class DDLParser : Parser
 						int index601_979 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_979);
@@ -1487,17 +1487,17 @@ public partial class DDLParser : Parser
 						int index601_1034 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_1034);
@@ -1511,17 +1511,17 @@ public partial class DDLParser : Parser
 						int index601_1125 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_1125);
@@ -1537,17 +1537,17 @@ public partial class DDLParser : Parser
 						int index601_1308 = input.Index;
 						input.Rewind();
 						s = -1;
-						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 228; }
+						if ( (EvaluatePredicate(synpred1145_DDLParser_fragment)) ) { s = 63; }
 
-						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 224; }
+						else if ( (EvaluatePredicate(synpred1147_DDLParser_fragment)) ) { s = 64; }
 
-						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 47; }
+						else if ( (EvaluatePredicate(synpred1148_DDLParser_fragment)) ) { s = 65; }
 
-						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 231; }
+						else if ( (EvaluatePredicate(synpred1151_DDLParser_fragment)) ) { s = 66; }
 
-						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 245; }
+						else if ( (EvaluatePredicate(synpred1153_DDLParser_fragment)) ) { s = 67; }
 
-						else if ( (true) ) { s = 237; }
+						else if ( (true) ) { s = 68; }
 
 						 
 						input.Seek(index601_1308);

@@ -20,31 +20,126 @@ public partial class DDLParser : Parser
         private const string DFA57_eofS =
             "\u0032\uffff";
         private const string DFA57_minS =
-            "";
+            "\u0001\u0138\u0001\u011D\u0003\u0126\u0002\u00B9\u0002\u0126\u0002\u0186\u0001\u0126\u0003\uFFFF\u0002\u0186"+
+            "\u0001\u0126\u0002\u0060\u0001\u0126\u0002\u0060\u0001\u0126\u0001\u0060\u0001\u0126\u0001\u0262\u0002\u0060"+
+            "\u0001\u0126\u0001\u0186\u0001\u0126\u0002\u0060\u0001\u0126\u0002\u0060\u0001\u0126\u0002\u0060\u0001\u0126"+
+            "\u0004\u0060\u0002\u0126\u0003\u0060";
 
         private const string DFA57_maxS =
-            "";
+            "\u0001\u0138\u0004\u02BB\u0002\u0308\u0002\u02BB\u0001\u0308\u0001\u0186\u0001\u02BB\u0003\uFFFF\u0002"+
+            "\u0308\u0001\u02BB\u0002\u0257\u0001\u02BB\u0002\u0257\u0001\u02BB\u0001\u0257\u0001\u02BB\u0001\u0308"+
+            "\u0002\u0257\u0001\u02BB\u0001\u0308\u0001\u02BB\u0002\u0257\u0001\u02BB\u0002\u0257\u0001\u02BB\u0002\u0257"+
+            "\u0001\u02BB\u0004\u0257\u0002\u02BB\u0003\u0257";
 
         private const string DFA57_acceptS =
-            "";
+            "\u000C\uFFFF\u0001\u0001\u0001\u0002\u0001\u0003\u0023\uFFFF";
         private const string DFA57_specialS =
             "\u0032\uffff}>";
 
-        private static readonly string[] DFA57_transitionS;
+        private static readonly string[] DFA57_transitionS =
+            {
+                "\u0001\u0001",
+                "\u0001\u0002\u0008\uFFFF\u0001\u0005\u0003\uFFFF\u0001\u0003\u0017\uFFFF\u0001\u0004\u0020\uFFFF\u0001\u0007"+
+                "\u0020\uFFFF\u0001\u0002\u0136\uFFFF\u0001\u0006",
+                "\u0001\u0005\u0003\uFFFF\u0001\u0003\u0017\uFFFF\u0001\u0004\u0020\uFFFF\u0001\u0007\u0157\uFFFF\u0001"+
+                "\u0006",
+                "\u0001\u0005\u001B\uFFFF\u0001\u0004\u0020\uFFFF\u0001\u0007\u0157\uFFFF\u0001\u0006",
+                "\u0001\u0005\u003C\uFFFF\u0001\u0007\u0157\uFFFF\u0001\u0006",
+                "\u0001\u0008\u00CC\uFFFF\u0001\u000B\u007B\uFFFF\u0001\u000A\u0025\uFFFF\u0001\u0009\u0039\uFFFF\u0001"+
+                "\u000E\u000B\uFFFF\u0001\u000D\u0098\uFFFF\u0002\u000C",
+                "\u0001\u0008\u00CC\uFFFF\u0001\u000B\u007B\uFFFF\u0001\u000A\u0025\uFFFF\u0001\u0009\u0039\uFFFF\u0001"+
+                "\u000E\u000B\uFFFF\u0001\u000D\u0098\uFFFF\u0002\u000C",
+                "\u0001\u000F\u0194\uFFFF\u0001\u0010",
+                "\u0001\u000F\u003C\uFFFF\u0001\u0007\u0157\uFFFF\u0001\u0010",
+                "\u0001\u000B\u007B\uFFFF\u0001\u000A\u005F\uFFFF\u0001\u000E\u000B\uFFFF\u0001\u000D\u0098\uFFFF\u0002"+
+                "\u000C",
+                "\u0001\u0011",
+                "\u0001\u0012\u003C\uFFFF\u0001\u0014\u0157\uFFFF\u0001\u0013",
+                "",
+                "",
+                "",
+                "\u0001\u000B\u007B\uFFFF\u0001\u000A\u0025\uFFFF\u0001\u0009\u0039\uFFFF\u0001\u000E\u000B\uFFFF\u0001"+
+                "\u000D\u0098\uFFFF\u0002\u000C",
+                "\u0001\u000B\u007B\uFFFF\u0001\u000A\u0025\uFFFF\u0001\u0009\u0039\uFFFF\u0001\u000E\u000B\uFFFF\u0001"+
+                "\u000D\u0098\uFFFF\u0002\u000C",
+                "\u0001\u0015\u0194\uFFFF\u0001\u0016",
+                "\u0001\u0019\u0058\uFFFF\u0001\u0017\u016E\uFFFF\u0001\u0018\u002E\uFFFF\u0001\u001A",
+                "\u0001\u0019\u0058\uFFFF\u0001\u0017\u016E\uFFFF\u0001\u0018\u002E\uFFFF\u0001\u001A",
+                "\u0001\u001B\u0194\uFFFF\u0001\u001C",
+                "\u0001\u001D\u01F6\uFFFF\u0001\u001E",
+                "\u0001\u001D\u01F6\uFFFF\u0001\u001E",
+                "\u0001\u001B\u003C\uFFFF\u0001\u0014\u0157\uFFFF\u0001\u001C",
+                "\u0001\u0019\u0058\uFFFF\u0001\u001F\u019D\uFFFF\u0001\u001A",
+                "\u0001\u0020\u003C\uFFFF\u0001\u0022\u0157\uFFFF\u0001\u0021",
+                "\u0001\u000E\u00A4\uFFFF\u0002\u000C",
+                "\u0001\u0019\u0058\uFFFF\u0001\u001F\u016E\uFFFF\u0001\u0018\u002E\uFFFF\u0001\u001A",
+                "\u0001\u0019\u0058\uFFFF\u0001\u001F\u016E\uFFFF\u0001\u0018\u002E\uFFFF\u0001\u001A",
+                "\u0001\u0023\u0194\uFFFF\u0001\u0024",
+                "\u0001\u000B\u00DB\uFFFF\u0001\u000E\u000B\uFFFF\u0001\u000D\u0098\uFFFF\u0002\u000C",
+                "\u0001\u0026\u003C\uFFFF\u0001\u0025\u0157\uFFFF\u0001\u0027",
+                "\u0001\u0019\u0058\uFFFF\u0001\u0028\u016E\uFFFF\u0001\u0029\u002E\uFFFF\u0001\u001A",
+                "\u0001\u0019\u0058\uFFFF\u0001\u0028\u016E\uFFFF\u0001\u0029\u002E\uFFFF\u0001\u001A",
+                "\u0001\u002A\u0194\uFFFF\u0001\u002B",
+                "\u0001\u001D\u01F6\uFFFF\u0001\u001E",
+                "\u0001\u001D\u01F6\uFFFF\u0001\u001E",
+                "\u0001\u0026\u0194\uFFFF\u0001\u0027",
+                "\u0001\u0019\u01C7\uFFFF\u0001\u002C\u002E\uFFFF\u0001\u001A",
+                "\u0001\u0019\u01C7\uFFFF\u0001\u002C\u002E\uFFFF\u0001\u001A",
+                "\u0001\u002A\u003C\uFFFF\u0001\u0022\u0157\uFFFF\u0001\u002B",
+                "\u0001\u0019\u0058\uFFFF\u0001\u002D\u019D\uFFFF\u0001\u001A",
+                "\u0001\u0019\u0058\uFFFF\u0001\u002D\u016E\uFFFF\u0001\u0029\u002E\uFFFF\u0001\u001A",
+                "\u0001\u0019\u0058\uFFFF\u0001\u002D\u016E\uFFFF\u0001\u0029\u002E\uFFFF\u0001\u001A",
+                "\u0001\u0019\u01F6\uFFFF\u0001\u001A",
+                "\u0001\u002F\u003C\uFFFF\u0001\u002E\u0157\uFFFF\u0001\u0030",
+                "\u0001\u002F\u0194\uFFFF\u0001\u0030",
+                "\u0001\u0019\u01C7\uFFFF\u0001\u0031\u002E\uFFFF\u0001\u001A",
+                "\u0001\u0019\u01C7\uFFFF\u0001\u0031\u002E\uFFFF\u0001\u001A",
+                "\u0001\u0019\u01F6\uFFFF\u0001\u001A"
+            };
 
-        private static readonly short[] DFA57_eot;
+        private static readonly short[] DFA57_eot = DFA.UnpackEncodedString(DFA57_eotS);
 
-        private static readonly short[] DFA57_eof;
+        private static readonly short[] DFA57_eof = DFA.UnpackEncodedString(DFA57_eofS);
 
-        private static readonly char[] DFA57_min;
+        private static readonly char[] DFA57_min = DFA.UnpackEncodedStringToUnsignedChars(DFA57_minS);
 
-        private static readonly char[] DFA57_max;
+        private static readonly char[] DFA57_max = DFA.UnpackEncodedStringToUnsignedChars(DFA57_maxS);
 
-        private static readonly short[] DFA57_accept;
+        private static readonly short[] DFA57_accept = DFA.UnpackEncodedString(DFA57_acceptS);
 
-        private static readonly short[] DFA57_special;
+        private static readonly short[] DFA57_special = DFA.UnpackEncodedString(DFA57_specialS);
 
         private static readonly short[][] DFA57_transition;
+
+        static DFA57()
+        {
+            int numStates = DFA57_transitionS.Length;
+            DFA57_transition = new short[numStates][];
+            for ( int i=0; i < numStates; i++ )
+            {
+                DFA57_transition[i] = DFA.UnpackEncodedString(DFA57_transitionS[i]);
+            }
+        }
+
+        public DFA57( BaseRecognizer recognizer )
+        {
+            this.recognizer = recognizer;
+            this.decisionNumber = 57;
+            this.eot = DFA57_eot;
+            this.eof = DFA57_eof;
+            this.min = DFA57_min;
+            this.max = DFA57_max;
+            this.accept = DFA57_accept;
+            this.special = DFA57_special;
+            this.transition = DFA57_transition;
+        }
+
+        public override string Description { get { return "200:1: insert_statements : ( insert_statement1 | insert_statement2 | insert_statement3 );"; } }
+
+        public override void Error(NoViableAltException nvae)
+        {
+            DebugRecognitionException(nvae);
+        }
     }
 
     #endregion

@@ -13,8 +13,6 @@ using Antlr.Runtime.Tree;
 namespace UniversalDDLParser
 {
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
-[System.CLSCompliant(false)]
 public partial class DDLParser : Parser {
 
 [GrammarRule("displayed_column")]

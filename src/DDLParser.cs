@@ -916,5 +916,73 @@ public partial class DDLParser : Parser
 	public const int WITH_LOCAL_TIME_ZONE=889;
 	public const int WITH_TIME_ZONE=890;
 	public const int WRAPPER_NAME=891;
+
+	public DDLParser(ITokenStream input)
+		: this(input, new RecognizerSharedState())
+	{
+	}
+	public DDLParser(ITokenStream input, RecognizerSharedState state)
+		: base(input, state)
+	{
+		this.state.ruleMemo = new System.Collections.Generic.Dictionary<int, int>[1451+1];
+
+
+		ITreeAdaptor treeAdaptor = default(ITreeAdaptor);
+		CreateTreeAdaptor(ref treeAdaptor);
+		TreeAdaptor = treeAdaptor ?? new CommonTreeAdaptor();
+		OnCreated();
+	}
+	// Implement this function in your helper file to use a custom tree adaptor
+	partial void CreateTreeAdaptor(ref ITreeAdaptor adaptor);
+
+	public ITreeAdaptor TreeAdaptor
+	{
+		get
+		{
+			return adaptor;
+		}
+
+		set
+		{
+			this.adaptor = value;
+		}
+	}
+
+	public override string[] TokenNames { get { return DDLParser.tokenNames; } }
+	public override string GrammarFileName { get { return "DDLParser.g"; } }
+
+
+	partial void OnCreated();
+	partial void EnterRule(string ruleName, int ruleIndex);
+	partial void LeaveRule(string ruleName, int ruleIndex);
+
+	private string sErr = "";
+
+	/// <summary>
+	/// The parser's twin of DDLLexer.ReportError: records each syntax error on top of the base
+	/// report, with its line and position, the offending token's text and the source line it
+	/// stands on.
+	/// </summary>
+	public override void ReportError(RecognitionException e)
+	{
+		base.ReportError(e);
+		string lxChrs = e.Token != null ? e.Token.Text : ((char)e.Character).ToString();
+		string[] srcInputs = e.Input.ToString().Split('\n');
+
+		sErr = sErr + "-  line,pos : " + e.Line + "," + e.CharPositionInLine;
+		sErr = sErr + "\n   Character : " + lxChrs;
+		sErr = sErr + "\n   String : " + srcInputs[e.Line - 1];
+
+		sErr += "\n";
+		System.Console.WriteLine(sErr);
+	}
+
+	/// <summary>
+	/// Returns every syntax error recorded since construction. It is empty when none occurred.
+	/// </summary>
+	public string GetErrorMsg()
+	{
+		return sErr;
+	}
 }
 } // namespace UniversalDDLParser
