@@ -486,7 +486,7 @@ default_value_int
 	;
 
 default_value_timestamp
-	: DEFAULT ( CURRENT_TIMESTAMP | string_literal | number_literal | NULL_SYM | SYSDATE ) ( LPAREN ( INTEGER_NUM )? RPAREN )? ( on_update_current_timestamp )? -> ^( COLUMN_DEFAULT_VALUE ( CURRENT_TIMESTAMP )? ( string_literal )? ( number_literal )? ( NULL_SYM )? ( LPAREN ( INTEGER_NUM )? RPAREN )? ( on_update_current_timestamp )? )
+	: DEFAULT ( CURRENT_TIMESTAMP | string_literal | number_literal | NULL_SYM | SYSDATE ) ( LPAREN ( INTEGER_NUM )? RPAREN )? ( on_update_current_timestamp )? -> ^( COLUMN_DEFAULT_VALUE ( CURRENT_TIMESTAMP )? ( string_literal )? ( number_literal )? ( NULL_SYM )? ( SYSDATE )? ( LPAREN ( INTEGER_NUM )? RPAREN )? ( on_update_current_timestamp )? )
 	;
 
 on_update_current_timestamp

@@ -44,7 +44,7 @@ public partial class DDLParser : Parser
     	{
     	    return retval; 
     	}
-    	// DDLParser.g:720:2: ( DEFAULT ( CURRENT_TIMESTAMP | string_literal | number_literal | NULL_SYM | SYSDATE ) ( LPAREN ( INTEGER_NUM )? RPAREN )? ( on_update_current_timestamp )? -> ^( COLUMN_DEFAULT_VALUE CURRENT_TIMESTAMP string_literal number_literal NULL_SYM ( LPAREN ( INTEGER_NUM )? RPAREN )? on_update_current_timestamp ) )
+    	// DDLParser.g:720:2: ( DEFAULT ( CURRENT_TIMESTAMP | string_literal | number_literal | NULL_SYM | SYSDATE ) ( LPAREN ( INTEGER_NUM )? RPAREN )? ( on_update_current_timestamp )? -> ^( COLUMN_DEFAULT_VALUE CURRENT_TIMESTAMP string_literal number_literal NULL_SYM SYSDATE ( LPAREN ( INTEGER_NUM )? RPAREN )? on_update_current_timestamp ) )
     	// DDLParser.g:720:5: DEFAULT ( CURRENT_TIMESTAMP | string_literal | number_literal | NULL_SYM | SYSDATE ) ( LPAREN ( INTEGER_NUM )? RPAREN )? ( on_update_current_timestamp )?
     	{
     		DEFAULT710=(IToken)Match(input,DEFAULT,Follow._DEFAULT_in_default_value_timestamp5723); if (state.failed) return retval; 
@@ -243,15 +243,15 @@ public partial class DDLParser : Parser
     		RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
     		root_0 = (CommonTree)adaptor.Nil();
-    		// 732:2: -> ^( COLUMN_DEFAULT_VALUE CURRENT_TIMESTAMP string_literal number_literal NULL_SYM ( LPAREN ( INTEGER_NUM )? RPAREN )? on_update_current_timestamp )
+    		// 732:2: -> ^( COLUMN_DEFAULT_VALUE CURRENT_TIMESTAMP string_literal number_literal NULL_SYM SYSDATE ( LPAREN ( INTEGER_NUM )? RPAREN )? on_update_current_timestamp )
     		{
     		    // DDLParser.g:733:3: ^( COLUMN_DEFAULT_VALUE CURRENT_TIMESTAMP string_literal number_literal NULL_SYM ( LPAREN ( INTEGER_NUM )? RPAREN )? on_update_current_timestamp )
     		    {
     		    CommonTree root_1 = (CommonTree)adaptor.Nil();
     		    // COLUMN_DEFAULT_VALUE becomes the root, and the children below are added in a
-    		    // fixed order: current time, text, number, null, the bracket group, then the
+    		    // fixed order: current time, text, number, null, sysdate, the bracket group, then the
     		    // on-update clause. Only the alternative that was parsed has a token, so at most
-    		    // one of the first four children appears.
+    		    // one of the first five children appears.
     		    root_1 = (CommonTree)adaptor.BecomeRoot((CommonTree)adaptor.Create(COLUMN_DEFAULT_VALUE, "COLUMN_DEFAULT_VALUE"), root_1);
 
     		    // DDLParser.g:733:27: ( CURRENT_TIMESTAMP )?
@@ -282,6 +282,13 @@ public partial class DDLParser : Parser
 
     		    }
     		    stream_NULL_SYM.Reset();
+    		    // ( SYSDATE )?
+    		    if ( stream_SYSDATE.HasNext )
+    		    {
+    		        adaptor.AddChild(root_1, stream_SYSDATE.NextNode());
+
+    		    }
+    		    stream_SYSDATE.Reset();
     		    // DDLParser.g:739:3: ( LPAREN ( INTEGER_NUM )? RPAREN )?
     		    if ( stream_LPAREN.HasNext || stream_INTEGER_NUM.HasNext || stream_RPAREN.HasNext )
     		    {

@@ -228,13 +228,14 @@ public class AnalyzerTests
     {
         string tree = Tree("CREATE TABLE t1 (c0 BIT(1) DEFAULT b'1', c1 FLOAT DEFAULT 1.5, c2 INT DEFAULT -2, "
             + "c3 TIMESTAMP DEFAULT '2020-01-01', c4 DATETIME DEFAULT -1, "
-            + "c5 TIMESTAMP DEFAULT CURRENT_TIMESTAMP ON UPDATE CURRENT_TIMESTAMP) ENGINE=InnoDB, AUTO_INCREMENT=5 COMMENT='c'");
+            + "c5 TIMESTAMP DEFAULT CURRENT_TIMESTAMP ON UPDATE CURRENT_TIMESTAMP, c6 DATETIME DEFAULT SYSDATE) ENGINE=InnoDB, AUTO_INCREMENT=5 COMMENT='c'");
         Assert.Contains("\t\t\tCOLUMN_DEFAULT_VALUE\n\t\t\t\tb'1'\n", tree);
         Assert.Contains("\t\t\tFLOAT\n\t\t\tCOLUMN_DEFAULT_VALUE\n\t\t\t\t1.5\n", tree);
         Assert.Contains("\t\t\tINT\n\t\t\tCOLUMN_DEFAULT_VALUE\n\t\t\t\t-\n\t\t\t\t2\n", tree);
         Assert.Contains("\t\t\tTIMESTAMP\n\t\t\tCOLUMN_DEFAULT_VALUE\n\t\t\t\t'2020-01-01'\n", tree);
         Assert.Contains("\t\t\tDATETIME\n\t\t\tCOLUMN_DEFAULT_VALUE\n\t\t\t\t-\n\t\t\t\t1\n", tree);
         Assert.Contains("\t\t\t\tCURRENT_TIMESTAMP\n\t\t\t\tON_UPDATE_CURRENT_TIMESTAMP\n", tree);
+        Assert.Contains("\t\t\tDATETIME\n\t\t\tCOLUMN_DEFAULT_VALUE\n\t\t\t\tSYSDATE\n", tree);
         Assert.Contains("\tTABLE_OPTIONS\n\t\tENGINE\n\t\t\t=\n\t\t\tENGINE_NAME\n\t\t\t\tInnoDB\n"
             + "\t\tAUTO_INCREMENT\n\t\t\t=\n\t\t\t5\n\t\tCOMMENT\n\t\t\t=\n\t\t\t'c'\n", tree);
     }
