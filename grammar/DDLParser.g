@@ -950,7 +950,7 @@ partition_names
 	;
 
 data_sym
-	: {input.LT(1).Text.Equals("data",System.StringComparison.OrdinalIgnoreCase)}?=> TEXT_STRING
+	: {input.LT(1).Text.Equals("data",System.StringComparison.OrdinalIgnoreCase)}?=> ID
 	;
 
 password

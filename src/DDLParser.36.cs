@@ -427,7 +427,7 @@ public partial class DDLParser : Parser {
       			int alt116 = 2;
       			int LA116_0 = input.LA(1);
 
-      			if ( (LA116_0 == TEXT_STRING) && (input.LT(1).Text.Equals("data", System.StringComparison.OrdinalIgnoreCase)) )
+      			if ( (LA116_0 == ID) && (input.LT(1).Text.Equals("data", System.StringComparison.OrdinalIgnoreCase)) )
       			{
       				alt116 = 1;
       			}

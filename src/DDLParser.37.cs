@@ -225,9 +225,9 @@ public partial class DDLParser : Parser {
         int LA54_0 = input.LA(1);
 
         // DATA is not a reserved token here, so this branch is chosen only when the next token is
-        // a TEXT_STRING whose text equals "data" in any letter case. Any other TEXT_STRING at this
-        // point skips the data-directory clause.
-        if ((LA54_0 == TEXT_STRING) && (input.LT(1).Text.Equals("data", System.StringComparison.OrdinalIgnoreCase))) {
+        // an ID whose text equals "data" in any letter case. Any other ID at this point skips the
+        // data-directory clause.
+        if ((LA54_0 == ID) && (input.LT(1).Text.Equals("data", System.StringComparison.OrdinalIgnoreCase))) {
           alt54 = 1;
         }
       }

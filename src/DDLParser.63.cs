@@ -312,8 +312,8 @@ public  partial class DDLParser : Parser
     }
 
     /// <summary>
-    /// Accepts the word "data" written as a plain TEXT_STRING token rather than as a dedicated
-    /// keyword token.
+    /// Accepts the word "data" written as a plain ID token rather than as a dedicated keyword
+    /// token.
     /// </summary>
     [GrammarRule("data_sym")]
     private AstParserRuleReturnScope<CommonTree, IToken> data_sym()
@@ -323,9 +323,9 @@ public  partial class DDLParser : Parser
         int data_sym_StartIndex = input.Index;
         CommonTree root_0 = null;
 
-         IToken TEXT_STRING10 = null;
+         IToken ID10 = null;
 
-        CommonTree TEXT_STRING10_tree=null;
+        CommonTree ID10_tree=null;
 
         try 
     	{
@@ -333,8 +333,8 @@ public  partial class DDLParser : Parser
     	    {
     	    	return retval; 
     	    }
-            // DDLParser.g:972:15: ( {...}? TEXT_STRING )
-            // DDLParser.g:972:17: {...}? TEXT_STRING
+            // DDLParser.g:972:15: ( {...}? ID )
+            // DDLParser.g:972:17: {...}? ID
             {
             	root_0 = (CommonTree)adaptor.Nil();
 
@@ -348,10 +348,10 @@ public  partial class DDLParser : Parser
             	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             	    throw new FailedPredicateException(input, "data_sym", "input.LT(1).Text.Equals(\"data\",System.StringComparison.OrdinalIgnoreCase)");
             	}
-            	TEXT_STRING10 = (IToken)Match(input,TEXT_STRING,Follow._TEXT_STRING_in_data_sym12845); if (state.failed) return retval;
+            	ID10 = (IToken)Match(input,ID,Follow._ID_in_data_sym12845); if (state.failed) return retval;
             	if ( state.backtracking == 0 ) 
-            	{TEXT_STRING10_tree = (CommonTree)adaptor.Create(TEXT_STRING10);
-            		adaptor.AddChild(root_0, TEXT_STRING10_tree);
+            	{ID10_tree = (CommonTree)adaptor.Create(ID10);
+            		adaptor.AddChild(root_0, ID10_tree);
             		}
 
             }

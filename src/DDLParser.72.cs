@@ -2371,7 +2371,7 @@ public partial class DDLParser : Parser
         /// data_sym, password, language, no_sym and name_sym each match a single TEXT_STRING, which
         /// is why the rules that use them need the syntactic predicates above.
         /// </summary>
-        public static readonly BitSet _TEXT_STRING_in_data_sym12845 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _ID_in_data_sym12845 = new BitSet(new ulong[]{0x2UL});
         public static readonly BitSet _TEXT_STRING_in_password12862 = new BitSet(new ulong[]{0x2UL});
         public static readonly BitSet _TEXT_STRING_in_language12876 = new BitSet(new ulong[]{0x2UL});
         public static readonly BitSet _TEXT_STRING_in_no_sym12890 = new BitSet(new ulong[]{0x2UL});

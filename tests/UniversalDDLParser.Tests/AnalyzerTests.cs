@@ -64,10 +64,8 @@ public class AnalyzerTests
         Assert.Contains("ALTER\nSERVER\nSERVER_NAME\n\ts1\nOPTIONS\n(\nUSER\n'v'\n)\n", tree);
         Assert.Contains("DROP\nSERVER\nIF\nEXISTS\nSERVER_NAME\n\ts1\n", tree);
 
-        // data_sym accepts only a TEXT_STRING whose text is the bare word, which no input has.
-        var (result, _, errors) = Analyze("CREATE SERVER s1 FOREIGN DATA WRAPPER mysql OPTIONS (USER 'u')");
-        Assert.Equal(1, result);
-        Assert.StartsWith("-  line,pos : 1,25\n   Character : DATA\n", errors);
+        tree = Tree("CREATE SERVER s1 FOREIGN DATA WRAPPER mysql OPTIONS (USER 'u')");
+        Assert.Equal("CREATE\nSERVER\nSERVER_NAME\n\ts1\nFOREIGN\nDATA\nWRAPPER\nWRAPPER_NAME\n\tmysql\nOPTIONS\n(\nUSER\n'u'\n)\n<EOF>\n", tree);
     }
 
     [Fact]
@@ -76,7 +74,8 @@ public class AnalyzerTests
         string tree = Tree("CREATE TABLE t1 (id INT NOT NULL AUTO_INCREMENT, name VARCHAR(20) DEFAULT 'x', c2 INT, "
             + "PRIMARY KEY (id), CONSTRAINT fk1 FOREIGN KEY (c2) REFERENCES t2 (id) ON DELETE CASCADE) "
             + "ENGINE=InnoDB DEFAULT CHARSET=utf8 PARTITION BY HASH (id) PARTITIONS 4; "
-            + "CREATE TABLE t3 LIKE t1; CREATE TABLE t4 SELECT a FROM t1");
+            + "CREATE TABLE t3 LIKE t1; CREATE TABLE t4 SELECT a FROM t1; "
+            + "CREATE TABLE t5 (a INT) PARTITION BY RANGE (a) (PARTITION p0 VALUES LESS THAN ((10)) DATA DIRECTORY = '/x')");
         Assert.Contains("\t\tCOLUMN_DEFINITION\n\t\t\tINT\n\t\t\tCOLUMN_DEFAULT_NULL\n\t\t\t\tNOT\n\t\t\t\tNULL\n\t\t\tAUTO_INCREMENT\n", tree);
         Assert.Contains("\t\t\tCOLUMN_LENGTH\n\t\t\t\t20\n\t\t\t)\n\t\t\tCOLUMN_DEFAULT_VALUE\n\t\t\t\t'x'\n", tree);
         Assert.Contains("\tFOREIGN\n\t\tCONSTRAINT\n\t\tCONSTRAINT_SYMBOL_NAME\n\t\t\tfk1\n\t\tKEY\n", tree);
@@ -85,6 +84,7 @@ public class AnalyzerTests
         Assert.Contains("\tPARTITION\n\tBY\n\tHASH\n\t(\n\tCOLUMN_NAME\n\t\tid\n\t)\n\tPARTITIONS\n\t4\n", tree);
         Assert.Contains("\t\t\tt3\n\tLIKE\n\tTABLE_NAME\n\t\tt1\n\tCREATE_TABLE_STATEMENT_E\n", tree);
         Assert.Contains("\t\t\tt4\n\tSELECT\n\tCOLUMN_NAME\n\t\ta\n\tFROM\n", tree);
+        Assert.Contains("\tPARTITION_NAME\n\t\tp0\n\tVALUES\n\tLESS\n\tTHAN\n\t(\n\t(\n\t10\n\t)\n\t)\n\tDATA\n\tDIRECTORY\n\t=\n\t'/x'\n\t)\n", tree);
     }
 
     [Fact]
