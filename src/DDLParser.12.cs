@@ -169,7 +169,7 @@ public partial class DDLParser : Parser
 			do
 			{
 				// The loop continues only when a COMMA is followed by a token that can begin
-				// set_column_cluase (294, 355 or TEXT_STRING). A comma followed by anything else
+				// set_column_cluase (ID, LBRACK or TEXT_STRING). A comma followed by anything else
 				// ends the list and is left in the input for the caller.
 				int alt199 = 2;
 				switch ( input.LA(1) )
@@ -180,8 +180,8 @@ public partial class DDLParser : Parser
 				    // whether another assignment follows or the list has ended.
 				    switch ( input.LA(2) )
 				    {
-				    case 294:
-				    case 355:
+				    case ID:
+				    case LBRACK:
 				    case TEXT_STRING:
 				    	{
 				        alt199 = 1;
@@ -290,42 +290,42 @@ public partial class DDLParser : Parser
 
 			// These are the token types that can begin an expression; any of them selects the
 			// expression branch with no further lookahead.
-			if ( (LA200_0 == 4 || LA200_0 == 6 || (LA200_0 >= 8 && LA200_0 <= 9) ||
-				(LA200_0 >= AES_DECRYPT && LA200_0 <= AES_ENCRYPT) || LA200_0 == 26 || LA200_0 == 28 ||
-				(LA200_0 >= ATAN && LA200_0 <= ATAN2) || LA200_0 == 37 || LA200_0 == 43 ||
+			if ( (LA200_0 == ABS || LA200_0 == ACOS || (LA200_0 >= ADDDATE && LA200_0 <= ADDTIME) ||
+				(LA200_0 >= AES_DECRYPT && LA200_0 <= AES_ENCRYPT) || LA200_0 == ASCII_SYM || LA200_0 == ASIN ||
+				(LA200_0 >= ATAN && LA200_0 <= ATAN2) || LA200_0 == AVG || LA200_0 == BENCHMARK ||
 				(LA200_0 >= BIN && LA200_0 <= BINARY) || (LA200_0 >= BIT_AND && LA200_0 <= BIT_OR) || LA200_0 == BIT_XOR ||
 				(LA200_0 >= CASE_SYM && LA200_0 <= CEILING) || LA200_0 == CHAR || (LA200_0 >= CHARSET && LA200_0 <= CHAR_LENGTH) ||
-				LA200_0 == 89 || LA200_0 == 91 || (LA200_0 >= CONCAT && LA200_0 <= CONCAT_WS) || LA200_0 == CONNECTION_ID ||
+				LA200_0 == COERCIBILITY || LA200_0 == COLLATION || (LA200_0 >= CONCAT && LA200_0 <= CONCAT_WS) || LA200_0 == CONNECTION_ID ||
 				(LA200_0 >= CONV && LA200_0 <= CONVERT_TZ) || (LA200_0 >= COS && LA200_0 <= COUNT) ||
-				LA200_0 == 133 || LA200_0 == 138 || LA200_0 == 140 || LA200_0 == 142 || LA200_0 == 144 || LA200_0 == 146 ||
-				(LA200_0 >= DATE_ADD && LA200_0 <= DAYOFYEAR) || LA200_0 == 166 || LA200_0 == 169 ||
+				LA200_0 == CRC32 || LA200_0 == CURDATE || LA200_0 == CURRENT_USER || LA200_0 == CURTIME || LA200_0 == DATABASE || LA200_0 == DATEDIFF ||
+				(LA200_0 >= DATE_ADD && LA200_0 <= DAYOFYEAR) || LA200_0 == DECODE || LA200_0 == DEGREES ||
 				(LA200_0 >= DES_DECRYPT && LA200_0 <= DES_ENCRYPT) || LA200_0 == ELT || (LA200_0 >= ENCODE && LA200_0 <= ENCRYPT) ||
-				LA200_0 == 219 || LA200_0 == 221 || LA200_0 == 223 || LA200_0 == 226 || LA200_0 == 228 ||
-				LA200_0 == 232 || LA200_0 == 235 || LA200_0 == 242 || LA200_0 == 246 || LA200_0 == 248 ||
+				LA200_0 == EXISTS || LA200_0 == EXP || LA200_0 == EXPORT_SET || LA200_0 == EXTRACT || LA200_0 == FALSE_SYM ||
+				LA200_0 == FIELD || LA200_0 == FIND_IN_SET || LA200_0 == FLOOR || LA200_0 == FORMAT || LA200_0 == FOUND_ROWS ||
 				(LA200_0 >= FROM_BASE64 && LA200_0 <= FROM_UNIXTIME) || (LA200_0 >= GET_FORMAT && LA200_0 <= GET_LOCK) ||
-				LA200_0 == GROUP_CONCAT || (LA200_0 >= HEX && LA200_0 <= HEX_DIGIT) || LA200_0 == 288 || LA200_0 == 294 ||
+				LA200_0 == GROUP_CONCAT || (LA200_0 >= HEX && LA200_0 <= HEX_DIGIT) || LA200_0 == HOUR || LA200_0 == ID ||
 				(LA200_0 >= IF && LA200_0 <= IFNULL) || (LA200_0 >= INET_ATON && LA200_0 <= INET_NTOA) ||
-				LA200_0 == 312 || LA200_0 == 315 || LA200_0 == 319 || LA200_0 == 321 || LA200_0 == 330 || LA200_0 == 332 ||
+				LA200_0 == INSERT || LA200_0 == INSTR || LA200_0 == INTEGER_NUM || LA200_0 == INTERVAL_SYM || LA200_0 == IS_FREE_LOCK || LA200_0 == IS_USED_LOCK ||
 				(LA200_0 >= LAST_DAY && LA200_0 <= LAST_INSERT_ID) || LA200_0 == LBRACK || (LA200_0 >= LEFT && LA200_0 <= LENGTH) ||
-				LA200_0 == 370 || LA200_0 == 372 || LA200_0 == 374 || (LA200_0 >= LOG && LA200_0 <= LOG2) || LA200_0 == LOWER ||
+				LA200_0 == LN || LA200_0 == LOAD_FILE || LA200_0 == LOCATE || (LA200_0 >= LOG && LA200_0 <= LOG2) || LA200_0 == LOWER ||
 				(LA200_0 >= LPAD && LA200_0 <= LPAREN) || LA200_0 == LTRIM || (LA200_0 >= MAKEDATE && LA200_0 <= MAKE_SET) ||
-				LA200_0 == 405 || LA200_0 == 416 || LA200_0 == 424 || LA200_0 == 427 ||
+				LA200_0 == MASTER_POS_WAIT || LA200_0 == MATCH || LA200_0 == MAX_SYM || LA200_0 == MD5 ||
 				(LA200_0 >= MICROSECOND && LA200_0 <= MID) || (LA200_0 >= MINUS && LA200_0 <= MINUTE) ||
-				LA200_0 == 443 || LA200_0 == 446 || (LA200_0 >= MONTH && LA200_0 <= MONTHNAME) ||
-				LA200_0 == 459 || LA200_0 == 464 || LA200_0 == 474 || LA200_0 == 476 || LA200_0 == 479 ||
-				LA200_0 == 485 || LA200_0 == 488 || LA200_0 == 499 || (LA200_0 >= PERIOD_ADD && LA200_0 <= PERIOD_DIFF) ||
-				LA200_0 == 521 || LA200_0 == 524 || (LA200_0 >= POW && LA200_0 <= POWER) || LA200_0 == 542 || LA200_0 == 545 ||
+				LA200_0 == MIN_SYM || LA200_0 == MOD || (LA200_0 >= MONTH && LA200_0 <= MONTHNAME) ||
+				LA200_0 == NAME_CONST || LA200_0 == NEGATION || LA200_0 == NOT_SYM || LA200_0 == NOW || LA200_0 == NULL_SYM ||
+				LA200_0 == OCT || LA200_0 == OLD_PASSWORD || LA200_0 == ORD || (LA200_0 >= PERIOD_ADD && LA200_0 <= PERIOD_DIFF) ||
+				LA200_0 == PI || LA200_0 == PLUS || (LA200_0 >= POW && LA200_0 <= POWER) || LA200_0 == QUARTER || LA200_0 == QUOTE ||
 				(LA200_0 >= RADIANS && LA200_0 <= RAND) ||
-				LA200_0 == 558 || LA200_0 == 569 || LA200_0 == 576 || LA200_0 == 578 || LA200_0 == 588 || LA200_0 == 590 || LA200_0 == 593 ||
+				LA200_0 == REAL_NUMBER || LA200_0 == RELEASE_LOCK || LA200_0 == REPEAT || LA200_0 == REPLACE || LA200_0 == REVERSE || LA200_0 == RIGHT || LA200_0 == ROUND ||
 				(LA200_0 >= ROW_SYM && LA200_0 <= RPAD) || LA200_0 == RTRIM || (LA200_0 >= SCHEMA && LA200_0 <= SECOND) ||
-				LA200_0 == 609 || LA200_0 == 621 || LA200_0 == 630 || LA200_0 == 633 || LA200_0 == 636 ||
-				LA200_0 == 642 || LA200_0 == 645 || LA200_0 == 659 || (LA200_0 >= STD && LA200_0 <= STDDEV_SAMP) ||
-				LA200_0 == 673 || LA200_0 == 675 || (LA200_0 >= SUBSTRING && LA200_0 <= SUM) ||
-				(LA200_0 >= SYSDATE && LA200_0 <= SYSTEM_USER) || LA200_0 == 695 || LA200_0 == 699 ||
+				LA200_0 == SEC_TO_TIME || LA200_0 == SESSION_USER || LA200_0 == SIGN || LA200_0 == SIN || LA200_0 == SLEEP ||
+				LA200_0 == SOUNDEX || LA200_0 == SPACE || LA200_0 == SQRT || (LA200_0 >= STD && LA200_0 <= STDDEV_SAMP) ||
+				LA200_0 == STRCMP || LA200_0 == STR_TO_DATE || (LA200_0 >= SUBSTRING && LA200_0 <= SUM) ||
+				(LA200_0 >= SYSDATE && LA200_0 <= SYSTEM_USER) || LA200_0 == TAN || LA200_0 == TEXT_STRING ||
 				(LA200_0 >= TIMEDIFF && LA200_0 <= TIME_TO_SEC) || LA200_0 == TO_BASE64 || (LA200_0 >= TO_DAYS && LA200_0 <= TO_SECONDS) ||
-				(LA200_0 >= TRIM && LA200_0 <= TRUNCATE) || LA200_0 == 739 || LA200_0 == 745 || LA200_0 == 753 ||
+				(LA200_0 >= TRIM && LA200_0 <= TRUNCATE) || LA200_0 == UNHEX || LA200_0 == UNIX_TIMESTAMP || LA200_0 == UPPER ||
 				(LA200_0 >= USER && LA200_0 <= USER_VAR) || (LA200_0 >= UTC_DATE && LA200_0 <= UTC_TIMESTAMP) ||
-				LA200_0 == 772 || LA200_0 == 775 || LA200_0 == 781 || (LA200_0 >= VAR_POP && LA200_0 <= VERSION_SYM) ||
+				LA200_0 == UUID || LA200_0 == VALUES || LA200_0 == VARIANCE || (LA200_0 >= VAR_POP && LA200_0 <= VERSION_SYM) ||
 				(LA200_0 >= WEEK && LA200_0 <= WEIGHT_STRING) || (LA200_0 >= YEAR && LA200_0 <= YEARWEEK)) )
 			{
 				alt200 = 1;

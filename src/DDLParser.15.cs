@@ -676,7 +676,7 @@ public partial class DDLParser : Parser
 			        // DDLParser.g:2361:13: ( column_spec | USER_VAR )
 			        int alt267 = 2;
 			        int LA267_0 = input.LA(1);
-			        if ( (LA267_0 == 294 || LA267_0 == 355 || LA267_0 == TEXT_STRING) )
+			        if ( (LA267_0 == ID || LA267_0 == LBRACK || LA267_0 == TEXT_STRING) )
 			        {
 			            alt267 = 1;
 			        }
@@ -745,7 +745,7 @@ public partial class DDLParser : Parser
 			            // DDLParser.g:2365:13: ( column_spec | USER_VAR )
 			            int alt270 = 2;
 			            int LA270_0 = input.LA(1);
-			            if ( (LA270_0 == 294 || LA270_0 == 355 || LA270_0 == TEXT_STRING) )
+			            if ( (LA270_0 == ID || LA270_0 == LBRACK || LA270_0 == TEXT_STRING) )
 			            {
 			                alt270 = 1;
 			            }

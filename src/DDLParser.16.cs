@@ -357,7 +357,7 @@ public partial class DDLParser : Parser {
             	        	int alt71 = 2;
             	        	int LA71_0 = input.LA(1);
 
-            	        	if ( (LA71_0 == 294 || LA71_0 == 355 || LA71_0 == TEXT_STRING) )
+            	        	if ( (LA71_0 == ID || LA71_0 == LBRACK || LA71_0 == TEXT_STRING) )
             	        	{
             	        	    alt71 = 1;
             	        	}
@@ -427,7 +427,7 @@ public partial class DDLParser : Parser {
             	        			    	int alt72 = 2;
             	        			    	int LA72_0 = input.LA(1);
 
-            	        			    	if ( (LA72_0 == 294 || LA72_0 == 355 || LA72_0 == TEXT_STRING) )
+            	        			    	if ( (LA72_0 == ID || LA72_0 == LBRACK || LA72_0 == TEXT_STRING) )
             	        			    	{
             	        			    	    alt72 = 1;
             	        			    	}

@@ -53,17 +53,17 @@ namespace UniversalDDLParser
                 // depends on that numbering.
                 switch (input.LA(1))
                 {
-                case 19:
+                case ALTER:
                     {
                         switch (input.LA(2))
                         {
-                        case 144:
-                        case 605:
+                        case DATABASE:
+                        case SCHEMA:
                             {
                                 alt5 = 2;
                             }
                             break;
-                        case 619:
+                        case SERVER_SYM:
                             {
                                 alt5 = 8;
                             }
@@ -72,7 +72,7 @@ namespace UniversalDDLParser
                         // parser must look past an equals sign and one more token to the fifth
                         // token. An event keyword there picks alter_event_statement, and a SQL or
                         // view keyword picks alter_view_statement.
-                        case 168:
+                        case DEFINER:
                             {
                                 int LA5_45 = input.LA(3);
 
@@ -82,7 +82,7 @@ namespace UniversalDDLParser
                                 {
                                     switch (input.LA(4))
                                     {
-                                    case 294:
+                                    case ID:
                                         {
                                             int LA5_63 = input.LA(5);
 
@@ -120,7 +120,7 @@ namespace UniversalDDLParser
                                             }
                                         }
                                         break;
-                                    case 699:
+                                    case TEXT_STRING:
                                         {
                                             int LA5_64 = input.LA(5);
 
@@ -150,7 +150,7 @@ namespace UniversalDDLParser
                                             }
                                         }
                                         break;
-                                    case 140:
+                                    case CURRENT_USER:
                                         {
                                             int LA5_65 = input.LA(5);
 
@@ -212,20 +212,20 @@ namespace UniversalDDLParser
                                 }
                             }
                             break;
-                        case 214:
+                        case EVENT_SYM:
                             {
                                 alt5 = 5;
                             }
                             break;
-                        case 298:
-                        case 691:
+                        case IGNORE_SYM:
+                        case TABLE:
                             {
                                 alt5 = 11;
                             }
                             break;
-                        case 16:
-                        case 657:
-                        case 787:
+                        case ALGORITHM_SYM:
+                        case SQL_SYM:
+                        case VIEW_SYM:
                             {
                                 alt5 = 14;
                             }
@@ -250,38 +250,38 @@ namespace UniversalDDLParser
                     break;
                 // Every alternative under this first token is a drop statement. The second token
                 // alone decides which one, so no deeper lookahead is needed.
-                case 188:
+                case DROP:
                     {
                         switch (input.LA(2))
                         {
-                        case 144:
-                        case 605:
+                        case DATABASE:
+                        case SCHEMA:
                             {
                                 alt5 = 3;
                             }
                             break;
-                        case 214:
+                        case EVENT_SYM:
                             {
                                 alt5 = 6;
                             }
                             break;
-                        case 619:
+                        case SERVER_SYM:
                             {
                                 alt5 = 9;
                             }
                             break;
-                        case 301:
+                        case INDEX_SYM:
                             {
                                 alt5 = 19;
                             }
                             break;
-                        case 787:
+                        case VIEW_SYM:
                             {
                                 alt5 = 16;
                             }
                             break;
-                        case 691:
-                        case 696:
+                        case TABLE:
+                        case TEMPORARY:
                             {
                                 alt5 = 12;
                             }
@@ -306,27 +306,27 @@ namespace UniversalDDLParser
                 // by the second token. The shared second-token case needs the same five-token
                 // check as the alter branch, and here it picks between create_event_statement and
                 // create_view_statement.
-                case 134:
+                case CREATE:
                     {
                         switch (input.LA(2))
                         {
-                        case 144:
-                        case 605:
+                        case DATABASE:
+                        case SCHEMA:
                             {
                                 alt5 = 1;
                             }
                             break;
-                        case 214:
+                        case EVENT_SYM:
                             {
                                 alt5 = 4;
                             }
                             break;
-                        case 619:
+                        case SERVER_SYM:
                             {
                                 alt5 = 7;
                             }
                             break;
-                        case 168:
+                        case DEFINER:
                             {
                                 int LA5_43 = input.LA(3);
 
@@ -336,7 +336,7 @@ namespace UniversalDDLParser
                                 {
                                     switch (input.LA(4))
                                     {
-                                    case 294:
+                                    case ID:
                                         {
                                             int LA5_60 = input.LA(5);
 
@@ -366,7 +366,7 @@ namespace UniversalDDLParser
                                             }
                                         }
                                         break;
-                                    case 140:
+                                    case CURRENT_USER:
                                         {
                                             int LA5_61 = input.LA(5);
 
@@ -396,7 +396,7 @@ namespace UniversalDDLParser
                                             }
                                         }
                                         break;
-                                    case 699:
+                                    case TEXT_STRING:
                                         {
                                             int LA5_62 = input.LA(5);
 
@@ -458,28 +458,28 @@ namespace UniversalDDLParser
                                 }
                             }
                             break;
-                        case 691:
-                        case 696:
+                        case TABLE:
+                        case TEMPORARY:
                             {
                                 alt5 = 10;
                             }
                             break;
                         // Several different second tokens all lead to create_view_statement. That
                         // rule has to accept every one of these forms.
-                        case 16:
-                        case 501:
-                        case 657:
-                        case 787:
+                        case ALGORITHM_SYM:
+                        case OR_SYM:
+                        case SQL_SYM:
+                        case VIEW_SYM:
                             {
                                 alt5 = 13;
                             }
                             break;
                         // Four different second tokens all lead to create_index_statement. That
                         // rule has to accept every one of these forms.
-                        case 257:
-                        case 301:
-                        case 646:
-                        case 743:
+                        case FULLTEXT_SYM:
+                        case INDEX_SYM:
+                        case SPATIAL_SYM:
+                        case UNIQUE_SYM:
                             {
                                 alt5 = 18;
                             }
@@ -501,17 +501,17 @@ namespace UniversalDDLParser
                     }
                     break;
                 // These three statements are recognised by their first token alone.
-                case 97:
+                case COMMENT_SYM:
                     {
                         alt5 = 20;
                     }
                     break;
-                case 573:
+                case RENAME:
                     {
                         alt5 = 15;
                     }
                     break;
-                case 726:
+                case TRUNCATE:
                     {
                         alt5 = 17;
                     }

@@ -328,7 +328,7 @@ public partial class DDLParser : Parser
                     // followers; any other follower leaves no alternative chosen, so the DISABLE
                     // is not consumed here and is left for whatever rule runs next.
                     alt168 = 3;
-                } else if ((LA168_2 == -1 || LA168_2 == ALTER || LA168_2 == CALL_SYM || (LA168_2 >= COMMA && LA168_2 <= COMMENT_SYM) || LA168_2 == 134 || LA168_2 == 172 || (LA168_2 >= DO_SYM && LA168_2 <= DROP) || LA168_2 == 277 || LA168_2 == 312 || LA168_2 == 371 || LA168_2 == RENAME || LA168_2 == 578 || (LA168_2 >= SELECT && LA168_2 <= SEMI) || LA168_2 == 626 || LA168_2 == 726 || LA168_2 == UPDATE)) {
+                } else if ((LA168_2 == -1 || LA168_2 == ALTER || LA168_2 == CALL_SYM || (LA168_2 >= COMMA && LA168_2 <= COMMENT_SYM) || LA168_2 == CREATE || LA168_2 == DELETE_SYM || (LA168_2 >= DO_SYM && LA168_2 <= DROP) || LA168_2 == HANDLER_SYM || LA168_2 == INSERT || LA168_2 == LOAD || LA168_2 == RENAME || LA168_2 == REPLACE || (LA168_2 >= SELECT && LA168_2 <= SEMI) || LA168_2 == SHIFT_LEFT || LA168_2 == TRUNCATE || LA168_2 == UPDATE)) {
                     alt168 = 2;
                 }
             }

@@ -120,42 +120,42 @@ namespace UniversalDDLParser
 					// the SELECT.
 					switch ( input.LA(1) ) 
 					{
-						case 36:
-						case 38:
-						case 67:
+						case AUTO_INCREMENT:
+						case AVG_ROW_LENGTH:
+						case CACHE_SYM:
 						case CHARACTER_SYM:
 						case CHARSET:
-						case 82:
-						case 90:
-						case 97:
-						case 109:
-						case 167:
-						case 171:
-						case 205:
-						case 301:
-						case 307:
-						case 313:
-						case 339:
-						case 381:
-						case 418:
-						case 422:
-						case 442:
-						case 451:
-						case 467:
+						case CHECKSUM_SYM:
+						case COLLATE_SYM:
+						case COMMENT_SYM:
+						case CONNECTION_SYM:
+						case DEFAULT:
+						case DELAY_KEY_WRITE_SYM:
+						case ENGINE_SYM:
+						case INDEX_SYM:
+						case INITRANS:
+						case INSERT_METHOD:
+						case KEY_BLOCK_SIZE:
+						case LOGGING:
+						case MAXTRANS:
+						case MAX_ROWS:
+						case MIN_ROWS:
+						case MONITORING:
+						case NOCACHE:
 						case NOLOGGING:
 						case NOMONITORING:
-						case 472:
-						case 506:
-						case 509:
-						case 515:
-						case 517:
-						case 596:
+						case NOPARALLEL:
+						case PACK_KEYS_SYM:
+						case PARALLEL:
+						case PCTFREE:
+						case PCTUSED:
+						case ROW_FORMAT_SYM:
 						case STATS_AUTO_RECALC:
 						case STATS_PERSISTENT:
-						case 671:
-						case 693:
+						case STORAGE_SYM:
+						case TABLESPACE:
 						case TEXT_STRING:
-						case 728:
+						case TYPE_SYM:
 						case UNION_SYM:
 							{
 							alt37 = 1;

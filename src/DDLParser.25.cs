@@ -111,7 +111,7 @@ public partial class DDLParser : Parser {
     		// A column definition is the only alternative that starts with a name-like token, so
     		// one token of lookahead is enough here. The syntactic predicate named in the grammar
     		// comment is not evaluated at this point.
-    		if ( (LA13_0 == ID || LA13_0 == 355 || LA13_0 == TEXT_STRING) )
+    		if ( (LA13_0 == ID || LA13_0 == LBRACK || LA13_0 == TEXT_STRING) )
     		{
     			alt13 = 1;
     		}
@@ -436,23 +436,23 @@ public partial class DDLParser : Parser {
     		   	    		    // is left for the caller.
     		   	    		    switch ( LA7_0 ) 
     		   	    		    {
-    		   	    		    case 67:
-    		   	    		    case 97:
-    		   	    		    case 179:
-    		   	    		    case 198:
-    		   	    		    case 307:
-    		   	    		    case 339:
-    		   	    		    case 381:
-    		   	    		    case 418:
-    		   	    		    case 451:
-    		   	    		    case 467:
-    		   	    		    case 472:
-    		   	    		    case 509:
-    		   	    		    case 515:
-    		   	    		    case 517:
-    		   	    		    case 671:
-    		   	    		    case 693:
-    		   	    		    case 763:
+    		   	    		    case CACHE_SYM:
+    		   	    		    case COMMENT_SYM:
+    		   	    		    case DISABLE_SYM:
+    		   	    		    case ENABLE_SYM:
+    		   	    		    case INITRANS:
+    		   	    		    case KEY_BLOCK_SIZE:
+    		   	    		    case LOGGING:
+    		   	    		    case MAXTRANS:
+    		   	    		    case MONITORING:
+    		   	    		    case NOCACHE:
+    		   	    		    case NOPARALLEL:
+    		   	    		    case PARALLEL:
+    		   	    		    case PCTFREE:
+    		   	    		    case PCTUSED:
+    		   	    		    case STORAGE_SYM:
+    		   	    		    case TABLESPACE:
+    		   	    		    case USING_SYM:
     		   	    		    	{
     		   	    		        alt7 = 1;
     		   	    		        }
@@ -645,23 +645,23 @@ public partial class DDLParser : Parser {
     		   	    		    int LA12_0 = input.LA(1);
     		   	    		    switch ( LA12_0 ) 
     		   	    		    {
-    		   	    		    case 67:
-    		   	    		    case 97:
-    		   	    		    case 179:
-    		   	    		    case 198:
-    		   	    		    case 307:
-    		   	    		    case 339:
-    		   	    		    case 381:
-    		   	    		    case 418:
-    		   	    		    case 451:
-    		   	    		    case 467:
-    		   	    		    case 472:
-    		   	    		    case 509:
-    		   	    		    case 515:
-    		   	    		    case 517:
-    		   	    		    case 671:
-    		   	    		    case 693:
-    		   	    		    case 763:
+    		   	    		    case CACHE_SYM:
+    		   	    		    case COMMENT_SYM:
+    		   	    		    case DISABLE_SYM:
+    		   	    		    case ENABLE_SYM:
+    		   	    		    case INITRANS:
+    		   	    		    case KEY_BLOCK_SIZE:
+    		   	    		    case LOGGING:
+    		   	    		    case MAXTRANS:
+    		   	    		    case MONITORING:
+    		   	    		    case NOCACHE:
+    		   	    		    case NOPARALLEL:
+    		   	    		    case PARALLEL:
+    		   	    		    case PCTFREE:
+    		   	    		    case PCTUSED:
+    		   	    		    case STORAGE_SYM:
+    		   	    		    case TABLESPACE:
+    		   	    		    case USING_SYM:
     		   	    		    	{
     		   	    		        alt12 = 1;
     		   	    		        }
@@ -899,23 +899,23 @@ public partial class DDLParser : Parser {
     		   	    		    int LA19_0 = input.LA(1);
     		   	    		    switch ( LA19_0 ) 
     		   	    		    {
-    		   	    		    case 67:
-    		   	    		    case 97:
-    		   	    		    case 179:
-    		   	    		    case 198:
-    		   	    		    case 307:
-    		   	    		    case 339:
-    		   	    		    case 381:
-    		   	    		    case 418:
-    		   	    		    case 451:
-    		   	    		    case 467:
-    		   	    		    case 472:
-    		   	    		    case 509:
-    		   	    		    case 515:
-    		   	    		    case 517:
-    		   	    		    case 671:
-    		   	    		    case 693:
-    		   	    		    case 763:
+    		   	    		    case CACHE_SYM:
+    		   	    		    case COMMENT_SYM:
+    		   	    		    case DISABLE_SYM:
+    		   	    		    case ENABLE_SYM:
+    		   	    		    case INITRANS:
+    		   	    		    case KEY_BLOCK_SIZE:
+    		   	    		    case LOGGING:
+    		   	    		    case MAXTRANS:
+    		   	    		    case MONITORING:
+    		   	    		    case NOCACHE:
+    		   	    		    case NOPARALLEL:
+    		   	    		    case PARALLEL:
+    		   	    		    case PCTFREE:
+    		   	    		    case PCTUSED:
+    		   	    		    case STORAGE_SYM:
+    		   	    		    case TABLESPACE:
+    		   	    		    case USING_SYM:
     		   	    		    	{
     		   	    		        alt19 = 1;
     		   	    		        }
@@ -1115,23 +1115,23 @@ public partial class DDLParser : Parser {
     		   	    		    int LA24_0 = input.LA(1);
     		   	    		    switch ( LA24_0 ) 
     		   	    		    {
-    		   	    		    case 67:
-    		   	    		    case 97:
-    		   	    		    case 179:
-    		   	    		    case 198:
-    		   	    		    case 307:
-    		   	    		    case 339:
-    		   	    		    case 381:
-    		   	    		    case 418:
-    		   	    		    case 451:
-    		   	    		    case 467:
-    		   	    		    case 472:
-    		   	    		    case 509:
-    		   	    		    case 515:
-    		   	    		    case 517:
-    		   	    		    case 671:
-    		   	    		    case 693:
-    		   	    		    case 763:
+    		   	    		    case CACHE_SYM:
+    		   	    		    case COMMENT_SYM:
+    		   	    		    case DISABLE_SYM:
+    		   	    		    case ENABLE_SYM:
+    		   	    		    case INITRANS:
+    		   	    		    case KEY_BLOCK_SIZE:
+    		   	    		    case LOGGING:
+    		   	    		    case MAXTRANS:
+    		   	    		    case MONITORING:
+    		   	    		    case NOCACHE:
+    		   	    		    case NOPARALLEL:
+    		   	    		    case PARALLEL:
+    		   	    		    case PCTFREE:
+    		   	    		    case PCTUSED:
+    		   	    		    case STORAGE_SYM:
+    		   	    		    case TABLESPACE:
+    		   	    		    case USING_SYM:
     		   	    		    	{
     		   	    		        alt24 = 1;
     		   	    		        }

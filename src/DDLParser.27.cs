@@ -504,39 +504,39 @@ public partial class DDLParser : Parser
                             case AFTER_SYM:
                             case ALTER:
                             case AUTO_INCREMENT:
-                            case 68:
+                            case CALL_SYM:
                             case CHECK_SYM:
-                            case 94:
-                            case 96:
-                            case 97:
+                            case COLUMN_FORMAT:
+                            case COMMA:
+                            case COMMENT_SYM:
                             case CREATE:
                             case DEFAULT:
                             case DELETE_SYM:
-                            case 187:
-                            case 188:
+                            case DO_SYM:
+                            case DROP:
                             case FIRST_SYM:
-                            case 277:
-                            case 312:
-                            case 371:
+                            case HANDLER_SYM:
+                            case INSERT:
+                            case LOAD:
                             // LPAREN is among the follow tokens, so LONG( always takes the plain
                             // LONG branch with an optional length and scale.
                             case LPAREN:
                             case NOT_SYM:
                             case NULL_SYM:
-                            case 514:
-                            case 533:
-                            case 565:
-                            case 573:
+                            case PARTITION_SYM:
+                            case PRIMARY_SYM:
+                            case REFERENCES:
+                            case RENAME:
                             case REPLACE:
-                            case 599:
-                            case 610:
+                            case RPAREN:
+                            case SELECT:
                             case SEMI:
-                            case 626:
+                            case SHIFT_LEFT:
                             case TRUNCATE:
-                            case 743:
-                            case 749:
+                            case UNIQUE_SYM:
+                            case UNSIGNED_SYM:
                             case UPDATE:
-                            case 814:
+                            case ZEROFILL:
                                 {
                                     alt240 = 14;
                                 }
@@ -711,17 +711,16 @@ public partial class DDLParser : Parser
                     }
                     break;
                 // These token types, together with MULTIPOLYGON_SYM, start a type read by
-                // spatial_type. They are listed by number because the switch uses them without
-                // names. The set must match what spatial_type itself accepts, or the call in
-                // branch 45 fails.
-                case 262:
-                case 263:
-                case 368:
-                case 454:
-                case 455:
+                // spatial_type. The set must match what spatial_type itself accepts, or the call
+                // in branch 45 fails.
+                case GEOMETRYCOLLECTION:
+                case GEOMETRY_SYM:
+                case LINESTRING_SYM:
+                case MULTILINESTRING_SYM:
+                case MULTIPOINT_SYM:
                 case MULTIPOLYGON_SYM:
-                case 525:
-                case 868:
+                case POLYGON_SYM:
+                case POINT_SYM:
                     {
                         alt240 = 45;
                     }
@@ -729,14 +728,14 @@ public partial class DDLParser : Parser
                 // These token types start a type read by int_style_type (branch 46). Like the
                 // spatial list, this set must agree with the first tokens that int_style_type
                 // accepts.
-                case 238:
-                case 239:
-                case 316:
-                case 317:
-                case 318:
-                case 614:
-                case 615:
-                case 616:
+                case FLOAT4_SYM:
+                case FLOAT8_SYM:
+                case INT2_SYM:
+                case INT4_SYM:
+                case INT8_SYM:
+                case SERIAL2_SYM:
+                case SERIAL4_SYM:
+                case SERIAL8_SYM:
                     {
                         alt240 = 46;
                     }
@@ -3128,7 +3127,7 @@ public partial class DDLParser : Parser
                         }
 
                         // Text types loop over text_type_style. Besides DEFAULT, NOT and NULL, the
-                        // loop also starts on BINARY, CHARACTER_SYM and token type 90, so charset
+                        // loop also starts on BINARY, CHARACTER_SYM and COLLATE_SYM, so charset
                         // and binary options can repeat in any order.
                         while (true)
                         {
@@ -3138,7 +3137,7 @@ public partial class DDLParser : Parser
                             // This set must match the tokens that can start text_type_style. Every
                             // text-type branch repeats the same test, so a change here has to be
                             // made in each branch.
-                            if ((LA209_0 == BINARY || LA209_0 == CHARACTER_SYM || LA209_0 == 90 || LA209_0 == DEFAULT || LA209_0 == NOT_SYM || LA209_0 == NULL_SYM))
+                            if ((LA209_0 == BINARY || LA209_0 == CHARACTER_SYM || LA209_0 == COLLATE_SYM || LA209_0 == DEFAULT || LA209_0 == NOT_SYM || LA209_0 == NULL_SYM))
                             {
                                 alt209 = 1;
                             }
@@ -3191,7 +3190,7 @@ public partial class DDLParser : Parser
                             int alt210 = 2;
                             int LA210_0 = input.LA(1);
 
-                            if ((LA210_0 == BINARY || LA210_0 == CHARACTER_SYM || LA210_0 == 90 || LA210_0 == DEFAULT || LA210_0 == NOT_SYM || LA210_0 == NULL_SYM))
+                            if ((LA210_0 == BINARY || LA210_0 == CHARACTER_SYM || LA210_0 == COLLATE_SYM || LA210_0 == DEFAULT || LA210_0 == NOT_SYM || LA210_0 == NULL_SYM))
                             {
                                 alt210 = 1;
                             }
@@ -3244,7 +3243,7 @@ public partial class DDLParser : Parser
                             int alt211 = 2;
                             int LA211_0 = input.LA(1);
 
-                            if ((LA211_0 == BINARY || LA211_0 == CHARACTER_SYM || LA211_0 == 90 || LA211_0 == DEFAULT || LA211_0 == NOT_SYM || LA211_0 == NULL_SYM))
+                            if ((LA211_0 == BINARY || LA211_0 == CHARACTER_SYM || LA211_0 == COLLATE_SYM || LA211_0 == DEFAULT || LA211_0 == NOT_SYM || LA211_0 == NULL_SYM))
                             {
                                 alt211 = 1;
                             }
@@ -3297,7 +3296,7 @@ public partial class DDLParser : Parser
                             int alt212 = 2;
                             int LA212_0 = input.LA(1);
 
-                            if ((LA212_0 == BINARY || LA212_0 == CHARACTER_SYM || LA212_0 == 90 || LA212_0 == DEFAULT || LA212_0 == NOT_SYM || LA212_0 == NULL_SYM))
+                            if ((LA212_0 == BINARY || LA212_0 == CHARACTER_SYM || LA212_0 == COLLATE_SYM || LA212_0 == DEFAULT || LA212_0 == NOT_SYM || LA212_0 == NULL_SYM))
                             {
                                 alt212 = 1;
                             }
@@ -3350,7 +3349,7 @@ public partial class DDLParser : Parser
                             int alt213 = 2;
                             int LA213_0 = input.LA(1);
 
-                            if ((LA213_0 == BINARY || LA213_0 == CHARACTER_SYM || LA213_0 == 90 || LA213_0 == DEFAULT || LA213_0 == NOT_SYM || LA213_0 == NULL_SYM))
+                            if ((LA213_0 == BINARY || LA213_0 == CHARACTER_SYM || LA213_0 == COLLATE_SYM || LA213_0 == DEFAULT || LA213_0 == NOT_SYM || LA213_0 == NULL_SYM))
                             {
                                 alt213 = 1;
                             }
@@ -3411,7 +3410,7 @@ public partial class DDLParser : Parser
                             int alt214 = 2;
                             int LA214_0 = input.LA(1);
 
-                            if ((LA214_0 == BINARY || LA214_0 == CHARACTER_SYM || LA214_0 == 90 || LA214_0 == DEFAULT || LA214_0 == NOT_SYM || LA214_0 == NULL_SYM))
+                            if ((LA214_0 == BINARY || LA214_0 == CHARACTER_SYM || LA214_0 == COLLATE_SYM || LA214_0 == DEFAULT || LA214_0 == NOT_SYM || LA214_0 == NULL_SYM))
                             {
                                 alt214 = 1;
                             }
@@ -3472,7 +3471,7 @@ public partial class DDLParser : Parser
                             int alt215 = 2;
                             int LA215_0 = input.LA(1);
 
-                            if ((LA215_0 == BINARY || LA215_0 == CHARACTER_SYM || LA215_0 == 90 || LA215_0 == DEFAULT || LA215_0 == NOT_SYM || LA215_0 == NULL_SYM))
+                            if ((LA215_0 == BINARY || LA215_0 == CHARACTER_SYM || LA215_0 == COLLATE_SYM || LA215_0 == DEFAULT || LA215_0 == NOT_SYM || LA215_0 == NULL_SYM))
                             {
                                 alt215 = 1;
                             }
@@ -3839,7 +3838,7 @@ public partial class DDLParser : Parser
                             int alt225 = 2;
                             int LA225_0 = input.LA(1);
 
-                            if ((LA225_0 == BINARY || LA225_0 == CHARACTER_SYM || LA225_0 == 90 || LA225_0 == DEFAULT || LA225_0 == NOT_SYM || LA225_0 == NULL_SYM))
+                            if ((LA225_0 == BINARY || LA225_0 == CHARACTER_SYM || LA225_0 == COLLATE_SYM || LA225_0 == DEFAULT || LA225_0 == NOT_SYM || LA225_0 == NULL_SYM))
                             {
                                 alt225 = 1;
                             }
@@ -3873,7 +3872,7 @@ public partial class DDLParser : Parser
                             int alt226 = 2;
                             int LA226_0 = input.LA(1);
 
-                            if ((LA226_0 == BINARY || LA226_0 == CHARACTER_SYM || LA226_0 == 90 || LA226_0 == DEFAULT || LA226_0 == NOT_SYM || LA226_0 == NULL_SYM))
+                            if ((LA226_0 == BINARY || LA226_0 == CHARACTER_SYM || LA226_0 == COLLATE_SYM || LA226_0 == DEFAULT || LA226_0 == NOT_SYM || LA226_0 == NULL_SYM))
                             {
                                 alt226 = 1;
                             }
@@ -3907,7 +3906,7 @@ public partial class DDLParser : Parser
                             int alt227 = 2;
                             int LA227_0 = input.LA(1);
 
-                            if ((LA227_0 == BINARY || LA227_0 == CHARACTER_SYM || LA227_0 == 90 || LA227_0 == DEFAULT || LA227_0 == NOT_SYM || LA227_0 == NULL_SYM))
+                            if ((LA227_0 == BINARY || LA227_0 == CHARACTER_SYM || LA227_0 == COLLATE_SYM || LA227_0 == DEFAULT || LA227_0 == NOT_SYM || LA227_0 == NULL_SYM))
                             {
                                 alt227 = 1;
                             }
@@ -3941,7 +3940,7 @@ public partial class DDLParser : Parser
                             int alt228 = 2;
                             int LA228_0 = input.LA(1);
 
-                            if ((LA228_0 == BINARY || LA228_0 == CHARACTER_SYM || LA228_0 == 90 || LA228_0 == DEFAULT || LA228_0 == NOT_SYM || LA228_0 == NULL_SYM))
+                            if ((LA228_0 == BINARY || LA228_0 == CHARACTER_SYM || LA228_0 == COLLATE_SYM || LA228_0 == DEFAULT || LA228_0 == NOT_SYM || LA228_0 == NULL_SYM))
                             {
                                 alt228 = 1;
                             }
@@ -4025,7 +4024,7 @@ public partial class DDLParser : Parser
                             int alt230 = 2;
                             int LA230_0 = input.LA(1);
 
-                            if ((LA230_0 == BINARY || LA230_0 == CHARACTER_SYM || LA230_0 == 90 || LA230_0 == DEFAULT || LA230_0 == NOT_SYM || LA230_0 == NULL_SYM))
+                            if ((LA230_0 == BINARY || LA230_0 == CHARACTER_SYM || LA230_0 == COLLATE_SYM || LA230_0 == DEFAULT || LA230_0 == NOT_SYM || LA230_0 == NULL_SYM))
                             {
                                 alt230 = 1;
                             }
@@ -4106,7 +4105,7 @@ public partial class DDLParser : Parser
                             int alt232 = 2;
                             int LA232_0 = input.LA(1);
 
-                            if ((LA232_0 == BINARY || LA232_0 == CHARACTER_SYM || LA232_0 == 90 || LA232_0 == DEFAULT || LA232_0 == NOT_SYM || LA232_0 == NULL_SYM))
+                            if ((LA232_0 == BINARY || LA232_0 == CHARACTER_SYM || LA232_0 == COLLATE_SYM || LA232_0 == DEFAULT || LA232_0 == NOT_SYM || LA232_0 == NULL_SYM))
                             {
                                 alt232 = 1;
                             }

@@ -53,12 +53,12 @@ public partial class DDLParser : Parser
 
 			// DDLParser.g3:2016:10: ( string_literal -> string_literal | string_tochar -> string_tochar | NULL_SYM -> NULL_SYM )
 			int alt490 = 3;
-			// Case 699 is the token type that starts a string_literal; only the three listed token
+			// TEXT_STRING is the token type that starts a string_literal; only the three listed token
 			// types are accepted after DEFAULT, anything else fails here before any subrule is
 			// called.
 			switch ( input.LA(1) ) 
 			{
-			case 699:
+			case TEXT_STRING:
 				{
 				alt490 = 1;
 				}

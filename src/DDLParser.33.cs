@@ -340,23 +340,23 @@ public partial class DDLParser : Parser {
                 }
                 }
                 break;
-            // These token types, named only by number, all start a physical_options clause and
+            // These token types all start a physical_options clause and
             // select the last alternative. A token type added to physical_options must also be
             // listed here, or it falls to the default branch and raises NoViableAltException.
-            case 67:
-            case 307:
-            case 381:
-            case 418:
-            case 451:
-            case 467:
-            case 469:
-            case 470:
-            case 472:
-            case 509:
-            case 515:
-            case 517:
-            case 671:
-            case 693:
+            case CACHE_SYM:
+            case INITRANS:
+            case LOGGING:
+            case MAXTRANS:
+            case MONITORING:
+            case NOCACHE:
+            case NOLOGGING:
+            case NOMONITORING:
+            case NOPARALLEL:
+            case PARALLEL:
+            case PCTFREE:
+            case PCTUSED:
+            case STORAGE_SYM:
+            case TABLESPACE:
                 {
                 alt34 = 22;
                 }

@@ -424,7 +424,7 @@ public partial class DDLParser : Parser
                     	        	int alt228 = 2;
                     	        	int LA228_0 = input.LA(1);
 
-                    	        	if ( (LA228_0 == 319 || LA228_0 == 438 || LA228_0 == 524 || LA228_0 == REAL_NUMBER) )
+                    	        	if ( (LA228_0 == INTEGER_NUM || LA228_0 == MINUS || LA228_0 == PLUS || LA228_0 == REAL_NUMBER) )
                     	        	{
                     	        	    alt228 = 1;
                     	        	}
@@ -605,7 +605,7 @@ public partial class DDLParser : Parser
                     	        	int alt233 = 3;
                     	        	int LA233_0 = input.LA(1);
 
-                    	        	if ( (LA233_0 == 319 || LA233_0 == 438 || LA233_0 == 524 || LA233_0 == REAL_NUMBER) )
+                    	        	if ( (LA233_0 == INTEGER_NUM || LA233_0 == MINUS || LA233_0 == PLUS || LA233_0 == REAL_NUMBER) )
                     	        	{
                     	        	    alt233 = 1;
                     	        	}
@@ -797,7 +797,7 @@ public partial class DDLParser : Parser
                     	int alt237 = 2;
                     	int LA237_0 = input.LA(1);
 
-                    	if ( (LA237_0 == 319 || LA237_0 == 438 || LA237_0 == 524 || LA237_0 == REAL_NUMBER) )
+                    	if ( (LA237_0 == INTEGER_NUM || LA237_0 == MINUS || LA237_0 == PLUS || LA237_0 == REAL_NUMBER) )
                     	{
                     	    alt237 = 1;
                     	}

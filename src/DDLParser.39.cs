@@ -91,62 +91,62 @@ namespace UniversalDDLParser {
 				int alt270 = 2;
 				switch ( input.LA(1) ) 
 				{
-				case 10:
-				case 16:
+				case ADD_SYM:
+				case ALGORITHM_SYM:
 				case ANALYZE_SYM:
-				case 36:
-				case 38:
-				case 67:
-				case 76:
-				case 79:
-				case 80:
-				case 82:
+				case AUTO_INCREMENT:
+				case AVG_ROW_LENGTH:
+				case CACHE_SYM:
+				case CHANGE:
+				case CHARACTER_SYM:
+				case CHARSET:
+				case CHECKSUM_SYM:
 				case CHECK_SYM:
-				case 88:
-				case 90:
-				case 109:
-				case 118:
+				case COALESCE:
+				case COLLATE_SYM:
+				case CONNECTION_SYM:
+				case CONVERT_SYM:
 				case DEFAULT:
-				case 171:
-				case 179:
+				case DELAY_KEY_WRITE_SYM:
+				case DISABLE_SYM:
 				case DISCARD:
-				case 198:
+				case ENABLE_SYM:
 				case ENGINE_SYM:
-				case 216:
-				case 244:
-				case 299:
+				case EXCHANGE_SYM:
+				case FORCE_SYM:
+				case IMPORT:
 				case INDEX_SYM:
-				case 307:
-				case 313:
+				case INITRANS:
+				case INSERT_METHOD:
 				case KEY_BLOCK_SIZE:
-				case 375:
-				case 381:
-				case 418:
-				case 422:
+				case LOCK:
+				case LOGGING:
+				case MAXTRANS:
+				case MAX_ROWS:
 				case MIN_ROWS:
-				case 449:
-				case 451:
-				case 467:
-				case 469:
-				case 470:
+				case MODIFY_SYM:
+				case MONITORING:
+				case NOCACHE:
+				case NOLOGGING:
+				case NOMONITORING:
 				case NOPARALLEL:
-				case 495:
-				case 500:
+				case OPTIMIZE:
+				case ORDER_SYM:
 				case PACK_KEYS_SYM:
-				case 509:
-				case 515:
+				case PARALLEL:
+				case PCTFREE:
 				case PCTUSED:
-				case 560:
-				case 572:
-				case 574:
-				case 575:
+				case REBUILD_SYM:
+				case REMOVE_SYM:
+				case REORGANIZE_SYM:
+				case REPAIR:
 				case ROW_FORMAT_SYM:
-				case 664:
-				case 665:
-				case 671:
+				case STATS_AUTO_RECALC:
+				case STATS_PERSISTENT:
+				case STORAGE_SYM:
 				case TABLESPACE:
 				case TEXT_STRING:
-				case 728:
+				case TYPE_SYM:
 				case UNION_SYM:
 				    {
 				    alt270 = 1;
@@ -165,17 +165,17 @@ namespace UniversalDDLParser {
 				case ALTER:
 				    {
 				    int LA270_3 = input.LA(2);
-				    if ((LA270_3 == 95 || LA270_3 == ID || LA270_3 == 355 || LA270_3 == TEXT_STRING))
+				    if ((LA270_3 == COLUMN_SYM || LA270_3 == ID || LA270_3 == LBRACK || LA270_3 == TEXT_STRING))
 				    {
 				        alt270 = 1;
 				    }
 
 				    }
 				    break;
-				case 188:
+				case DROP:
 				    {
 				    int LA270_4 = input.LA(2);
-				    if ((LA270_4 == 95 || LA270_4 == 111 || LA270_4 == 245 || LA270_4 == ID || LA270_4 == 340 || LA270_4 == 355 || LA270_4 == PARTITION_SYM || LA270_4 == 533 || LA270_4 == TEXT_STRING))
+				    if ((LA270_4 == COLUMN_SYM || LA270_4 == CONSTRAINT || LA270_4 == FOREIGN || LA270_4 == ID || LA270_4 == KEY_SYM || LA270_4 == LBRACK || LA270_4 == PARTITION_SYM || LA270_4 == PRIMARY_SYM || LA270_4 == TEXT_STRING))
 				    {
 				        alt270 = 1;
 				    }
@@ -197,17 +197,17 @@ namespace UniversalDDLParser {
 
 				    }
 				    break;
-				case 573:
+				case RENAME:
 				    {
 				    int LA270_5 = input.LA(2);
-				    if ((LA270_5 == 30 || LA270_5 == ID || LA270_5 == 355 || LA270_5 == TEXT_STRING || LA270_5 == TO_SYM))
+				    if ((LA270_5 == AS_SYM || LA270_5 == ID || LA270_5 == LBRACK || LA270_5 == TEXT_STRING || LA270_5 == TO_SYM))
 				    {
 				        alt270 = 1;
 				    }
 
 				    }
 				    break;
-				case 726:
+				case TRUNCATE:
 				    {
 				    int LA270_6 = input.LA(2);
 				    if ((LA270_6 == PARTITION_SYM))
@@ -243,62 +243,62 @@ namespace UniversalDDLParser {
 				        {
 				            switch ( input.LA(2) ) 
 				            {
-				            case 10:
-				            case 16:
+				            case ADD_SYM:
+				            case ALGORITHM_SYM:
 				            case ANALYZE_SYM:
-				            case 36:
-				            case 38:
-				            case 67:
-				            case 76:
-				            case 79:
-				            case 80:
-				            case 82:
+				            case AUTO_INCREMENT:
+				            case AVG_ROW_LENGTH:
+				            case CACHE_SYM:
+				            case CHANGE:
+				            case CHARACTER_SYM:
+				            case CHARSET:
+				            case CHECKSUM_SYM:
 				            case CHECK_SYM:
-				            case 88:
-				            case 90:
-				            case 109:
-				            case 118:
+				            case COALESCE:
+				            case COLLATE_SYM:
+				            case CONNECTION_SYM:
+				            case CONVERT_SYM:
 				            case DEFAULT:
-				            case 171:
-				            case 179:
+				            case DELAY_KEY_WRITE_SYM:
+				            case DISABLE_SYM:
 				            case DISCARD:
-				            case 198:
+				            case ENABLE_SYM:
 				            case ENGINE_SYM:
-				            case 216:
-				            case 244:
-				            case 299:
+				            case EXCHANGE_SYM:
+				            case FORCE_SYM:
+				            case IMPORT:
 				            case INDEX_SYM:
-				            case 307:
-				            case 313:
+				            case INITRANS:
+				            case INSERT_METHOD:
 				            case KEY_BLOCK_SIZE:
-				            case 375:
-				            case 381:
-				            case 418:
-				            case 422:
+				            case LOCK:
+				            case LOGGING:
+				            case MAXTRANS:
+				            case MAX_ROWS:
 				            case MIN_ROWS:
-				            case 449:
-				            case 451:
-				            case 467:
-				            case 469:
-				            case 470:
+				            case MODIFY_SYM:
+				            case MONITORING:
+				            case NOCACHE:
+				            case NOLOGGING:
+				            case NOMONITORING:
 				            case NOPARALLEL:
-				            case 495:
-				            case 500:
+				            case OPTIMIZE:
+				            case ORDER_SYM:
 				            case PACK_KEYS_SYM:
-				            case 509:
-				            case 515:
+				            case PARALLEL:
+				            case PCTFREE:
 				            case PCTUSED:
-				            case 560:
-				            case 572:
-				            case 574:
-				            case 575:
+				            case REBUILD_SYM:
+				            case REMOVE_SYM:
+				            case REORGANIZE_SYM:
+				            case REPAIR:
 				            case ROW_FORMAT_SYM:
-				            case 664:
-				            case 665:
-				            case 671:
+				            case STATS_AUTO_RECALC:
+				            case STATS_PERSISTENT:
+				            case STORAGE_SYM:
 				            case TABLESPACE:
 				            case TEXT_STRING:
-				            case 728:
+				            case TYPE_SYM:
 				            case UNION_SYM:
 				                {
 				                alt269 = 1;
@@ -319,14 +319,14 @@ namespace UniversalDDLParser {
 				                {
 				                int LA269_24 = input.LA(3);
 
-				                if ((LA269_24 == 95 || LA269_24 == ID || LA269_24 == 355 || LA269_24 == TEXT_STRING))
+				                if ((LA269_24 == COLUMN_SYM || LA269_24 == ID || LA269_24 == LBRACK || LA269_24 == TEXT_STRING))
 				                {
 				                    alt269 = 1;
 				                }
 
 				                }
 				                break;
-				            case 188:
+				            case DROP:
 				                {
 				                int LA269_25 = input.LA(3);
 
@@ -346,25 +346,25 @@ namespace UniversalDDLParser {
 				                    }
 
 				                }
-				                else if ((LA269_25 == 95 || LA269_25 == 111 || LA269_25 == 245 || LA269_25 == ID || LA269_25 == 340 || LA269_25 == 355 || LA269_25 == PARTITION_SYM || LA269_25 == 533 || LA269_25 == TEXT_STRING))
+				                else if ((LA269_25 == COLUMN_SYM || LA269_25 == CONSTRAINT || LA269_25 == FOREIGN || LA269_25 == ID || LA269_25 == KEY_SYM || LA269_25 == LBRACK || LA269_25 == PARTITION_SYM || LA269_25 == PRIMARY_SYM || LA269_25 == TEXT_STRING))
 				                {
 				                    alt269 = 1;
 				                }
 
 				                }
 				                break;
-				            case 573:
+				            case RENAME:
 				                {
 				                int LA269_26 = input.LA(3);
 
-				                if ((LA269_26 == 30 || LA269_26 == ID || LA269_26 == 355 || LA269_26 == TEXT_STRING || LA269_26 == TO_SYM))
+				                if ((LA269_26 == AS_SYM || LA269_26 == ID || LA269_26 == LBRACK || LA269_26 == TEXT_STRING || LA269_26 == TO_SYM))
 				                {
 				                    alt269 = 1;
 				                }
 
 				                }
 				                break;
-				            case 726:
+				            case TRUNCATE:
 				                {
 				                int LA269_27 = input.LA(3);
 

@@ -387,38 +387,38 @@ public partial class DDLParser : Parser {
             // because there ADD_SYM is the first token.
             case AUTO_INCREMENT:
             case AVG_ROW_LENGTH:
-            case 67:
-            case 80:
-            case 82:
-            case 90:
+            case CACHE_SYM:
+            case CHARSET:
+            case CHECKSUM_SYM:
+            case COLLATE_SYM:
             case COMMENT_SYM:
-            case 109:
-            case 171:
+            case CONNECTION_SYM:
+            case DELAY_KEY_WRITE_SYM:
             case ENGINE_SYM:
             case INDEX_SYM:
-            case 307:
-            case 313:
+            case INITRANS:
+            case INSERT_METHOD:
             case KEY_BLOCK_SIZE:
-            case 381:
-            case 418:
-            case 422:
+            case LOGGING:
+            case MAXTRANS:
+            case MAX_ROWS:
             case MIN_ROWS:
-            case 451:
-            case 467:
-            case 469:
-            case 470:
+            case MONITORING:
+            case NOCACHE:
+            case NOLOGGING:
+            case NOMONITORING:
             case NOPARALLEL:
             case PACK_KEYS_SYM:
-            case 509:
-            case 515:
+            case PARALLEL:
+            case PCTFREE:
             case PCTUSED:
             case ROW_FORMAT_SYM:
-            case 664:
-            case 665:
-            case 671:
+            case STATS_AUTO_RECALC:
+            case STATS_PERSISTENT:
+            case STORAGE_SYM:
             case TABLESPACE:
             case TEXT_STRING:
-            case 728:
+            case TYPE_SYM:
             case UNION_SYM:
                 {
                 alt37 = 1;
@@ -448,7 +448,7 @@ public partial class DDLParser : Parser {
                             // charset name after "DEFAULT CHARACTER SET =". Adding a charset token
                             // to the lexer without adding it here makes such input fail
                             // prediction.
-                            if ( (LA37_4 == ARMSCII8 || LA37_4 == ASCII_SYM || LA37_4 == 45 || LA37_4 == 48 || (LA37_4 >= CP1250 && LA37_4 <= CP932) || LA37_4 == DEC8 || (LA37_4 >= EUCJPMS && LA37_4 <= EUCKR) || (LA37_4 >= GB2312 && LA37_4 <= GBK) || LA37_4 == 264 || LA37_4 == 271 || LA37_4 == 280 || LA37_4 == 292 || LA37_4 == 337 || (LA37_4 >= KOI8R && LA37_4 <= KOI8U) || LA37_4 == LATIN1 || (LA37_4 >= LATIN2 && LA37_4 <= LATIN7) || (LA37_4 >= MACCE && LA37_4 <= MACROMAN) || LA37_4 == 634 || LA37_4 == 686 || LA37_4 == 713 || (LA37_4 >= UCS2 && LA37_4 <= UJIS) || (LA37_4 >= UTF8 && LA37_4 <= UTF8MB4)) )
+                            if ( (LA37_4 == ARMSCII8 || LA37_4 == ASCII_SYM || LA37_4 == BIG5 || LA37_4 == BINARY || (LA37_4 >= CP1250 && LA37_4 <= CP932) || LA37_4 == DEC8 || (LA37_4 >= EUCJPMS && LA37_4 <= EUCKR) || (LA37_4 >= GB2312 && LA37_4 <= GBK) || LA37_4 == GEOSTD8 || LA37_4 == GREEK || LA37_4 == HEBREW || LA37_4 == HP8 || LA37_4 == KEYBCS2 || (LA37_4 >= KOI8R && LA37_4 <= KOI8U) || LA37_4 == LATIN1 || (LA37_4 >= LATIN2 && LA37_4 <= LATIN7) || (LA37_4 >= MACCE && LA37_4 <= MACROMAN) || LA37_4 == SJIS || LA37_4 == SWE7 || LA37_4 == TIS620 || (LA37_4 >= UCS2 && LA37_4 <= UJIS) || (LA37_4 >= UTF8 && LA37_4 <= UTF8MB4)) )
                             {
                                 // This lookahead value is read but not used. The decision rests on
                                 // the syntactic predicates below.
@@ -488,7 +488,7 @@ public partial class DDLParser : Parser {
                                 throw nvae_d37s47;
                             }
                         }
-                        else if ( (LA37_3 == ARMSCII8 || LA37_3 == ASCII_SYM || LA37_3 == 45 || LA37_3 == 48 || (LA37_3 >= CP1250 && LA37_3 <= CP932) || LA37_3 == DEC8 || (LA37_3 >= EUCJPMS && LA37_3 <= EUCKR) || (LA37_3 >= GB2312 && LA37_3 <= GBK) || LA37_3 == 264 || LA37_3 == 271 || LA37_3 == 280 || LA37_3 == 292 || LA37_3 == 337 || (LA37_3 >= KOI8R && LA37_3 <= KOI8U) || LA37_3 == LATIN1 || (LA37_3 >= LATIN2 && LA37_3 <= LATIN7) || (LA37_3 >= MACCE && LA37_3 <= MACROMAN) || LA37_3 == 634 || LA37_3 == 686 || LA37_3 == 713 || (LA37_3 >= UCS2 && LA37_3 <= UJIS) || (LA37_3 >= UTF8 && LA37_3 <= UTF8MB4)) )
+                        else if ( (LA37_3 == ARMSCII8 || LA37_3 == ASCII_SYM || LA37_3 == BIG5 || LA37_3 == BINARY || (LA37_3 >= CP1250 && LA37_3 <= CP932) || LA37_3 == DEC8 || (LA37_3 >= EUCJPMS && LA37_3 <= EUCKR) || (LA37_3 >= GB2312 && LA37_3 <= GBK) || LA37_3 == GEOSTD8 || LA37_3 == GREEK || LA37_3 == HEBREW || LA37_3 == HP8 || LA37_3 == KEYBCS2 || (LA37_3 >= KOI8R && LA37_3 <= KOI8U) || LA37_3 == LATIN1 || (LA37_3 >= LATIN2 && LA37_3 <= LATIN7) || (LA37_3 >= MACCE && LA37_3 <= MACROMAN) || LA37_3 == SJIS || LA37_3 == SWE7 || LA37_3 == TIS620 || (LA37_3 >= UCS2 && LA37_3 <= UJIS) || (LA37_3 >= UTF8 && LA37_3 <= UTF8MB4)) )
                         {
                             int LA37_6 = input.LA(5);
 
@@ -556,7 +556,7 @@ public partial class DDLParser : Parser {
                     {
                         int LA37_9 = input.LA(4);
 
-                        if ( (LA37_9 == ARMSCII8 || LA37_9 == ASCII_SYM || LA37_9 == 45 || LA37_9 == 48 || (LA37_9 >= CP1250 && LA37_9 <= CP932) || LA37_9 == DEC8 || (LA37_9 >= EUCJPMS && LA37_9 <= EUCKR) || (LA37_9 >= GB2312 && LA37_9 <= GBK) || LA37_9 == 264 || LA37_9 == 271 || LA37_9 == 280 || LA37_9 == 292 || LA37_9 == 337 || (LA37_9 >= KOI8R && LA37_9 <= KOI8U) || LA37_9 == LATIN1 || (LA37_9 >= LATIN2 && LA37_9 <= LATIN7) || (LA37_9 >= MACCE && LA37_9 <= MACROMAN) || LA37_9 == 634 || LA37_9 == 686 || LA37_9 == 713 || (LA37_9 >= UCS2 && LA37_9 <= UJIS) || (LA37_9 >= UTF8 && LA37_9 <= UTF8MB4)) )
+                        if ( (LA37_9 == ARMSCII8 || LA37_9 == ASCII_SYM || LA37_9 == BIG5 || LA37_9 == BINARY || (LA37_9 >= CP1250 && LA37_9 <= CP932) || LA37_9 == DEC8 || (LA37_9 >= EUCJPMS && LA37_9 <= EUCKR) || (LA37_9 >= GB2312 && LA37_9 <= GBK) || LA37_9 == GEOSTD8 || LA37_9 == GREEK || LA37_9 == HEBREW || LA37_9 == HP8 || LA37_9 == KEYBCS2 || (LA37_9 >= KOI8R && LA37_9 <= KOI8U) || LA37_9 == LATIN1 || (LA37_9 >= LATIN2 && LA37_9 <= LATIN7) || (LA37_9 >= MACCE && LA37_9 <= MACROMAN) || LA37_9 == SJIS || LA37_9 == SWE7 || LA37_9 == TIS620 || (LA37_9 >= UCS2 && LA37_9 <= UJIS) || (LA37_9 >= UTF8 && LA37_9 <= UTF8MB4)) )
                         {
                             int LA37_10 = input.LA(5);
 
@@ -586,7 +586,7 @@ public partial class DDLParser : Parser {
                             throw nvae_d37s47b;
                         }
                     }
-                    else if ( (LA37_8 == ARMSCII8 || LA37_8 == ASCII_SYM || LA37_8 == 45 || LA37_8 == 48 || (LA37_8 >= CP1250 && LA37_8 <= CP932) || LA37_8 == DEC8 || (LA37_8 >= EUCJPMS && LA37_8 <= EUCKR) || (LA37_8 >= GB2312 && LA37_8 <= GBK) || LA37_8 == 264 || LA37_8 == 271 || LA37_8 == 280 || LA37_8 == 292 || LA37_8 == 337 || (LA37_8 >= KOI8R && LA37_8 <= KOI8U) || LA37_8 == LATIN1 || (LA37_8 >= LATIN2 && LA37_8 <= LATIN7) || (LA37_8 >= MACCE && LA37_8 <= MACROMAN) || LA37_8 == 634 || LA37_8 == 686 || LA37_8 == 713 || (LA37_8 >= UCS2 && LA37_8 <= UJIS) || (LA37_8 >= UTF8 && LA37_8 <= UTF8MB4)) )
+                    else if ( (LA37_8 == ARMSCII8 || LA37_8 == ASCII_SYM || LA37_8 == BIG5 || LA37_8 == BINARY || (LA37_8 >= CP1250 && LA37_8 <= CP932) || LA37_8 == DEC8 || (LA37_8 >= EUCJPMS && LA37_8 <= EUCKR) || (LA37_8 >= GB2312 && LA37_8 <= GBK) || LA37_8 == GEOSTD8 || LA37_8 == GREEK || LA37_8 == HEBREW || LA37_8 == HP8 || LA37_8 == KEYBCS2 || (LA37_8 >= KOI8R && LA37_8 <= KOI8U) || LA37_8 == LATIN1 || (LA37_8 >= LATIN2 && LA37_8 <= LATIN7) || (LA37_8 >= MACCE && LA37_8 <= MACROMAN) || LA37_8 == SJIS || LA37_8 == SWE7 || LA37_8 == TIS620 || (LA37_8 >= UCS2 && LA37_8 <= UJIS) || (LA37_8 >= UTF8 && LA37_8 <= UTF8MB4)) )
                     {
                         int LA37_11 = input.LA(4);
 
@@ -1356,7 +1356,7 @@ public partial class DDLParser : Parser {
                     	            alt6 = 1;
                     	        }
                     	    }
-                    	    else if ( (LA6_0 == 67 || LA6_0 == DISABLE_SYM || LA6_0 == ENABLE_SYM || LA6_0 == 307 || LA6_0 == KEY_BLOCK_SIZE || LA6_0 == 381 || LA6_0 == 418 || LA6_0 == 451 || LA6_0 == 467 || (LA6_0 >= NOLOGGING && LA6_0 <= NOMONITORING) || LA6_0 == NOPARALLEL || LA6_0 == 509 || LA6_0 == 515 || LA6_0 == PCTUSED || LA6_0 == 671 || LA6_0 == TABLESPACE || LA6_0 == 763 || LA6_0 == WITH) )
+                    	    else if ( (LA6_0 == CACHE_SYM || LA6_0 == DISABLE_SYM || LA6_0 == ENABLE_SYM || LA6_0 == INITRANS || LA6_0 == KEY_BLOCK_SIZE || LA6_0 == LOGGING || LA6_0 == MAXTRANS || LA6_0 == MONITORING || LA6_0 == NOCACHE || (LA6_0 >= NOLOGGING && LA6_0 <= NOMONITORING) || LA6_0 == NOPARALLEL || LA6_0 == PARALLEL || LA6_0 == PCTFREE || LA6_0 == PCTUSED || LA6_0 == STORAGE_SYM || LA6_0 == TABLESPACE || LA6_0 == USING_SYM || LA6_0 == WITH) )
                     	    {
                     	        alt6 = 1;
                     	    }
@@ -1546,7 +1546,7 @@ public partial class DDLParser : Parser {
                     	            alt12 = 1;
                     	        }
                     	    }
-                    	    else if ( (LA12_0 == 67 || LA12_0 == DISABLE_SYM || LA12_0 == ENABLE_SYM || LA12_0 == 307 || LA12_0 == KEY_BLOCK_SIZE || LA12_0 == 381 || LA12_0 == 418 || LA12_0 == 451 || LA12_0 == 467 || (LA12_0 >= NOLOGGING && LA12_0 <= NOMONITORING) || LA12_0 == NOPARALLEL || LA12_0 == 509 || LA12_0 == 515 || LA12_0 == PCTUSED || LA12_0 == 671 || LA12_0 == TABLESPACE || LA12_0 == 763 || LA12_0 == WITH) )
+                    	    else if ( (LA12_0 == CACHE_SYM || LA12_0 == DISABLE_SYM || LA12_0 == ENABLE_SYM || LA12_0 == INITRANS || LA12_0 == KEY_BLOCK_SIZE || LA12_0 == LOGGING || LA12_0 == MAXTRANS || LA12_0 == MONITORING || LA12_0 == NOCACHE || (LA12_0 >= NOLOGGING && LA12_0 <= NOMONITORING) || LA12_0 == NOPARALLEL || LA12_0 == PARALLEL || LA12_0 == PCTFREE || LA12_0 == PCTUSED || LA12_0 == STORAGE_SYM || LA12_0 == TABLESPACE || LA12_0 == USING_SYM || LA12_0 == WITH) )
                     	    {
                     	        alt12 = 1;
                     	    }
@@ -1799,7 +1799,7 @@ public partial class DDLParser : Parser {
                     	            alt21 = 1;
                     	        }
                     	    }
-                    	    else if ( (LA21_0 == 67 || LA21_0 == DISABLE_SYM || LA21_0 == ENABLE_SYM || LA21_0 == 307 || LA21_0 == KEY_BLOCK_SIZE || LA21_0 == 381 || LA21_0 == 418 || LA21_0 == 451 || LA21_0 == 467 || (LA21_0 >= NOLOGGING && LA21_0 <= NOMONITORING) || LA21_0 == NOPARALLEL || LA21_0 == 509 || LA21_0 == 515 || LA21_0 == PCTUSED || LA21_0 == 671 || LA21_0 == TABLESPACE || LA21_0 == 763 || LA21_0 == WITH) )
+                    	    else if ( (LA21_0 == CACHE_SYM || LA21_0 == DISABLE_SYM || LA21_0 == ENABLE_SYM || LA21_0 == INITRANS || LA21_0 == KEY_BLOCK_SIZE || LA21_0 == LOGGING || LA21_0 == MAXTRANS || LA21_0 == MONITORING || LA21_0 == NOCACHE || (LA21_0 >= NOLOGGING && LA21_0 <= NOMONITORING) || LA21_0 == NOPARALLEL || LA21_0 == PARALLEL || LA21_0 == PCTFREE || LA21_0 == PCTUSED || LA21_0 == STORAGE_SYM || LA21_0 == TABLESPACE || LA21_0 == USING_SYM || LA21_0 == WITH) )
                     	    {
                     	        alt21 = 1;
                     	    }
@@ -1937,7 +1937,7 @@ public partial class DDLParser : Parser {
                     	            alt25 = 1;
                     	        }
                     	    }
-                    	    else if ( (LA25_0 == 67 || LA25_0 == DISABLE_SYM || LA25_0 == ENABLE_SYM || LA25_0 == 307 || LA25_0 == KEY_BLOCK_SIZE || LA25_0 == 381 || LA25_0 == 418 || LA25_0 == 451 || LA25_0 == 467 || (LA25_0 >= NOLOGGING && LA25_0 <= NOMONITORING) || LA25_0 == NOPARALLEL || LA25_0 == 509 || LA25_0 == 515 || LA25_0 == PCTUSED || LA25_0 == 671 || LA25_0 == TABLESPACE || LA25_0 == 763 || LA25_0 == WITH) )
+                    	    else if ( (LA25_0 == CACHE_SYM || LA25_0 == DISABLE_SYM || LA25_0 == ENABLE_SYM || LA25_0 == INITRANS || LA25_0 == KEY_BLOCK_SIZE || LA25_0 == LOGGING || LA25_0 == MAXTRANS || LA25_0 == MONITORING || LA25_0 == NOCACHE || (LA25_0 >= NOLOGGING && LA25_0 <= NOMONITORING) || LA25_0 == NOPARALLEL || LA25_0 == PARALLEL || LA25_0 == PCTFREE || LA25_0 == PCTUSED || LA25_0 == STORAGE_SYM || LA25_0 == TABLESPACE || LA25_0 == USING_SYM || LA25_0 == WITH) )
                     	    {
                     	        alt25 = 1;
                     	    }
@@ -2052,7 +2052,7 @@ public partial class DDLParser : Parser {
                     	            alt28 = 1;
                     	        }
                     	    }
-                    	    else if ( (LA28_0 == 67 || LA28_0 == DISABLE_SYM || LA28_0 == ENABLE_SYM || LA28_0 == 307 || LA28_0 == KEY_BLOCK_SIZE || LA28_0 == 381 || LA28_0 == 418 || LA28_0 == 451 || LA28_0 == 467 || (LA28_0 >= NOLOGGING && LA28_0 <= NOMONITORING) || LA28_0 == NOPARALLEL || LA28_0 == 509 || LA28_0 == 515 || LA28_0 == PCTUSED || LA28_0 == 671 || LA28_0 == TABLESPACE || LA28_0 == 763 || LA28_0 == WITH) )
+                    	    else if ( (LA28_0 == CACHE_SYM || LA28_0 == DISABLE_SYM || LA28_0 == ENABLE_SYM || LA28_0 == INITRANS || LA28_0 == KEY_BLOCK_SIZE || LA28_0 == LOGGING || LA28_0 == MAXTRANS || LA28_0 == MONITORING || LA28_0 == NOCACHE || (LA28_0 >= NOLOGGING && LA28_0 <= NOMONITORING) || LA28_0 == NOPARALLEL || LA28_0 == PARALLEL || LA28_0 == PCTFREE || LA28_0 == PCTUSED || LA28_0 == STORAGE_SYM || LA28_0 == TABLESPACE || LA28_0 == USING_SYM || LA28_0 == WITH) )
                     	    {
                     	        alt28 = 1;
                     	    }
@@ -2888,7 +2888,7 @@ public partial class DDLParser : Parser {
                     	        {
                     	            int LA45_2 = input.LA(3);
 
-                    	            if ( (LA45_2 == -1 || LA45_2 == ALTER || LA45_2 == CALL_SYM || (LA45_2 >= COMMA && LA45_2 <= COMMENT_SYM) || LA45_2 == 134 || LA45_2 == 172 || (LA45_2 >= DO_SYM && LA45_2 <= DROP) || LA45_2 == 277 || LA45_2 == 312 || LA45_2 == 371 || LA45_2 == PARTITION_SYM || LA45_2 == 552 || LA45_2 == RENAME || LA45_2 == 578 || (LA45_2 >= SELECT && LA45_2 <= SEMI) || LA45_2 == 626 || LA45_2 == TRUNCATE || LA45_2 == UPDATE) )
+                    	            if ( (LA45_2 == -1 || LA45_2 == ALTER || LA45_2 == CALL_SYM || (LA45_2 >= COMMA && LA45_2 <= COMMENT_SYM) || LA45_2 == CREATE || LA45_2 == DELETE_SYM || (LA45_2 >= DO_SYM && LA45_2 <= DROP) || LA45_2 == HANDLER_SYM || LA45_2 == INSERT || LA45_2 == LOAD || LA45_2 == PARTITION_SYM || LA45_2 == RBRACK || LA45_2 == RENAME || LA45_2 == REPLACE || (LA45_2 >= SELECT && LA45_2 <= SEMI) || LA45_2 == SHIFT_LEFT || LA45_2 == TRUNCATE || LA45_2 == UPDATE) )
                     	            {
                     	                alt45 = 1;
                     	            }

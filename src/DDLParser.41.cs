@@ -436,23 +436,23 @@ public partial class DDLParser : Parser {
                 alt260 = 5;
                 }
                 break;
-            // These token types, numeric or named, all start physical_options; a token added to
+            // These token types all start physical_options; a token added to
             // that rule's first set must also be listed here, or index_option will reject it with
             // NoViableAltException before physical_options is called.
-            case 67:
-            case 307:
-            case 381:
+            case CACHE_SYM:
+            case INITRANS:
+            case LOGGING:
             case MAXTRANS:
-            case 451:
-            case 467:
-            case 469:
-            case 470:
+            case MONITORING:
+            case NOCACHE:
+            case NOLOGGING:
+            case NOMONITORING:
             case NOPARALLEL:
-            case 509:
-            case 515:
+            case PARALLEL:
+            case PCTFREE:
             case PCTUSED:
-            case 671:
-            case 693:
+            case STORAGE_SYM:
+            case TABLESPACE:
             	{
                 alt260 = 6;
                 }

@@ -163,7 +163,7 @@ public partial class DDLParser {
 					// The loop continues only when a COMMA is followed by a token that can start
 					// another rename pair; a COMMA followed by anything else is left unconsumed so
 					// an enclosing rule can use it.
-					if ( (LA35_1==294||LA35_1==355||LA35_1==TEXT_STRING) )
+					if ( (LA35_1==ID||LA35_1==LBRACK||LA35_1==TEXT_STRING) )
 					{
 						alt35=1;
 					}
@@ -442,7 +442,7 @@ public partial class DDLParser {
 					// Same two-token lookahead as the rename list: the COMMA is consumed only when
 					// the next token can begin another table_name_def, otherwise the list ends and
 					// the COMMA stays in the input.
-					if ( (LA38_1==294||LA38_1==355||LA38_1==TEXT_STRING) )
+					if ( (LA38_1==ID||LA38_1==LBRACK||LA38_1==TEXT_STRING) )
 					{
 						alt38=1;
 					}

@@ -372,29 +372,28 @@ public partial class  DDLParser : Parser
     	    	        alt71 = 1;
     	    	        }
     	    	        break;
-    	    	    // The numeric case labels are token types written as raw numbers. They must
-    	    	    // stay in step with the token definitions of the grammar, or options will stop
-    	    	    // being recognised.
-    	    	    case 375:
+    	    	    // The case labels must stay in step with the token definitions of the grammar,
+    	    	    // or options will stop being recognised.
+    	    	    case LOCK:
     	    	    	{
     	    	        alt71 = 2;
     	    	        }
     	    	        break;
     	    	    // Any of these token types starts a physical_options clause.
-    	    	    case 67:
-    	    	    case 307:
-    	    	    case 381:
+    	    	    case CACHE_SYM:
+    	    	    case INITRANS:
+    	    	    case LOGGING:
     	    	    case MAXTRANS:
-    	    	    case 451:
-    	    	    case 467:
-    	    	    case 469:
-    	    	    case 470:
-    	    	    case 472:
+    	    	    case MONITORING:
+    	    	    case NOCACHE:
+    	    	    case NOLOGGING:
+    	    	    case NOMONITORING:
+    	    	    case NOPARALLEL:
     	    	    case PARALLEL:
-    	    	    case 515:
-    	    	    case 517:
-    	    	    case 671:
-    	    	    case 693:
+    	    	    case PCTFREE:
+    	    	    case PCTUSED:
+    	    	    case STORAGE_SYM:
+    	    	    case TABLESPACE:
     	    	    	{
     	    	        alt71 = 3;
     	    	        }

@@ -67,7 +67,7 @@ public partial class DDLParser : Parser {
 			{
 				alt26 = 4;
 			}
-			else if ( (LA26_0 == 43 || LA26_0 == 80 || LA26_0 == 89 || LA26_0 == 91 || LA26_0 == 108 || LA26_0 == 140 || LA26_0 == 144 || LA26_0 == 167 || LA26_0 == 248 || LA26_0 == 267 || (LA26_0 >= INET_ATON && LA26_0 <= INET_NTOA) || LA26_0 == 330 || LA26_0 == 332 || LA26_0 == 347 || LA26_0 == 405 || LA26_0 == 459 || LA26_0 == 569 || LA26_0 == 605 || LA26_0 == 621 || LA26_0 == 636 || LA26_0 == 689 || LA26_0 == 755 || LA26_0 == 772 || LA26_0 == 775 || LA26_0 == VERSION_SYM) )
+			else if ( (LA26_0 == BENCHMARK || LA26_0 == CHARSET || LA26_0 == COERCIBILITY || LA26_0 == COLLATION || LA26_0 == CONNECTION_ID || LA26_0 == CURRENT_USER || LA26_0 == DATABASE || LA26_0 == DEFAULT || LA26_0 == FOUND_ROWS || LA26_0 == GET_LOCK || (LA26_0 >= INET_ATON && LA26_0 <= INET_NTOA) || LA26_0 == IS_FREE_LOCK || LA26_0 == IS_USED_LOCK || LA26_0 == LAST_INSERT_ID || LA26_0 == MASTER_POS_WAIT || LA26_0 == NAME_CONST || LA26_0 == RELEASE_LOCK || LA26_0 == SCHEMA || LA26_0 == SESSION_USER || LA26_0 == SLEEP || LA26_0 == SYSTEM_USER || LA26_0 == USER || LA26_0 == UUID || LA26_0 == VALUES || LA26_0 == VERSION_SYM) )
 			{
 				alt26 = 4;
 			}

@@ -119,36 +119,36 @@ public partial class DDLParser : Parser
                     alt31 = 3;
                 }
             }
-            else if ( (LA31_1 == 4 || LA31_1 == 6 || (LA31_1 >= 8 && LA31_1 <= 9) || (LA31_1 >= AES_DECRYPT && LA31_1 <= AES_ENCRYPT) || LA31_1 == 26 || LA31_1 == 28 || (LA31_1 >= 31 && LA31_1 <= 32) || LA31_1 == 37 || LA31_1 == 43 || (LA31_1 >= 47 && LA31_1 <= 48) || (LA31_1 >= 51 && LA31_1 <= 54) || LA31_1 == BIT_XOR
-                || (LA31_1 >= 71 && LA31_1 <= 74) || LA31_1 == 78 || (LA31_1 >= 80 && LA31_1 <= 81) || LA31_1 == 89 || LA31_1 == COLLATION
-                || (LA31_1 >= 104 && LA31_1 <= 105) || LA31_1 == 108 || (LA31_1 >= 117 && LA31_1 <= 119) || (LA31_1 >= 121 && LA31_1 <= 123) || LA31_1 == 133 || LA31_1 == 138 || LA31_1 == 140 || LA31_1 == 142 || LA31_1 == 144 || LA31_1 == 146 || (LA31_1 >= 149 && LA31_1 <= DAYOFYEAR)
-                || (LA31_1 >= 166 && LA31_1 <= 167) || LA31_1 == 169 || (LA31_1 >= 174 && LA31_1 <= DES_ENCRYPT)
-                || LA31_1 == 197 || (LA31_1 >= 200 && LA31_1 <= 201) || LA31_1 == 219 || LA31_1 == 221 || LA31_1 == 223 || LA31_1 == 226 || LA31_1 == FALSE_SYM
-                || LA31_1 == 232 || LA31_1 == FIND_IN_SET
-                || LA31_1 == 242 || LA31_1 == 246 || LA31_1 == 248 || (LA31_1 >= 253 && LA31_1 <= FROM_UNIXTIME)
-                || (LA31_1 >= 266 && LA31_1 <= 267) || LA31_1 == GROUP_CONCAT
-                || (LA31_1 >= 282 && LA31_1 <= 283) || LA31_1 == 288 || (LA31_1 >= 296 && LA31_1 <= IFNULL)
-                || (LA31_1 >= 302 && LA31_1 <= 303) || LA31_1 == INSERT
-                || LA31_1 == 315 || LA31_1 == 321 || LA31_1 == 330 || LA31_1 == IS_USED_LOCK
-                || (LA31_1 >= 346 && LA31_1 <= 347)
-                || (LA31_1 >= 359 && LA31_1 <= 360) || LA31_1 == 370 || LA31_1 == 372 || LA31_1 == 374 || (LA31_1 >= 377 && LA31_1 <= 379) || LA31_1 == 387 || (LA31_1 >= 389 && LA31_1 <= 390) || LA31_1 == 392 || (LA31_1 >= 396 && LA31_1 <= MAKE_SET)
-                || LA31_1 == 405 || LA31_1 == MATCH
-                || LA31_1 == 424 || LA31_1 == 427 || (LA31_1 >= 434 && LA31_1 <= 435) || (LA31_1 >= 438 && LA31_1 <= MINUTE)
-                || LA31_1 == 443 || LA31_1 == MOD
-                || (LA31_1 >= 452 && LA31_1 <= 453) || LA31_1 == NAME_CONST
-                || LA31_1 == 464 || LA31_1 == 476 || LA31_1 == 479 || LA31_1 == 485 || LA31_1 == OLD_PASSWORD
-                || LA31_1 == 499 || (LA31_1 >= 518 && LA31_1 <= 519) || LA31_1 == 521 || LA31_1 == 524 || (LA31_1 >= 526 && LA31_1 <= POWER)
-                || LA31_1 == 542 || LA31_1 == 545 || (LA31_1 >= 548 && LA31_1 <= 549) || LA31_1 == REAL_NUMBER
-                || LA31_1 == 569 || LA31_1 == 576 || LA31_1 == REPLACE
-                || LA31_1 == 588 || LA31_1 == 590 || LA31_1 == 593 || (LA31_1 >= 597 && LA31_1 <= 598) || LA31_1 == RTRIM
-                || (LA31_1 >= 605 && LA31_1 <= 606) || LA31_1 == 609 || LA31_1 == SESSION_USER
-                || LA31_1 == 630 || LA31_1 == 633 || LA31_1 == SLEEP
-                || LA31_1 == 642 || LA31_1 == SPACE
-                || LA31_1 == 659 || (LA31_1 >= 666 && LA31_1 <= 669) || LA31_1 == 673 || LA31_1 == 675 || (LA31_1 >= 679 && LA31_1 <= 682) || (LA31_1 >= 688 && LA31_1 <= SYSTEM_USER)
-                || LA31_1 == 695 || (LA31_1 >= 703 && LA31_1 <= 709) || LA31_1 == 714 || (LA31_1 >= 716 && LA31_1 <= 717) || (LA31_1 >= 724 && LA31_1 <= TRUNCATE)
-                || LA31_1 == 739 || LA31_1 == 745 || LA31_1 == 753 || (LA31_1 >= 755 && LA31_1 <= USER_VAR)
-                || (LA31_1 >= 764 && LA31_1 <= 766) || LA31_1 == UUID
-                || LA31_1 == 775 || LA31_1 == 781 || (LA31_1 >= 783 && LA31_1 <= 785) || (LA31_1 >= 791 && LA31_1 <= 794) || (LA31_1 >= 810 && LA31_1 <= 811)) )
+            else if ( (LA31_1 == ABS || LA31_1 == ACOS || (LA31_1 >= ADDDATE && LA31_1 <= ADDTIME) || (LA31_1 >= AES_DECRYPT && LA31_1 <= AES_ENCRYPT) || LA31_1 == ASCII_SYM || LA31_1 == ASIN || (LA31_1 >= ATAN && LA31_1 <= ATAN2) || LA31_1 == AVG || LA31_1 == BENCHMARK || (LA31_1 >= BIN && LA31_1 <= BINARY) || (LA31_1 >= BIT_AND && LA31_1 <= BIT_OR) || LA31_1 == BIT_XOR
+                || (LA31_1 >= CASE_SYM && LA31_1 <= CEILING) || LA31_1 == CHAR || (LA31_1 >= CHARSET && LA31_1 <= CHAR_LENGTH) || LA31_1 == COERCIBILITY || LA31_1 == COLLATION
+                || (LA31_1 >= CONCAT && LA31_1 <= CONCAT_WS) || LA31_1 == CONNECTION_ID || (LA31_1 >= CONV && LA31_1 <= CONVERT_TZ) || (LA31_1 >= COS && LA31_1 <= COUNT) || LA31_1 == CRC32 || LA31_1 == CURDATE || LA31_1 == CURRENT_USER || LA31_1 == CURTIME || LA31_1 == DATABASE || LA31_1 == DATEDIFF || (LA31_1 >= DATE_ADD && LA31_1 <= DAYOFYEAR)
+                || (LA31_1 >= DECODE && LA31_1 <= DEFAULT) || LA31_1 == DEGREES || (LA31_1 >= DES_DECRYPT && LA31_1 <= DES_ENCRYPT)
+                || LA31_1 == ELT || (LA31_1 >= ENCODE && LA31_1 <= ENCRYPT) || LA31_1 == EXISTS || LA31_1 == EXP || LA31_1 == EXPORT_SET || LA31_1 == EXTRACT || LA31_1 == FALSE_SYM
+                || LA31_1 == FIELD || LA31_1 == FIND_IN_SET
+                || LA31_1 == FLOOR || LA31_1 == FORMAT || LA31_1 == FOUND_ROWS || (LA31_1 >= FROM_BASE64 && LA31_1 <= FROM_UNIXTIME)
+                || (LA31_1 >= GET_FORMAT && LA31_1 <= GET_LOCK) || LA31_1 == GROUP_CONCAT
+                || (LA31_1 >= HEX && LA31_1 <= HEX_DIGIT) || LA31_1 == HOUR || (LA31_1 >= IF && LA31_1 <= IFNULL)
+                || (LA31_1 >= INET_ATON && LA31_1 <= INET_NTOA) || LA31_1 == INSERT
+                || LA31_1 == INSTR || LA31_1 == INTERVAL_SYM || LA31_1 == IS_FREE_LOCK || LA31_1 == IS_USED_LOCK
+                || (LA31_1 >= LAST_DAY && LA31_1 <= LAST_INSERT_ID)
+                || (LA31_1 >= LEFT && LA31_1 <= LENGTH) || LA31_1 == LN || LA31_1 == LOAD_FILE || LA31_1 == LOCATE || (LA31_1 >= LOG && LA31_1 <= LOG2) || LA31_1 == LOWER || (LA31_1 >= LPAD && LA31_1 <= LPAREN) || LA31_1 == LTRIM || (LA31_1 >= MAKEDATE && LA31_1 <= MAKE_SET)
+                || LA31_1 == MASTER_POS_WAIT || LA31_1 == MATCH
+                || LA31_1 == MAX_SYM || LA31_1 == MD5 || (LA31_1 >= MICROSECOND && LA31_1 <= MID) || (LA31_1 >= MINUS && LA31_1 <= MINUTE)
+                || LA31_1 == MIN_SYM || LA31_1 == MOD
+                || (LA31_1 >= MONTH && LA31_1 <= MONTHNAME) || LA31_1 == NAME_CONST
+                || LA31_1 == NEGATION || LA31_1 == NOW || LA31_1 == NULL_SYM || LA31_1 == OCT || LA31_1 == OLD_PASSWORD
+                || LA31_1 == ORD || (LA31_1 >= PERIOD_ADD && LA31_1 <= PERIOD_DIFF) || LA31_1 == PI || LA31_1 == PLUS || (LA31_1 >= POW && LA31_1 <= POWER)
+                || LA31_1 == QUARTER || LA31_1 == QUOTE || (LA31_1 >= RADIANS && LA31_1 <= RAND) || LA31_1 == REAL_NUMBER
+                || LA31_1 == RELEASE_LOCK || LA31_1 == REPEAT || LA31_1 == REPLACE
+                || LA31_1 == REVERSE || LA31_1 == RIGHT || LA31_1 == ROUND || (LA31_1 >= ROW_SYM && LA31_1 <= RPAD) || LA31_1 == RTRIM
+                || (LA31_1 >= SCHEMA && LA31_1 <= SECOND) || LA31_1 == SEC_TO_TIME || LA31_1 == SESSION_USER
+                || LA31_1 == SIGN || LA31_1 == SIN || LA31_1 == SLEEP
+                || LA31_1 == SOUNDEX || LA31_1 == SPACE
+                || LA31_1 == SQRT || (LA31_1 >= STD && LA31_1 <= STDDEV_SAMP) || LA31_1 == STRCMP || LA31_1 == STR_TO_DATE || (LA31_1 >= SUBSTRING && LA31_1 <= SUM) || (LA31_1 >= SYSDATE && LA31_1 <= SYSTEM_USER)
+                || LA31_1 == TAN || (LA31_1 >= TIMEDIFF && LA31_1 <= TIME_TO_SEC) || LA31_1 == TO_BASE64 || (LA31_1 >= TO_DAYS && LA31_1 <= TO_SECONDS) || (LA31_1 >= TRIM && LA31_1 <= TRUNCATE)
+                || LA31_1 == UNHEX || LA31_1 == UNIX_TIMESTAMP || LA31_1 == UPPER || (LA31_1 >= USER && LA31_1 <= USER_VAR)
+                || (LA31_1 >= UTC_DATE && LA31_1 <= UTC_TIMESTAMP) || LA31_1 == UUID
+                || LA31_1 == VALUES || LA31_1 == VARIANCE || (LA31_1 >= VAR_POP && LA31_1 <= VERSION_SYM) || (LA31_1 >= WEEK && LA31_1 <= WEIGHT_STRING) || (LA31_1 >= YEAR && LA31_1 <= YEARWEEK)) )
             {
                 alt31 = 3;
             }

@@ -136,50 +136,50 @@ public partial class DDLParser : Parser {
 				    {
 				        alt138 = 1;
 				    }
-				    else if ( (LA138_1 == 4 || LA138_1 == 6 || (LA138_1 >= 8 && LA138_1 <= 9) ||
-				        (LA138_1 >= AES_DECRYPT && LA138_1 <= AES_ENCRYPT) || LA138_1 == 26 || LA138_1 == 28 ||
-				        (LA138_1 >= ATAN && LA138_1 <= ATAN2) || LA138_1 == 37 || LA138_1 == 43 ||
+				    else if ( (LA138_1 == ABS || LA138_1 == ACOS || (LA138_1 >= ADDDATE && LA138_1 <= ADDTIME) ||
+				        (LA138_1 >= AES_DECRYPT && LA138_1 <= AES_ENCRYPT) || LA138_1 == ASCII_SYM || LA138_1 == ASIN ||
+				        (LA138_1 >= ATAN && LA138_1 <= ATAN2) || LA138_1 == AVG || LA138_1 == BENCHMARK ||
 				        (LA138_1 >= BIN && LA138_1 <= BINARY) || (LA138_1 >= BIT_AND && LA138_1 <= BIT_OR) || LA138_1 == BIT_XOR ||
 				        (LA138_1 >= CASE_SYM && LA138_1 <= CEILING) || LA138_1 == CHAR || (LA138_1 >= CHARSET && LA138_1 <= CHAR_LENGTH) ||
-				        LA138_1 == 89 || LA138_1 == 91 ||
+				        LA138_1 == COERCIBILITY || LA138_1 == COLLATION ||
 				        (LA138_1 >= CONCAT && LA138_1 <= CONCAT_WS) || LA138_1 == CONNECTION_ID ||
 				        (LA138_1 >= CONV && LA138_1 <= CONVERT_TZ) || (LA138_1 >= COS && LA138_1 <= COUNT) ||
-				        LA138_1 == 133 || LA138_1 == 138 || LA138_1 == 140 || LA138_1 == 142 || LA138_1 == 144 || LA138_1 == 146 ||
+				        LA138_1 == CRC32 || LA138_1 == CURDATE || LA138_1 == CURRENT_USER || LA138_1 == CURTIME || LA138_1 == DATABASE || LA138_1 == DATEDIFF ||
 				        (LA138_1 >= DATE_ADD && LA138_1 <= DAYOFYEAR) || (LA138_1 >= DECODE && LA138_1 <= DEFAULT) || LA138_1 == DEGREES ||
 				        (LA138_1 >= DES_DECRYPT && LA138_1 <= DES_ENCRYPT) || LA138_1 == ELT || (LA138_1 >= ENCODE && LA138_1 <= ENCRYPT) ||
-				        LA138_1 == 219 || LA138_1 == 221 || LA138_1 == 223 || LA138_1 == 226 || LA138_1 == 228 ||
-				        LA138_1 == 232 || LA138_1 == 235 || LA138_1 == 242 || LA138_1 == 246 || LA138_1 == 248 ||
+				        LA138_1 == EXISTS || LA138_1 == EXP || LA138_1 == EXPORT_SET || LA138_1 == EXTRACT || LA138_1 == FALSE_SYM ||
+				        LA138_1 == FIELD || LA138_1 == FIND_IN_SET || LA138_1 == FLOOR || LA138_1 == FORMAT || LA138_1 == FOUND_ROWS ||
 				        (LA138_1 >= FROM_BASE64 && LA138_1 <= FROM_UNIXTIME) || (LA138_1 >= GET_FORMAT && LA138_1 <= GET_LOCK) ||
 				        LA138_1 == GROUP_CONCAT || (LA138_1 >= HEX && LA138_1 <= HEX_DIGIT) ||
-				        LA138_1 == 288 || LA138_1 == 294 ||
+				        LA138_1 == HOUR || LA138_1 == ID ||
 				        (LA138_1 >= IF && LA138_1 <= IFNULL) || (LA138_1 >= INET_ATON && LA138_1 <= INET_NTOA) ||
-				        LA138_1 == 312 || LA138_1 == 315 || LA138_1 == 319 || LA138_1 == 321 || LA138_1 == 330 || LA138_1 == 332 ||
+				        LA138_1 == INSERT || LA138_1 == INSTR || LA138_1 == INTEGER_NUM || LA138_1 == INTERVAL_SYM || LA138_1 == IS_FREE_LOCK || LA138_1 == IS_USED_LOCK ||
 				        (LA138_1 >= LAST_DAY && LA138_1 <= LAST_INSERT_ID) || LA138_1 == LBRACK || (LA138_1 >= LEFT && LA138_1 <= LENGTH) ||
-				        LA138_1 == 370 || LA138_1 == 372 || LA138_1 == 374 ||
+				        LA138_1 == LN || LA138_1 == LOAD_FILE || LA138_1 == LOCATE ||
 				        (LA138_1 >= LOG && LA138_1 <= LOG2) || LA138_1 == LOWER || (LA138_1 >= LPAD && LA138_1 <= LPAREN) || LA138_1 == LTRIM ||
 				        (LA138_1 >= MAKEDATE && LA138_1 <= MAKE_SET) ||
-				        LA138_1 == 405 || LA138_1 == 416 || LA138_1 == 424 || LA138_1 == 427 ||
+				        LA138_1 == MASTER_POS_WAIT || LA138_1 == MATCH || LA138_1 == MAX_SYM || LA138_1 == MD5 ||
 				        (LA138_1 >= MICROSECOND && LA138_1 <= MID) || (LA138_1 >= MINUS && LA138_1 <= MINUTE) ||
-				        LA138_1 == 443 || LA138_1 == 446 ||
+				        LA138_1 == MIN_SYM || LA138_1 == MOD ||
 				        (LA138_1 >= MONTH && LA138_1 <= MONTHNAME) ||
-				        LA138_1 == 459 || LA138_1 == 464 || LA138_1 == 474 || LA138_1 == 476 ||
-				        LA138_1 == 479 || LA138_1 == 485 || LA138_1 == 488 || LA138_1 == 499 ||
-				        (LA138_1 >= PERIOD_ADD && LA138_1 <= PERIOD_DIFF) || LA138_1 == 521 || LA138_1 == 524 ||
-				        (LA138_1 >= POW && LA138_1 <= POWER) || LA138_1 == 542 || LA138_1 == 545 ||
+				        LA138_1 == NAME_CONST || LA138_1 == NEGATION || LA138_1 == NOT_SYM || LA138_1 == NOW ||
+				        LA138_1 == NULL_SYM || LA138_1 == OCT || LA138_1 == OLD_PASSWORD || LA138_1 == ORD ||
+				        (LA138_1 >= PERIOD_ADD && LA138_1 <= PERIOD_DIFF) || LA138_1 == PI || LA138_1 == PLUS ||
+				        (LA138_1 >= POW && LA138_1 <= POWER) || LA138_1 == QUARTER || LA138_1 == QUOTE ||
 				        (LA138_1 >= RADIANS && LA138_1 <= RAND) ||
-				        LA138_1 == 558 || LA138_1 == 569 || LA138_1 == 576 || LA138_1 == 578 ||
-				        LA138_1 == 588 || LA138_1 == 590 || LA138_1 == 593 ||
+				        LA138_1 == REAL_NUMBER || LA138_1 == RELEASE_LOCK || LA138_1 == REPEAT || LA138_1 == REPLACE ||
+				        LA138_1 == REVERSE || LA138_1 == RIGHT || LA138_1 == ROUND ||
 				        (LA138_1 >= ROW_SYM && LA138_1 <= RPAD) || LA138_1 == RTRIM || (LA138_1 >= SCHEMA && LA138_1 <= SECOND) ||
-				        LA138_1 == 609 || LA138_1 == 621 || LA138_1 == 630 || LA138_1 == 633 ||
-				        LA138_1 == 636 || LA138_1 == 642 || LA138_1 == 645 || LA138_1 == 659 ||
-				        (LA138_1 >= STD && LA138_1 <= STDDEV_SAMP) || LA138_1 == 673 || LA138_1 == 675 ||
+				        LA138_1 == SEC_TO_TIME || LA138_1 == SESSION_USER || LA138_1 == SIGN || LA138_1 == SIN ||
+				        LA138_1 == SLEEP || LA138_1 == SOUNDEX || LA138_1 == SPACE || LA138_1 == SQRT ||
+				        (LA138_1 >= STD && LA138_1 <= STDDEV_SAMP) || LA138_1 == STRCMP || LA138_1 == STR_TO_DATE ||
 				        (LA138_1 >= SUBSTRING && LA138_1 <= SUM) || (LA138_1 >= SYSDATE && LA138_1 <= SYSTEM_USER) ||
-				        LA138_1 == 695 || LA138_1 == 699 ||
+				        LA138_1 == TAN || LA138_1 == TEXT_STRING ||
 				        (LA138_1 >= TIMEDIFF && LA138_1 <= TIME_TO_SEC) || LA138_1 == TO_BASE64 ||
 				        (LA138_1 >= TO_DAYS && LA138_1 <= TO_SECONDS) || (LA138_1 >= TRIM && LA138_1 <= TRUNCATE) ||
-				        LA138_1 == 739 || LA138_1 == 745 || LA138_1 == 753 ||
+				        LA138_1 == UNHEX || LA138_1 == UNIX_TIMESTAMP || LA138_1 == UPPER ||
 				        (LA138_1 >= USER && LA138_1 <= USER_VAR) || (LA138_1 >= UTC_DATE && LA138_1 <= UTC_TIMESTAMP) ||
-				        LA138_1 == 772 || LA138_1 == 775 || LA138_1 == 781 ||
+				        LA138_1 == UUID || LA138_1 == VALUES || LA138_1 == VARIANCE ||
 				        (LA138_1 >= VAR_POP && LA138_1 <= VERSION_SYM) || (LA138_1 >= WEEK && LA138_1 <= WEIGHT_STRING) ||
 				        (LA138_1 >= YEAR && LA138_1 <= YEARWEEK)) )
 				    {

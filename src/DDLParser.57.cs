@@ -52,207 +52,207 @@ public partial class DDLParser : Parser
 			int alt61 = 11;
 			switch ( input.LA(1) )
 			{
-			case 4:
-			case 6:
-			case 8:
-			case 9:
-			case 11:
-			case 12:
-			case 26:
-			case 28:
-			case 31:
-			case 32:
-			case 37:
-			case 43:
-			case 47:
-			case 51:
-			case 52:
-			case 54:
-			case 56:
-			case 72:
-			case 73:
-			case 74:
-			case 78:
-			case 80:
-			case 81:
-			case 89:
-			case 91:
-			case 104:
-			case 105:
-			case 108:
-			case 117:
-			case 118:
-			case 119:
-			case 121:
-			case 122:
-			case 123:
-			case 133:
-			case 138:
-			case 140:
-			case 142:
-			case 144:
-			case 146:
-			case 149:
-			case 150:
-			case 151:
-			case 152:
-			case 153:
-			case 154:
-			case 155:
-			case 156:
-			case 166:
-			case 167:
-			case 169:
-			case 174:
-			case 175:
-			case 197:
-			case 200:
-			case 201:
-			case 221:
-			case 223:
-			case 226:
-			case 232:
-			case 235:
-			case 242:
-			case 246:
-			case 248:
-			case 253:
-			case 254:
-			case 255:
-			case 266:
-			case 267:
-			case 273:
-			case 282:
-			case 288:
-			case 296:
-			case 297:
-			case 302:
-			case 303:
-			case 312:
-			case 315:
-			case 330:
-			case 332:
-			case 346:
-			case 347:
-			case 359:
-			case 360:
-			case 370:
-			case 372:
-			case 374:
-			case 377:
-			case 378:
-			case 379:
-			case 387:
-			case 389:
-			case 392:
-			case 396:
-			case 397:
-			case 398:
-			case 405:
-			case 424:
-			case 427:
-			case 434:
-			case 435:
-			case 439:
-			case 443:
-			case 446:
-			case 452:
-			case 453:
-			case 459:
-			case 476:
-			case 485:
-			case 488:
-			case 499:
-			case 518:
-			case 519:
-			case 521:
-			case 526:
-			case 527:
-			case 542:
-			case 545:
-			case 548:
-			case 549:
-			case 569:
-			case 576:
-			case 578:
-			case 588:
-			case 590:
-			case 593:
-			case 598:
-			case 601:
-			case 605:
-			case 606:
-			case 609:
-			case 621:
-			case 630:
-			case 633:
-			case 636:
-			case 642:
-			case 645:
-			case 659:
-			case 666:
-			case 667:
-			case 668:
-			case 669:
-			case 673:
-			case 675:
-			case 679:
-			case 680:
-			case 681:
-			case 682:
-			case 688:
-			case 689:
-			case 695:
-			case 703:
-			case 704:
-			case 705:
-			case 706:
-			case 707:
-			case 708:
-			case 709:
-			case 714:
-			case 716:
-			case 717:
-			case 724:
-			case 726:
-			case 739:
-			case 745:
-			case 753:
-			case 755:
-			case 764:
-			case 765:
-			case 766:
-			case 772:
-			case 775:
-			case 781:
-			case 783:
-			case 784:
-			case 785:
-			case 791:
-			case 792:
-			case 793:
-			case 794:
-			case 810:
-			case 811:
+			case ABS:
+			case ACOS:
+			case ADDDATE:
+			case ADDTIME:
+			case AES_DECRYPT:
+			case AES_ENCRYPT:
+			case ASCII_SYM:
+			case ASIN:
+			case ATAN:
+			case ATAN2:
+			case AVG:
+			case BENCHMARK:
+			case BIN:
+			case BIT_AND:
+			case BIT_LENGTH:
+			case BIT_OR:
+			case BIT_XOR:
+			case CAST_SYM:
+			case CEIL:
+			case CEILING:
+			case CHAR:
+			case CHARSET:
+			case CHAR_LENGTH:
+			case COERCIBILITY:
+			case COLLATION:
+			case CONCAT:
+			case CONCAT_WS:
+			case CONNECTION_ID:
+			case CONV:
+			case CONVERT_SYM:
+			case CONVERT_TZ:
+			case COS:
+			case COT:
+			case COUNT:
+			case CRC32:
+			case CURDATE:
+			case CURRENT_USER:
+			case CURTIME:
+			case DATABASE:
+			case DATEDIFF:
+			case DATE_ADD:
+			case DATE_FORMAT:
+			case DATE_SUB:
+			case DATE_SYM:
+			case DAYNAME:
+			case DAYOFMONTH:
+			case DAYOFWEEK:
+			case DAYOFYEAR:
+			case DECODE:
+			case DEFAULT:
+			case DEGREES:
+			case DES_DECRYPT:
+			case DES_ENCRYPT:
+			case ELT:
+			case ENCODE:
+			case ENCRYPT:
+			case EXP:
+			case EXPORT_SET:
+			case EXTRACT:
+			case FIELD:
+			case FIND_IN_SET:
+			case FLOOR:
+			case FORMAT:
+			case FOUND_ROWS:
+			case FROM_BASE64:
+			case FROM_DAYS:
+			case FROM_UNIXTIME:
+			case GET_FORMAT:
+			case GET_LOCK:
+			case GROUP_CONCAT:
+			case HEX:
+			case HOUR:
+			case IF:
+			case IFNULL:
+			case INET_ATON:
+			case INET_NTOA:
+			case INSERT:
+			case INSTR:
+			case IS_FREE_LOCK:
+			case IS_USED_LOCK:
+			case LAST_DAY:
+			case LAST_INSERT_ID:
+			case LEFT:
+			case LENGTH:
+			case LN:
+			case LOAD_FILE:
+			case LOCATE:
+			case LOG:
+			case LOG10:
+			case LOG2:
+			case LOWER:
+			case LPAD:
+			case LTRIM:
+			case MAKEDATE:
+			case MAKETIME:
+			case MAKE_SET:
+			case MASTER_POS_WAIT:
+			case MAX_SYM:
+			case MD5:
+			case MICROSECOND:
+			case MID:
+			case MINUTE:
+			case MIN_SYM:
+			case MOD:
+			case MONTH:
+			case MONTHNAME:
+			case NAME_CONST:
+			case NOW:
+			case OCT:
+			case OLD_PASSWORD:
+			case ORD:
+			case PERIOD_ADD:
+			case PERIOD_DIFF:
+			case PI:
+			case POW:
+			case POWER:
+			case QUARTER:
+			case QUOTE:
+			case RADIANS:
+			case RAND:
+			case RELEASE_LOCK:
+			case REPEAT:
+			case REPLACE:
+			case REVERSE:
+			case RIGHT:
+			case ROUND:
+			case RPAD:
+			case RTRIM:
+			case SCHEMA:
+			case SECOND:
+			case SEC_TO_TIME:
+			case SESSION_USER:
+			case SIGN:
+			case SIN:
+			case SLEEP:
+			case SOUNDEX:
+			case SPACE:
+			case SQRT:
+			case STD:
+			case STDDEV:
+			case STDDEV_POP:
+			case STDDEV_SAMP:
+			case STRCMP:
+			case STR_TO_DATE:
+			case SUBSTRING:
+			case SUBSTRING_INDEX:
+			case SUBTIME:
+			case SUM:
+			case SYSDATE:
+			case SYSTEM_USER:
+			case TAN:
+			case TIMEDIFF:
+			case TIMESTAMP:
+			case TIMESTAMPADD:
+			case TIMESTAMPDIFF:
+			case TIME_FORMAT:
+			case TIME_SYM:
+			case TIME_TO_SEC:
+			case TO_BASE64:
+			case TO_DAYS:
+			case TO_SECONDS:
+			case TRIM:
+			case TRUNCATE:
+			case UNHEX:
+			case UNIX_TIMESTAMP:
+			case UPPER:
+			case USER:
+			case UTC_DATE:
+			case UTC_TIME:
+			case UTC_TIMESTAMP:
+			case UUID:
+			case VALUES:
+			case VARIANCE:
+			case VAR_POP:
+			case VAR_SAMP:
+			case VERSION_SYM:
+			case WEEK:
+			case WEEKDAY:
+			case WEEKOFYEAR:
+			case WEIGHT_STRING:
+			case YEAR:
+			case YEARWEEK:
 				{
 				alt61 = 3;
 				}
 				break;
-			case 53:
-			case 228:
-			case 283:
-			case 319:
-			case 438:
-			case 479:
-			case 524:
-			case 558:
-			case 725:
+			case BIT_NUM:
+			case FALSE_SYM:
+			case HEX_DIGIT:
+			case INTEGER_NUM:
+			case MINUS:
+			case NULL_SYM:
+			case PLUS:
+			case REAL_NUMBER:
+			case TRUE_SYM:
 				{
 				alt61 = 1;
 				}
 				break;
-			case 294:
-			case 355:
+			case ID:
+			case LBRACK:
 				{
 				alt61 = 2;
 				}
@@ -262,7 +262,7 @@ public partial class DDLParser : Parser
 				alt61 = 4;
 				}
 				break;
-			case 699:
+			case TEXT_STRING:
 				{
 				int LA61_29 = input.LA(2);
 				if ( (EvaluatePredicate(synpred1171_DDLParser_fragment)) )
@@ -289,28 +289,28 @@ public partial class DDLParser : Parser
 			case LPAREN:
 				{
 				int LA61_6 = input.LA(2);
-				if ( (LA61_6==4||LA61_6==6||(LA61_6>=8 && LA61_6<=9)||(LA61_6>=AES_DECRYPT && LA61_6<=AES_ENCRYPT)||LA61_6==26||LA61_6==28||
-					(LA61_6>=ATAN && LA61_6<=ATAN2)||LA61_6==37||LA61_6==43||(LA61_6>=BIN && LA61_6<=BINARY)||(LA61_6>=BIT_AND && LA61_6<=BIT_OR)||
-					LA61_6==BIT_XOR||(LA61_6>=CASE_SYM && LA61_6<=CEILING)||LA61_6==CHAR||(LA61_6>=CHARSET && LA61_6<=CHAR_LENGTH)||LA61_6==89||LA61_6==91||
+				if ( (LA61_6==ABS||LA61_6==ACOS||(LA61_6>=ADDDATE && LA61_6<=ADDTIME)||(LA61_6>=AES_DECRYPT && LA61_6<=AES_ENCRYPT)||LA61_6==ASCII_SYM||LA61_6==ASIN||
+					(LA61_6>=ATAN && LA61_6<=ATAN2)||LA61_6==AVG||LA61_6==BENCHMARK||(LA61_6>=BIN && LA61_6<=BINARY)||(LA61_6>=BIT_AND && LA61_6<=BIT_OR)||
+					LA61_6==BIT_XOR||(LA61_6>=CASE_SYM && LA61_6<=CEILING)||LA61_6==CHAR||(LA61_6>=CHARSET && LA61_6<=CHAR_LENGTH)||LA61_6==COERCIBILITY||LA61_6==COLLATION||
 					(LA61_6>=CONCAT && LA61_6<=CONCAT_WS)||LA61_6==CONNECTION_ID||(LA61_6>=CONV && LA61_6<=CONVERT_TZ)||(LA61_6>=COS && LA61_6<=COUNT)||
-					LA61_6==133||LA61_6==138||LA61_6==140||LA61_6==142||LA61_6==144||LA61_6==146||(LA61_6>=DATE_ADD && LA61_6<=DAYOFYEAR)||
+					LA61_6==CRC32||LA61_6==CURDATE||LA61_6==CURRENT_USER||LA61_6==CURTIME||LA61_6==DATABASE||LA61_6==DATEDIFF||(LA61_6>=DATE_ADD && LA61_6<=DAYOFYEAR)||
 					(LA61_6>=DECODE && LA61_6<=DEFAULT)||LA61_6==DEGREES||(LA61_6>=DES_DECRYPT && LA61_6<=DES_ENCRYPT)||LA61_6==ELT||
-					(LA61_6>=ENCODE && LA61_6<=ENCRYPT)||LA61_6==219||LA61_6==221||LA61_6==223||LA61_6==226||LA61_6==228||LA61_6==232||LA61_6==235||
-					LA61_6==242||LA61_6==246||LA61_6==248||(LA61_6>=FROM_BASE64 && LA61_6<=FROM_UNIXTIME)||(LA61_6>=GET_FORMAT && LA61_6<=GET_LOCK)||
-					LA61_6==GROUP_CONCAT||(LA61_6>=HEX && LA61_6<=HEX_DIGIT)||LA61_6==288||LA61_6==294||(LA61_6>=IF && LA61_6<=IFNULL)||
-					(LA61_6>=INET_ATON && LA61_6<=INET_NTOA)||LA61_6==312||LA61_6==315||LA61_6==319||LA61_6==321||LA61_6==330||LA61_6==332||
-					(LA61_6>=LAST_DAY && LA61_6<=LAST_INSERT_ID)||LA61_6==LBRACK||(LA61_6>=LEFT && LA61_6<=LENGTH)||LA61_6==370||LA61_6==372||LA61_6==374||
+					(LA61_6>=ENCODE && LA61_6<=ENCRYPT)||LA61_6==EXISTS||LA61_6==EXP||LA61_6==EXPORT_SET||LA61_6==EXTRACT||LA61_6==FALSE_SYM||LA61_6==FIELD||LA61_6==FIND_IN_SET||
+					LA61_6==FLOOR||LA61_6==FORMAT||LA61_6==FOUND_ROWS||(LA61_6>=FROM_BASE64 && LA61_6<=FROM_UNIXTIME)||(LA61_6>=GET_FORMAT && LA61_6<=GET_LOCK)||
+					LA61_6==GROUP_CONCAT||(LA61_6>=HEX && LA61_6<=HEX_DIGIT)||LA61_6==HOUR||LA61_6==ID||(LA61_6>=IF && LA61_6<=IFNULL)||
+					(LA61_6>=INET_ATON && LA61_6<=INET_NTOA)||LA61_6==INSERT||LA61_6==INSTR||LA61_6==INTEGER_NUM||LA61_6==INTERVAL_SYM||LA61_6==IS_FREE_LOCK||LA61_6==IS_USED_LOCK||
+					(LA61_6>=LAST_DAY && LA61_6<=LAST_INSERT_ID)||LA61_6==LBRACK||(LA61_6>=LEFT && LA61_6<=LENGTH)||LA61_6==LN||LA61_6==LOAD_FILE||LA61_6==LOCATE||
 					(LA61_6>=LOG && LA61_6<=LOG2)||LA61_6==LOWER||(LA61_6>=LPAD && LA61_6<=LPAREN)||LA61_6==LTRIM||(LA61_6>=MAKEDATE && LA61_6<=MAKE_SET)||
-					LA61_6==405||LA61_6==416||LA61_6==424||LA61_6==427||(LA61_6>=MICROSECOND && LA61_6<=MID)||(LA61_6>=MINUS && LA61_6<=MINUTE)||
-					LA61_6==443||LA61_6==446||(LA61_6>=MONTH && LA61_6<=MONTHNAME)||LA61_6==459||LA61_6==464||LA61_6==474||LA61_6==476||LA61_6==479||
-					LA61_6==485||LA61_6==488||LA61_6==499||(LA61_6>=PERIOD_ADD && LA61_6<=PERIOD_DIFF)||LA61_6==521||LA61_6==524||
-					(LA61_6>=POW && LA61_6<=POWER)||LA61_6==542||LA61_6==545||(LA61_6>=RADIANS && LA61_6<=RAND)||LA61_6==558||LA61_6==569||LA61_6==576||
-					LA61_6==578||LA61_6==588||LA61_6==590||LA61_6==593||(LA61_6>=ROW_SYM && LA61_6<=RPAD)||LA61_6==RTRIM||(LA61_6>=SCHEMA && LA61_6<=SECOND)||
-					LA61_6==609||LA61_6==621||LA61_6==630||LA61_6==633||LA61_6==636||LA61_6==642||LA61_6==645||LA61_6==659||
-					(LA61_6>=STD && LA61_6<=STDDEV_SAMP)||LA61_6==673||LA61_6==675||(LA61_6>=SUBSTRING && LA61_6<=SUM)||(LA61_6>=SYSDATE && LA61_6<=SYSTEM_USER)||
-					LA61_6==695||LA61_6==699||(LA61_6>=TIMEDIFF && LA61_6<=TIME_TO_SEC)||LA61_6==TO_BASE64||(LA61_6>=TO_DAYS && LA61_6<=TO_SECONDS)||
-					(LA61_6>=TRIM && LA61_6<=TRUNCATE)||LA61_6==739||LA61_6==745||LA61_6==753||(LA61_6>=USER && LA61_6<=USER_VAR)||
-					(LA61_6>=UTC_DATE && LA61_6<=UTC_TIMESTAMP)||LA61_6==772||LA61_6==775||LA61_6==781||(LA61_6>=VAR_POP && LA61_6<=VERSION_SYM)||
+					LA61_6==MASTER_POS_WAIT||LA61_6==MATCH||LA61_6==MAX_SYM||LA61_6==MD5||(LA61_6>=MICROSECOND && LA61_6<=MID)||(LA61_6>=MINUS && LA61_6<=MINUTE)||
+					LA61_6==MIN_SYM||LA61_6==MOD||(LA61_6>=MONTH && LA61_6<=MONTHNAME)||LA61_6==NAME_CONST||LA61_6==NEGATION||LA61_6==NOT_SYM||LA61_6==NOW||LA61_6==NULL_SYM||
+					LA61_6==OCT||LA61_6==OLD_PASSWORD||LA61_6==ORD||(LA61_6>=PERIOD_ADD && LA61_6<=PERIOD_DIFF)||LA61_6==PI||LA61_6==PLUS||
+					(LA61_6>=POW && LA61_6<=POWER)||LA61_6==QUARTER||LA61_6==QUOTE||(LA61_6>=RADIANS && LA61_6<=RAND)||LA61_6==REAL_NUMBER||LA61_6==RELEASE_LOCK||LA61_6==REPEAT||
+					LA61_6==REPLACE||LA61_6==REVERSE||LA61_6==RIGHT||LA61_6==ROUND||(LA61_6>=ROW_SYM && LA61_6<=RPAD)||LA61_6==RTRIM||(LA61_6>=SCHEMA && LA61_6<=SECOND)||
+					LA61_6==SEC_TO_TIME||LA61_6==SESSION_USER||LA61_6==SIGN||LA61_6==SIN||LA61_6==SLEEP||LA61_6==SOUNDEX||LA61_6==SPACE||LA61_6==SQRT||
+					(LA61_6>=STD && LA61_6<=STDDEV_SAMP)||LA61_6==STRCMP||LA61_6==STR_TO_DATE||(LA61_6>=SUBSTRING && LA61_6<=SUM)||(LA61_6>=SYSDATE && LA61_6<=SYSTEM_USER)||
+					LA61_6==TAN||LA61_6==TEXT_STRING||(LA61_6>=TIMEDIFF && LA61_6<=TIME_TO_SEC)||LA61_6==TO_BASE64||(LA61_6>=TO_DAYS && LA61_6<=TO_SECONDS)||
+					(LA61_6>=TRIM && LA61_6<=TRUNCATE)||LA61_6==UNHEX||LA61_6==UNIX_TIMESTAMP||LA61_6==UPPER||(LA61_6>=USER && LA61_6<=USER_VAR)||
+					(LA61_6>=UTC_DATE && LA61_6<=UTC_TIMESTAMP)||LA61_6==UUID||LA61_6==VALUES||LA61_6==VARIANCE||(LA61_6>=VAR_POP && LA61_6<=VERSION_SYM)||
 					(LA61_6>=WEEK && LA61_6<=WEIGHT_STRING)||(LA61_6>=YEAR && LA61_6<=YEARWEEK)) )
 				{
 					alt61 = 5;
@@ -338,7 +338,7 @@ public partial class DDLParser : Parser
 				alt61 = 8;
 				}
 				break;
-			case 416:
+			case MATCH:
 				{
 				alt61 = 9;
 				}

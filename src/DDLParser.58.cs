@@ -88,171 +88,171 @@ public partial class DDLParser : Parser
 			{
 			// Token types that can begin a plain function name. A single token of lookahead is
 			// enough to tell this branch apart from CAST, CONVERT and the aggregate names.
-			case 4:
-			case 6:
-			case 8:
-			case 9:
-			case 11:
-			case 12:
-			case 26:
-			case 28:
-			case 31:
-			case 32:
-			case 43:
-			case 47:
-			case 52:
-			case 73:
-			case 74:
-			case 78:
-			case 80:
-			case 81:
-			case 89:
-			case 91:
-			case 104:
-			case 105:
-			case 108:
-			case 117:
-			case 119:
-			case 121:
-			case 122:
-			case 133:
-			case 138:
-			case 140:
-			case 142:
-			case 144:
-			case 146:
-			case 149:
-			case 150:
-			case 151:
-			case 152:
-			case 153:
-			case 154:
-			case 155:
-			case 156:
-			case 166:
-			case 167:
-			case 169:
-			case 174:
-			case 175:
-			case 197:
-			case 200:
-			case 201:
-			case 221:
-			case 223:
-			case 226:
-			case 232:
-			case 235:
-			case 242:
-			case 246:
-			case 248:
-			case 253:
-			case 254:
-			case 255:
-			case 266:
-			case 267:
-			case 282:
-			case 288:
-			case 296:
-			case 297:
-			case 302:
-			case 303:
-			case 312:
-			case 315:
-			case 330:
-			case 332:
-			case 346:
-			case 347:
-			case 359:
-			case 360:
-			case 370:
-			case 372:
-			case 374:
-			case 377:
-			case 378:
-			case 379:
-			case 387:
-			case 389:
-			case 392:
-			case 396:
-			case 397:
-			case 398:
-			case 405:
-			case 427:
-			case 434:
-			case 435:
-			case 439:
-			case 446:
-			case 452:
-			case 453:
-			case 459:
-			case 476:
-			case 485:
-			case 488:
-			case 499:
-			case 518:
-			case 519:
-			case 521:
-			case 526:
-			case 527:
-			case 542:
-			case 545:
-			case 548:
-			case 549:
-			case 569:
-			case 576:
-			case 578:
-			case 588:
-			case 590:
-			case 593:
-			case 598:
-			case 601:
-			case 605:
-			case 606:
-			case 609:
-			case 621:
-			case 630:
-			case 633:
-			case 636:
-			case 642:
-			case 645:
-			case 659:
-			case 673:
-			case 675:
-			case 679:
-			case 680:
-			case 681:
-			case 688:
-			case 689:
-			case 695:
-			case 699:
-			case 703:
-			case 704:
-			case 705:
-			case 706:
-			case 707:
-			case 708:
-			case 709:
-			case 714:
-			case 716:
-			case 717:
-			case 724:
-			case 726:
-			case 739:
-			case 745:
-			case 753:
-			case 755:
-			case 764:
-			case 765:
-			case 766:
-			case 772:
-			case 775:
-			case 785:
-			case 791:
-			case 792:
-			case 793:
-			case 794:
-			case 810:
-			case 811:
+			case ABS:
+			case ACOS:
+			case ADDDATE:
+			case ADDTIME:
+			case AES_DECRYPT:
+			case AES_ENCRYPT:
+			case ASCII_SYM:
+			case ASIN:
+			case ATAN:
+			case ATAN2:
+			case BENCHMARK:
+			case BIN:
+			case BIT_LENGTH:
+			case CEIL:
+			case CEILING:
+			case CHAR:
+			case CHARSET:
+			case CHAR_LENGTH:
+			case COERCIBILITY:
+			case COLLATION:
+			case CONCAT:
+			case CONCAT_WS:
+			case CONNECTION_ID:
+			case CONV:
+			case CONVERT_TZ:
+			case COS:
+			case COT:
+			case CRC32:
+			case CURDATE:
+			case CURRENT_USER:
+			case CURTIME:
+			case DATABASE:
+			case DATEDIFF:
+			case DATE_ADD:
+			case DATE_FORMAT:
+			case DATE_SUB:
+			case DATE_SYM:
+			case DAYNAME:
+			case DAYOFMONTH:
+			case DAYOFWEEK:
+			case DAYOFYEAR:
+			case DECODE:
+			case DEFAULT:
+			case DEGREES:
+			case DES_DECRYPT:
+			case DES_ENCRYPT:
+			case ELT:
+			case ENCODE:
+			case ENCRYPT:
+			case EXP:
+			case EXPORT_SET:
+			case EXTRACT:
+			case FIELD:
+			case FIND_IN_SET:
+			case FLOOR:
+			case FORMAT:
+			case FOUND_ROWS:
+			case FROM_BASE64:
+			case FROM_DAYS:
+			case FROM_UNIXTIME:
+			case GET_FORMAT:
+			case GET_LOCK:
+			case HEX:
+			case HOUR:
+			case IF:
+			case IFNULL:
+			case INET_ATON:
+			case INET_NTOA:
+			case INSERT:
+			case INSTR:
+			case IS_FREE_LOCK:
+			case IS_USED_LOCK:
+			case LAST_DAY:
+			case LAST_INSERT_ID:
+			case LEFT:
+			case LENGTH:
+			case LN:
+			case LOAD_FILE:
+			case LOCATE:
+			case LOG:
+			case LOG10:
+			case LOG2:
+			case LOWER:
+			case LPAD:
+			case LTRIM:
+			case MAKEDATE:
+			case MAKETIME:
+			case MAKE_SET:
+			case MASTER_POS_WAIT:
+			case MD5:
+			case MICROSECOND:
+			case MID:
+			case MINUTE:
+			case MOD:
+			case MONTH:
+			case MONTHNAME:
+			case NAME_CONST:
+			case NOW:
+			case OCT:
+			case OLD_PASSWORD:
+			case ORD:
+			case PERIOD_ADD:
+			case PERIOD_DIFF:
+			case PI:
+			case POW:
+			case POWER:
+			case QUARTER:
+			case QUOTE:
+			case RADIANS:
+			case RAND:
+			case RELEASE_LOCK:
+			case REPEAT:
+			case REPLACE:
+			case REVERSE:
+			case RIGHT:
+			case ROUND:
+			case RPAD:
+			case RTRIM:
+			case SCHEMA:
+			case SECOND:
+			case SEC_TO_TIME:
+			case SESSION_USER:
+			case SIGN:
+			case SIN:
+			case SLEEP:
+			case SOUNDEX:
+			case SPACE:
+			case SQRT:
+			case STRCMP:
+			case STR_TO_DATE:
+			case SUBSTRING:
+			case SUBSTRING_INDEX:
+			case SUBTIME:
+			case SYSDATE:
+			case SYSTEM_USER:
+			case TAN:
+			case TEXT_STRING:
+			case TIMEDIFF:
+			case TIMESTAMP:
+			case TIMESTAMPADD:
+			case TIMESTAMPDIFF:
+			case TIME_FORMAT:
+			case TIME_SYM:
+			case TIME_TO_SEC:
+			case TO_BASE64:
+			case TO_DAYS:
+			case TO_SECONDS:
+			case TRIM:
+			case TRUNCATE:
+			case UNHEX:
+			case UNIX_TIMESTAMP:
+			case UPPER:
+			case USER:
+			case UTC_DATE:
+			case UTC_TIME:
+			case UTC_TIMESTAMP:
+			case UUID:
+			case VALUES:
+			case VERSION_SYM:
+			case WEEK:
+			case WEEKDAY:
+			case WEEKOFYEAR:
+			case WEIGHT_STRING:
+			case YEAR:
+			case YEARWEEK:
 				{
 				alt5 = 1;
 				}
@@ -291,22 +291,22 @@ public partial class DDLParser : Parser
 				break;
 			// Token types that begin an aggregate name; these take case 5 with its optional
 			// modifier.
-			case 37:
-			case 51:
-			case 54:
-			case 56:
-			case 123:
-			case 273:
-			case 424:
-			case 443:
-			case 666:
-			case 667:
-			case 668:
-			case 669:
-			case 682:
-			case 781:
-			case 783:
-			case 784:
+			case AVG:
+			case BIT_AND:
+			case BIT_OR:
+			case BIT_XOR:
+			case COUNT:
+			case GROUP_CONCAT:
+			case MAX_SYM:
+			case MIN_SYM:
+			case STD:
+			case STDDEV:
+			case STDDEV_POP:
+			case STDDEV_SAMP:
+			case SUM:
+			case VARIANCE:
+			case VAR_POP:
+			case VAR_SAMP:
 				{
 				alt5 = 5;
 				}
@@ -367,50 +367,50 @@ public partial class DDLParser : Parser
 							// The set of tokens that can open an expression, including LPAREN for
 							// nested parentheses. If the next token is not in it, the list is
 							// empty: "f()" gives the children f, ( and ).
-							if ( (LA1_0 == 4 || LA1_0 == 6 || (LA1_0 >= 8 && LA1_0 <= 9)
-								|| (LA1_0 >= AES_DECRYPT && LA1_0 <= AES_ENCRYPT) || LA1_0 == 26 || LA1_0 == 28
-								|| (LA1_0 >= ATAN && LA1_0 <= ATAN2) || LA1_0 == 37 || LA1_0 == 43
+							if ( (LA1_0 == ABS || LA1_0 == ACOS || (LA1_0 >= ADDDATE && LA1_0 <= ADDTIME)
+								|| (LA1_0 >= AES_DECRYPT && LA1_0 <= AES_ENCRYPT) || LA1_0 == ASCII_SYM || LA1_0 == ASIN
+								|| (LA1_0 >= ATAN && LA1_0 <= ATAN2) || LA1_0 == AVG || LA1_0 == BENCHMARK
 								|| (LA1_0 >= BIN && LA1_0 <= BINARY) || (LA1_0 >= BIT_AND && LA1_0 <= BIT_OR) || LA1_0 == BIT_XOR
 								|| (LA1_0 >= CASE_SYM && LA1_0 <= CEILING) || LA1_0 == CHAR || (LA1_0 >= CHARSET && LA1_0 <= CHAR_LENGTH)
-								|| LA1_0 == 89 || LA1_0 == 91
+								|| LA1_0 == COERCIBILITY || LA1_0 == COLLATION
 								|| (LA1_0 >= CONCAT && LA1_0 <= CONCAT_WS) || LA1_0 == CONNECTION_ID
 								|| (LA1_0 >= CONV && LA1_0 <= CONVERT_TZ) || (LA1_0 >= COS && LA1_0 <= COUNT)
-								|| LA1_0 == 133 || LA1_0 == 138 || LA1_0 == 140 || LA1_0 == 142 || LA1_0 == 144 || LA1_0 == 146
+								|| LA1_0 == CRC32 || LA1_0 == CURDATE || LA1_0 == CURRENT_USER || LA1_0 == CURTIME || LA1_0 == DATABASE || LA1_0 == DATEDIFF
 								|| (LA1_0 >= DATE_ADD && LA1_0 <= DAYOFYEAR) || (LA1_0 >= DECODE && LA1_0 <= DEFAULT) || LA1_0 == DEGREES
 								|| (LA1_0 >= DES_DECRYPT && LA1_0 <= DES_ENCRYPT) || LA1_0 == ELT || (LA1_0 >= ENCODE && LA1_0 <= ENCRYPT)
-								|| LA1_0 == 219 || LA1_0 == 221 || LA1_0 == 223 || LA1_0 == 226 || LA1_0 == 228
-								|| LA1_0 == 232 || LA1_0 == 235 || LA1_0 == 242 || LA1_0 == 246 || LA1_0 == 248
+								|| LA1_0 == EXISTS || LA1_0 == EXP || LA1_0 == EXPORT_SET || LA1_0 == EXTRACT || LA1_0 == FALSE_SYM
+								|| LA1_0 == FIELD || LA1_0 == FIND_IN_SET || LA1_0 == FLOOR || LA1_0 == FORMAT || LA1_0 == FOUND_ROWS
 								|| (LA1_0 >= FROM_BASE64 && LA1_0 <= FROM_UNIXTIME) || (LA1_0 >= GET_FORMAT && LA1_0 <= GET_LOCK)
 								|| LA1_0 == GROUP_CONCAT || (LA1_0 >= HEX && LA1_0 <= HEX_DIGIT)
-								|| LA1_0 == 288 || LA1_0 == 294
+								|| LA1_0 == HOUR || LA1_0 == ID
 								|| (LA1_0 >= IF && LA1_0 <= IFNULL) || (LA1_0 >= INET_ATON && LA1_0 <= INET_NTOA)
-								|| LA1_0 == 312 || LA1_0 == 315 || LA1_0 == 319 || LA1_0 == 321 || LA1_0 == 330 || LA1_0 == 332
+								|| LA1_0 == INSERT || LA1_0 == INSTR || LA1_0 == INTEGER_NUM || LA1_0 == INTERVAL_SYM || LA1_0 == IS_FREE_LOCK || LA1_0 == IS_USED_LOCK
 								|| (LA1_0 >= LAST_DAY && LA1_0 <= LAST_INSERT_ID) || LA1_0 == LBRACK || (LA1_0 >= LEFT && LA1_0 <= LENGTH)
-								|| LA1_0 == 370 || LA1_0 == 372 || LA1_0 == 374
+								|| LA1_0 == LN || LA1_0 == LOAD_FILE || LA1_0 == LOCATE
 								|| (LA1_0 >= LOG && LA1_0 <= LOG2) || LA1_0 == LOWER || (LA1_0 >= LPAD && LA1_0 <= LPAREN)
 								|| LA1_0 == LTRIM || (LA1_0 >= MAKEDATE && LA1_0 <= MAKE_SET)
-								|| LA1_0 == 405 || LA1_0 == 416 || LA1_0 == 424 || LA1_0 == 427
+								|| LA1_0 == MASTER_POS_WAIT || LA1_0 == MATCH || LA1_0 == MAX_SYM || LA1_0 == MD5
 								|| (LA1_0 >= MICROSECOND && LA1_0 <= MID) || (LA1_0 >= MINUS && LA1_0 <= MINUTE)
-								|| LA1_0 == 443 || LA1_0 == 446
+								|| LA1_0 == MIN_SYM || LA1_0 == MOD
 								|| (LA1_0 >= MONTH && LA1_0 <= MONTHNAME)
-								|| LA1_0 == 459 || LA1_0 == 464 || LA1_0 == 474 || LA1_0 == 476 || LA1_0 == 479
-								|| LA1_0 == 485 || LA1_0 == 488 || LA1_0 == 499
-								|| (LA1_0 >= PERIOD_ADD && LA1_0 <= PERIOD_DIFF) || LA1_0 == 521 || LA1_0 == 524
-								|| (LA1_0 >= POW && LA1_0 <= POWER) || LA1_0 == 542 || LA1_0 == 545
+								|| LA1_0 == NAME_CONST || LA1_0 == NEGATION || LA1_0 == NOT_SYM || LA1_0 == NOW || LA1_0 == NULL_SYM
+								|| LA1_0 == OCT || LA1_0 == OLD_PASSWORD || LA1_0 == ORD
+								|| (LA1_0 >= PERIOD_ADD && LA1_0 <= PERIOD_DIFF) || LA1_0 == PI || LA1_0 == PLUS
+								|| (LA1_0 >= POW && LA1_0 <= POWER) || LA1_0 == QUARTER || LA1_0 == QUOTE
 								|| (LA1_0 >= RADIANS && LA1_0 <= RAND)
-								|| LA1_0 == 558 || LA1_0 == 569 || LA1_0 == 576 || LA1_0 == 578
-								|| LA1_0 == 588 || LA1_0 == 590 || LA1_0 == 593
+								|| LA1_0 == REAL_NUMBER || LA1_0 == RELEASE_LOCK || LA1_0 == REPEAT || LA1_0 == REPLACE
+								|| LA1_0 == REVERSE || LA1_0 == RIGHT || LA1_0 == ROUND
 								|| (LA1_0 >= ROW_SYM && LA1_0 <= RPAD) || LA1_0 == RTRIM || (LA1_0 >= SCHEMA && LA1_0 <= SECOND)
-								|| LA1_0 == 609 || LA1_0 == 621 || LA1_0 == 630 || LA1_0 == 633 || LA1_0 == 636
-								|| LA1_0 == 642 || LA1_0 == 645 || LA1_0 == 659
-								|| (LA1_0 >= STD && LA1_0 <= STDDEV_SAMP) || LA1_0 == 673 || LA1_0 == 675
+								|| LA1_0 == SEC_TO_TIME || LA1_0 == SESSION_USER || LA1_0 == SIGN || LA1_0 == SIN || LA1_0 == SLEEP
+								|| LA1_0 == SOUNDEX || LA1_0 == SPACE || LA1_0 == SQRT
+								|| (LA1_0 >= STD && LA1_0 <= STDDEV_SAMP) || LA1_0 == STRCMP || LA1_0 == STR_TO_DATE
 								|| (LA1_0 >= SUBSTRING && LA1_0 <= SUM) || (LA1_0 >= SYSDATE && LA1_0 <= SYSTEM_USER)
-								|| LA1_0 == 695 || LA1_0 == 699
+								|| LA1_0 == TAN || LA1_0 == TEXT_STRING
 								|| (LA1_0 >= TIMEDIFF && LA1_0 <= TIME_TO_SEC) || LA1_0 == TO_BASE64
 								|| (LA1_0 >= TO_DAYS && LA1_0 <= TO_SECONDS) || (LA1_0 >= TRIM && LA1_0 <= TRUNCATE)
-								|| LA1_0 == 739 || LA1_0 == 745 || LA1_0 == 753
+								|| LA1_0 == UNHEX || LA1_0 == UNIX_TIMESTAMP || LA1_0 == UPPER
 								|| (LA1_0 >= USER && LA1_0 <= USER_VAR) || (LA1_0 >= UTC_DATE && LA1_0 <= UTC_TIMESTAMP)
-								|| LA1_0 == 772 || LA1_0 == 775 || LA1_0 == 781
+								|| LA1_0 == UUID || LA1_0 == VALUES || LA1_0 == VARIANCE
 								|| (LA1_0 >= VAR_POP && LA1_0 <= VERSION_SYM) || (LA1_0 >= WEEK && LA1_0 <= WEIGHT_STRING)
 								|| (LA1_0 >= YEAR && LA1_0 <= YEARWEEK)) )
 							{

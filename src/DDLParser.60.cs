@@ -438,9 +438,9 @@ public partial class DDLParser : Parser {
 
 					}
 					break;
-				// When the reference starts with token type 355, a name must follow it, then
+				// When the reference starts with LBRACK, a name must follow it, then
 				// RBRACK or DOT. That is up to four tokens of lookahead.
-				case 355:
+				case LBRACK:
 					{
 					int LA206_3 = input.LA(2);
 
@@ -501,7 +501,7 @@ public partial class DDLParser : Parser {
 			        		{
 			        			// For a bracketed table part, the lookahead runs to LA(6) to reach
 			        			// the DOT after RBRACK.
-			        			case 355:
+			        			case LBRACK:
 			        				{
 			        				int LA205_4 = input.LA(4);
 

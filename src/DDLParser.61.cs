@@ -405,13 +405,13 @@ public partial class DDLParser : Parser {
     		// ParserGrammar.g:388:5: ( ( table_spec ( partition_clause )? ( alias )? ( index_hint_list )? )=> table_spec ( partition_clause )? ( alias )? ( index_hint_list )? | ( LPAREN SELECT )=> subquery alias | LPAREN table_references RPAREN | OJ_SYM table_reference LEFT OUTER JOIN_SYM table_reference ON expression )
     		int alt43 = 4;
     		// The first token picks the alternative: a plain table reference starts with
-    		// TEXT_STRING or token type 294 or 355, a parenthesis is decided by the token after
+    		// TEXT_STRING, ID or LBRACK, a parenthesis is decided by the token after
     		// it, and OJ_SYM starts the outer-join escape.
     		switch ( input.LA(1) ) 
     		{
     		case TEXT_STRING:
-    		case 294:
-    		case 355:
+    		case ID:
+    		case LBRACK:
     			{
     			alt43 = 1;
     			}
@@ -427,7 +427,7 @@ public partial class DDLParser : Parser {
     			{
     				alt43 = 2;
     			}
-    			else if ( (LA43_2 == TEXT_STRING || LA43_2 == 294 || LA43_2 == 355 || LA43_2 == LPAREN || LA43_2 == OJ_SYM) )
+    			else if ( (LA43_2 == TEXT_STRING || LA43_2 == ID || LA43_2 == LBRACK || LA43_2 == LPAREN || LA43_2 == OJ_SYM) )
     			{
     				alt43 = 3;
     			}
@@ -502,9 +502,9 @@ public partial class DDLParser : Parser {
     				int alt39 = 2;
     				int LA39_0 = input.LA(1);
 
-    				// The optional alias is entered when the next token is type 30, 294 or
+    				// The optional alias is entered when the next token is AS_SYM, ID or
     				// TEXT_STRING; any other token leaves the alias out.
-    				if ( (LA39_0 == 30 || LA39_0 == 294 || LA39_0 == TEXT_STRING) )
+    				if ( (LA39_0 == AS_SYM || LA39_0 == ID || LA39_0 == TEXT_STRING) )
     				{
     					alt39 = 1;
     				}
@@ -528,9 +528,9 @@ public partial class DDLParser : Parser {
     				int alt40 = 2;
     				int LA40_0 = input.LA(1);
 
-    				// Index hints are tried only when the next token is USE_SYM or type 244 or
-    				// 298; otherwise the table reference ends after the alias.
-    				if ( (LA40_0 == USE_SYM || LA40_0 == 244 || LA40_0 == 298) )
+    				// Index hints are tried only when the next token is USE_SYM, FORCE_SYM or
+    				// IGNORE_SYM; otherwise the table reference ends after the alias.
+    				if ( (LA40_0 == USE_SYM || LA40_0 == FORCE_SYM || LA40_0 == IGNORE_SYM) )
     				{
     					alt40 = 1;
     				}

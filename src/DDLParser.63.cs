@@ -253,7 +253,7 @@ public  partial class DDLParser : Parser
             	            // would legitimately follow the list, such as end of input, a comma, a
             	            // closing or statement keyword, or SEMI; otherwise the comma is left
             	            // for the enclosing rule and the loop ends.
-            	            if ( (LA142_3 == -1 || LA142_3 == ALTER || LA142_3 == CALL_SYM || (LA142_3 >= COMMA && LA142_3 <= COMMENT_SYM) || LA142_3 == 134 || LA142_3 == 172 || (LA142_3 >= DO_SYM && LA142_3 <= DROP) || LA142_3 == 277 || LA142_3 == 312 || LA142_3 == 322 || LA142_3 == 371 || LA142_3 == 514 || LA142_3 == 573 || LA142_3 == 578 || LA142_3 == 599 || (LA142_3 >= SELECT && LA142_3 <= SEMI) || LA142_3 == 626 || LA142_3 == 726 || LA142_3 == UPDATE) )
+            	            if ( (LA142_3 == -1 || LA142_3 == ALTER || LA142_3 == CALL_SYM || (LA142_3 >= COMMA && LA142_3 <= COMMENT_SYM) || LA142_3 == CREATE || LA142_3 == DELETE_SYM || (LA142_3 >= DO_SYM && LA142_3 <= DROP) || LA142_3 == HANDLER_SYM || LA142_3 == INSERT || LA142_3 == INTO || LA142_3 == LOAD || LA142_3 == PARTITION_SYM || LA142_3 == RENAME || LA142_3 == REPLACE || LA142_3 == RPAREN || (LA142_3 >= SELECT && LA142_3 <= SEMI) || LA142_3 == SHIFT_LEFT || LA142_3 == TRUNCATE || LA142_3 == UPDATE) )
             	            {
             	                alt142 = 1;
             	            }

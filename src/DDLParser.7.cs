@@ -43,7 +43,7 @@ namespace UniversalDDLParser
 					// UniversalDDLParser/MySQL/DDLParser.g:986:4: ( schema_name DOT )?
 					int alt30 = 2;
 					// Takes the prefix only when three tokens of lookahead show a name, a DOT,
-					// then a name-like token (ID, 355 or TEXT_STRING); otherwise alt30 stays 2 and
+					// then a name-like token (ID, LBRACK or TEXT_STRING); otherwise alt30 stays 2 and
 					// the first token is parsed as table_name.
 					switch (input.LA(1))
 					{
@@ -55,7 +55,7 @@ namespace UniversalDDLParser
 								{
 									int LA30_5 = input.LA(3);
 
-									if ((LA30_5 == ID || LA30_5 == 355 || LA30_5 == TEXT_STRING))
+									if ((LA30_5 == ID || LA30_5 == LBRACK || LA30_5 == TEXT_STRING))
 									{
 										alt30 = 1;
 									}
@@ -70,7 +70,7 @@ namespace UniversalDDLParser
 								{
 									int LA30_5 = input.LA(3);
 
-									if ((LA30_5 == ID || LA30_5 == 355 || LA30_5 == TEXT_STRING))
+									if ((LA30_5 == ID || LA30_5 == LBRACK || LA30_5 == TEXT_STRING))
 									{
 										alt30 = 1;
 									}

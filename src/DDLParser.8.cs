@@ -51,31 +51,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         	case CALL_SYM:
         	case COMMA:
         	case COMMENT_SYM:
-        	case 134:
+        	case CREATE:
         	case DELETE_SYM:
         	case DO_SYM:
         	case DROP:
         	case FOR_SYM:
-        	case 252:
+        	case FROM:
         	case HANDLER_SYM:
         	case ID:
-        	case 312:
-        	case 319:
+        	case INSERT:
+        	case INTEGER_NUM:
         	case LIMIT:
-        	case 371:
-        	case 375:
-        	case 489:
-        	case 500:
-        	case 573:
+        	case LOAD:
+        	case LOCK:
+        	case ON:
+        	case ORDER_SYM:
+        	case RENAME:
         	case REPLACE:
-        	case 599:
+        	case RPAREN:
         	case SELECT:
         	case SEMI:
-        	case 626:
+        	case SHIFT_LEFT:
         	case TEXT_STRING:
-        	case 726:
-        	case 742:
-        	case 751:
+        	case TRUNCATE:
+        	case UNION_SYM:
+        	case UPDATE:
         	case WITH:
         		alt41 = 2;
         		break;
@@ -85,7 +85,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         		case ASTERISK:
         			alt41 = 1;
         			break;
-        		case 355:
+        		case LBRACK:
         			switch (input.LA(4))
         			{
         			case ID:
@@ -97,31 +97,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				case CALL_SYM:
         				case COMMA:
         				case COMMENT_SYM:
-        				case 134:
+        				case CREATE:
         				case DELETE_SYM:
         				case DO_SYM:
         				case DROP:
         				case FOR_SYM:
-        				case 252:
+        				case FROM:
         				case HANDLER_SYM:
         				case ID:
-        				case 312:
-        				case 319:
+        				case INSERT:
+        				case INTEGER_NUM:
         				case LIMIT:
-        				case 371:
-        				case 375:
-        				case 489:
-        				case 500:
-        				case 573:
+        				case LOAD:
+        				case LOCK:
+        				case ON:
+        				case ORDER_SYM:
+        				case RENAME:
         				case REPLACE:
-        				case 599:
+        				case RPAREN:
         				case SELECT:
         				case SEMI:
-        				case 626:
+        				case SHIFT_LEFT:
         				case TEXT_STRING:
-        				case 726:
-        				case 742:
-        				case 751:
+        				case TRUNCATE:
+        				case UNION_SYM:
+        				case UPDATE:
         				case WITH:
         					alt41 = 2;
         					break;
@@ -132,7 +132,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						alt41 = 1;
         						break;
         					case ID:
-        					case 355:
+        					case LBRACK:
         					case TEXT_STRING:
         						alt41 = 2;
         						break;
@@ -144,7 +144,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						}
         					}
         					break;
-        				case 552:
+        				case RBRACK:
         					switch (input.LA(6))
         					{
         					case DOT:
@@ -154,7 +154,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         							alt41 = 1;
         							break;
         						case ID:
-        						case 355:
+        						case LBRACK:
         						case TEXT_STRING:
         							alt41 = 2;
         							break;
@@ -172,31 +172,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					case CALL_SYM:
         					case COMMA:
         					case COMMENT_SYM:
-        					case 134:
+        					case CREATE:
         					case DELETE_SYM:
         					case DO_SYM:
         					case DROP:
         					case FOR_SYM:
-        					case 252:
+        					case FROM:
         					case HANDLER_SYM:
         					case ID:
-        					case 312:
-        					case 319:
+        					case INSERT:
+        					case INTEGER_NUM:
         					case LIMIT:
-        					case 371:
-        					case 375:
-        					case 489:
-        					case 500:
-        					case 573:
+        					case LOAD:
+        					case LOCK:
+        					case ON:
+        					case ORDER_SYM:
+        					case RENAME:
         					case REPLACE:
-        					case 599:
+        					case RPAREN:
         					case SELECT:
         					case SEMI:
-        					case 626:
+        					case SHIFT_LEFT:
         					case TEXT_STRING:
-        					case 726:
-        					case 742:
-        					case 751:
+        					case TRUNCATE:
+        					case UNION_SYM:
+        					case UPDATE:
         					case WITH:
         						alt41 = 2;
         						break;
@@ -225,31 +225,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				case CALL_SYM:
         				case COMMA:
         				case COMMENT_SYM:
-        				case 134:
+        				case CREATE:
         				case DELETE_SYM:
         				case DO_SYM:
         				case DROP:
         				case FOR_SYM:
-        				case 252:
+        				case FROM:
         				case HANDLER_SYM:
         				case ID:
-        				case 312:
-        				case 319:
+        				case INSERT:
+        				case INTEGER_NUM:
         				case LIMIT:
-        				case 371:
-        				case 375:
-        				case 489:
-        				case 500:
-        				case 573:
+        				case LOAD:
+        				case LOCK:
+        				case ON:
+        				case ORDER_SYM:
+        				case RENAME:
         				case REPLACE:
-        				case 599:
+        				case RPAREN:
         				case SELECT:
         				case SEMI:
-        				case 626:
+        				case SHIFT_LEFT:
         				case TEXT_STRING:
-        				case 726:
-        				case 742:
-        				case 751:
+        				case TRUNCATE:
+        				case UNION_SYM:
+        				case UPDATE:
         				case WITH:
         					alt41 = 2;
         					break;
@@ -260,7 +260,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						alt41 = 1;
         						break;
         					case ID:
-        					case 355:
+        					case LBRACK:
         					case TEXT_STRING:
         						alt41 = 2;
         						break;
@@ -272,7 +272,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						}
         					}
         					break;
-        				case 552:
+        				case RBRACK:
         					switch (input.LA(6))
         					{
         					case DOT:
@@ -282,7 +282,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         							alt41 = 1;
         							break;
         						case ID:
-        						case 355:
+        						case LBRACK:
         						case TEXT_STRING:
         							alt41 = 2;
         							break;
@@ -300,31 +300,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					case CALL_SYM:
         					case COMMA:
         					case COMMENT_SYM:
-        					case 134:
+        					case CREATE:
         					case DELETE_SYM:
         					case DO_SYM:
         					case DROP:
         					case FOR_SYM:
-        					case 252:
+        					case FROM:
         					case HANDLER_SYM:
         					case ID:
-        					case 312:
-        					case 319:
+        					case INSERT:
+        					case INTEGER_NUM:
         					case LIMIT:
-        					case 371:
-        					case 375:
-        					case 489:
-        					case 500:
-        					case 573:
+        					case LOAD:
+        					case LOCK:
+        					case ON:
+        					case ORDER_SYM:
+        					case RENAME:
         					case REPLACE:
-        					case 599:
+        					case RPAREN:
         					case SELECT:
         					case SEMI:
-        					case 626:
+        					case SHIFT_LEFT:
         					case TEXT_STRING:
-        					case 726:
-        					case 742:
-        					case 751:
+        					case TRUNCATE:
+        					case UNION_SYM:
+        					case UPDATE:
         					case WITH:
         						alt41 = 2;
         						break;
@@ -361,31 +361,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         			case CALL_SYM:
         			case COMMA:
         			case COMMENT_SYM:
-        			case 134:
+        			case CREATE:
         			case DELETE_SYM:
         			case DO_SYM:
         			case DROP:
         			case FOR_SYM:
-        			case 252:
+        			case FROM:
         			case HANDLER_SYM:
         			case ID:
-        			case 312:
-        			case 319:
+        			case INSERT:
+        			case INTEGER_NUM:
         			case LIMIT:
-        			case 371:
-        			case 375:
-        			case 489:
-        			case 500:
-        			case 573:
+        			case LOAD:
+        			case LOCK:
+        			case ON:
+        			case ORDER_SYM:
+        			case RENAME:
         			case REPLACE:
-        			case 599:
+        			case RPAREN:
         			case SELECT:
         			case SEMI:
-        			case 626:
+        			case SHIFT_LEFT:
         			case TEXT_STRING:
-        			case 726:
-        			case 742:
-        			case 751:
+        			case TRUNCATE:
+        			case UNION_SYM:
+        			case UPDATE:
         			case WITH:
         				alt41 = 2;
         				break;
@@ -396,7 +396,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					alt41 = 1;
         					break;
         				case ID:
-        				case 355:
+        				case LBRACK:
         				case TEXT_STRING:
         					alt41 = 2;
         					break;
@@ -408,7 +408,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					}
         				}
         				break;
-        			case 552:
+        			case RBRACK:
         				switch (input.LA(5))
         				{
         				case DOT:
@@ -418,7 +418,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						alt41 = 1;
         						break;
         					case ID:
-        					case 355:
+        					case LBRACK:
         					case TEXT_STRING:
         						alt41 = 2;
         						break;
@@ -436,31 +436,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				case CALL_SYM:
         				case COMMA:
         				case COMMENT_SYM:
-        				case 134:
+        				case CREATE:
         				case DELETE_SYM:
         				case DO_SYM:
         				case DROP:
         				case FOR_SYM:
-        				case 252:
+        				case FROM:
         				case HANDLER_SYM:
         				case ID:
-        				case 312:
-        				case 319:
+        				case INSERT:
+        				case INTEGER_NUM:
         				case LIMIT:
-        				case 371:
-        				case 375:
-        				case 489:
-        				case 500:
-        				case 573:
+        				case LOAD:
+        				case LOCK:
+        				case ON:
+        				case ORDER_SYM:
+        				case RENAME:
         				case REPLACE:
-        				case 599:
+        				case RPAREN:
         				case SELECT:
         				case SEMI:
-        				case 626:
+        				case SHIFT_LEFT:
         				case TEXT_STRING:
-        				case 726:
-        				case 742:
-        				case 751:
+        				case TRUNCATE:
+        				case UNION_SYM:
+        				case UPDATE:
         				case WITH:
         					alt41 = 2;
         					break;
@@ -489,31 +489,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         			case CALL_SYM:
         			case COMMA:
         			case COMMENT_SYM:
-        			case 134:
+        			case CREATE:
         			case DELETE_SYM:
         			case DO_SYM:
         			case DROP:
         			case FOR_SYM:
-        			case 252:
+        			case FROM:
         			case HANDLER_SYM:
         			case ID:
-        			case 312:
-        			case 319:
+        			case INSERT:
+        			case INTEGER_NUM:
         			case LIMIT:
-        			case 371:
-        			case 375:
-        			case 489:
-        			case 500:
-        			case 573:
+        			case LOAD:
+        			case LOCK:
+        			case ON:
+        			case ORDER_SYM:
+        			case RENAME:
         			case REPLACE:
-        			case 599:
+        			case RPAREN:
         			case SELECT:
         			case SEMI:
-        			case 626:
+        			case SHIFT_LEFT:
         			case TEXT_STRING:
-        			case 726:
-        			case 742:
-        			case 751:
+        			case TRUNCATE:
+        			case UNION_SYM:
+        			case UPDATE:
         			case WITH:
         				alt41 = 2;
         				break;
@@ -524,7 +524,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					alt41 = 1;
         					break;
         				case ID:
-        				case 355:
+        				case LBRACK:
         				case TEXT_STRING:
         					alt41 = 2;
         					break;
@@ -536,7 +536,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					}
         				}
         				break;
-        			case 552:
+        			case RBRACK:
         				switch (input.LA(5))
         				{
         				case DOT:
@@ -546,7 +546,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						alt41 = 1;
         						break;
         					case ID:
-        					case 355:
+        					case LBRACK:
         					case TEXT_STRING:
         						alt41 = 2;
         						break;
@@ -564,31 +564,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				case CALL_SYM:
         				case COMMA:
         				case COMMENT_SYM:
-        				case 134:
+        				case CREATE:
         				case DELETE_SYM:
         				case DO_SYM:
         				case DROP:
         				case FOR_SYM:
-        				case 252:
+        				case FROM:
         				case HANDLER_SYM:
         				case ID:
-        				case 312:
-        				case 319:
+        				case INSERT:
+        				case INTEGER_NUM:
         				case LIMIT:
-        				case 371:
-        				case 375:
-        				case 489:
-        				case 500:
-        				case 573:
+        				case LOAD:
+        				case LOCK:
+        				case ON:
+        				case ORDER_SYM:
+        				case RENAME:
         				case REPLACE:
-        				case 599:
+        				case RPAREN:
         				case SELECT:
         				case SEMI:
-        				case 626:
+        				case SHIFT_LEFT:
         				case TEXT_STRING:
-        				case 726:
-        				case 742:
-        				case 751:
+        				case TRUNCATE:
+        				case UNION_SYM:
+        				case UPDATE:
         				case WITH:
         					alt41 = 2;
         					break;
@@ -616,7 +616,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         			}
         		}
         		break;
-        	case 552:
+        	case RBRACK:
         		switch (input.LA(3))
         		{
         		case DOT:
@@ -626,7 +626,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				alt41 = 1;
         				break;
         			case ID:
-        			case 355:
+        			case LBRACK:
         			case TEXT_STRING:
         				alt41 = 2;
         				break;
@@ -644,31 +644,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         		case CALL_SYM:
         		case COMMA:
         		case COMMENT_SYM:
-        		case 134:
+        		case CREATE:
         		case DELETE_SYM:
         		case DO_SYM:
         		case DROP:
         		case FOR_SYM:
-        		case 252:
+        		case FROM:
         		case HANDLER_SYM:
         		case ID:
-        		case 312:
-        		case 319:
+        		case INSERT:
+        		case INTEGER_NUM:
         		case LIMIT:
-        		case 371:
-        		case 375:
-        		case 489:
-        		case 500:
-        		case 573:
+        		case LOAD:
+        		case LOCK:
+        		case ON:
+        		case ORDER_SYM:
+        		case RENAME:
         		case REPLACE:
-        		case 599:
+        		case RPAREN:
         		case SELECT:
         		case SEMI:
-        		case 626:
+        		case SHIFT_LEFT:
         		case TEXT_STRING:
-        		case 726:
-        		case 742:
-        		case 751:
+        		case TRUNCATE:
+        		case UNION_SYM:
+        		case UPDATE:
         		case WITH:
         			alt41 = 2;
         			break;
@@ -697,31 +697,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         	case CALL_SYM:
         	case COMMA:
         	case COMMENT_SYM:
-        	case 134:
+        	case CREATE:
         	case DELETE_SYM:
         	case DO_SYM:
         	case DROP:
         	case FOR_SYM:
-        	case 252:
+        	case FROM:
         	case HANDLER_SYM:
         	case ID:
-        	case 312:
-        	case 319:
+        	case INSERT:
+        	case INTEGER_NUM:
         	case LIMIT:
-        	case 371:
-        	case 375:
-        	case 489:
-        	case 500:
-        	case 573:
+        	case LOAD:
+        	case LOCK:
+        	case ON:
+        	case ORDER_SYM:
+        	case RENAME:
         	case REPLACE:
-        	case 599:
+        	case RPAREN:
         	case SELECT:
         	case SEMI:
-        	case 626:
+        	case SHIFT_LEFT:
         	case TEXT_STRING:
-        	case 726:
-        	case 742:
-        	case 751:
+        	case TRUNCATE:
+        	case UNION_SYM:
+        	case UPDATE:
         	case WITH:
         		alt41 = 2;
         		break;
@@ -731,7 +731,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         		case ASTERISK:
         			alt41 = 1;
         			break;
-        		case 355:
+        		case LBRACK:
         			switch (input.LA(4))
         			{
         			case ID:
@@ -743,31 +743,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				case CALL_SYM:
         				case COMMA:
         				case COMMENT_SYM:
-        				case 134:
+        				case CREATE:
         				case DELETE_SYM:
         				case DO_SYM:
         				case DROP:
         				case FOR_SYM:
-        				case 252:
+        				case FROM:
         				case HANDLER_SYM:
         				case ID:
-        				case 312:
-        				case 319:
+        				case INSERT:
+        				case INTEGER_NUM:
         				case LIMIT:
-        				case 371:
-        				case 375:
-        				case 489:
-        				case 500:
-        				case 573:
+        				case LOAD:
+        				case LOCK:
+        				case ON:
+        				case ORDER_SYM:
+        				case RENAME:
         				case REPLACE:
-        				case 599:
+        				case RPAREN:
         				case SELECT:
         				case SEMI:
-        				case 626:
+        				case SHIFT_LEFT:
         				case TEXT_STRING:
-        				case 726:
-        				case 742:
-        				case 751:
+        				case TRUNCATE:
+        				case UNION_SYM:
+        				case UPDATE:
         				case WITH:
         					alt41 = 2;
         					break;
@@ -778,7 +778,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						alt41 = 1;
         						break;
         					case ID:
-        					case 355:
+        					case LBRACK:
         					case TEXT_STRING:
         						alt41 = 2;
         						break;
@@ -790,7 +790,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						}
         					}
         					break;
-        				case 552:
+        				case RBRACK:
         					switch (input.LA(6))
         					{
         					case DOT:
@@ -800,7 +800,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         							alt41 = 1;
         							break;
         						case ID:
-        						case 355:
+        						case LBRACK:
         						case TEXT_STRING:
         							alt41 = 2;
         							break;
@@ -818,31 +818,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					case CALL_SYM:
         					case COMMA:
         					case COMMENT_SYM:
-        					case 134:
+        					case CREATE:
         					case DELETE_SYM:
         					case DO_SYM:
         					case DROP:
         					case FOR_SYM:
-        					case 252:
+        					case FROM:
         					case HANDLER_SYM:
         					case ID:
-        					case 312:
-        					case 319:
+        					case INSERT:
+        					case INTEGER_NUM:
         					case LIMIT:
-        					case 371:
-        					case 375:
-        					case 489:
-        					case 500:
-        					case 573:
+        					case LOAD:
+        					case LOCK:
+        					case ON:
+        					case ORDER_SYM:
+        					case RENAME:
         					case REPLACE:
-        					case 599:
+        					case RPAREN:
         					case SELECT:
         					case SEMI:
-        					case 626:
+        					case SHIFT_LEFT:
         					case TEXT_STRING:
-        					case 726:
-        					case 742:
-        					case 751:
+        					case TRUNCATE:
+        					case UNION_SYM:
+        					case UPDATE:
         					case WITH:
         						alt41 = 2;
         						break;
@@ -871,31 +871,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				case CALL_SYM:
         				case COMMA:
         				case COMMENT_SYM:
-        				case 134:
+        				case CREATE:
         				case DELETE_SYM:
         				case DO_SYM:
         				case DROP:
         				case FOR_SYM:
-        				case 252:
+        				case FROM:
         				case HANDLER_SYM:
         				case ID:
-        				case 312:
-        				case 319:
+        				case INSERT:
+        				case INTEGER_NUM:
         				case LIMIT:
-        				case 371:
-        				case 375:
-        				case 489:
-        				case 500:
-        				case 573:
+        				case LOAD:
+        				case LOCK:
+        				case ON:
+        				case ORDER_SYM:
+        				case RENAME:
         				case REPLACE:
-        				case 599:
+        				case RPAREN:
         				case SELECT:
         				case SEMI:
-        				case 626:
+        				case SHIFT_LEFT:
         				case TEXT_STRING:
-        				case 726:
-        				case 742:
-        				case 751:
+        				case TRUNCATE:
+        				case UNION_SYM:
+        				case UPDATE:
         				case WITH:
         					alt41 = 2;
         					break;
@@ -906,7 +906,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						alt41 = 1;
         						break;
         					case ID:
-        					case 355:
+        					case LBRACK:
         					case TEXT_STRING:
         						alt41 = 2;
         						break;
@@ -918,7 +918,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						}
         					}
         					break;
-        				case 552:
+        				case RBRACK:
         					switch (input.LA(6))
         					{
         					case DOT:
@@ -928,7 +928,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         							alt41 = 1;
         							break;
         						case ID:
-        						case 355:
+        						case LBRACK:
         						case TEXT_STRING:
         							alt41 = 2;
         							break;
@@ -946,31 +946,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					case CALL_SYM:
         					case COMMA:
         					case COMMENT_SYM:
-        					case 134:
+        					case CREATE:
         					case DELETE_SYM:
         					case DO_SYM:
         					case DROP:
         					case FOR_SYM:
-        					case 252:
+        					case FROM:
         					case HANDLER_SYM:
         					case ID:
-        					case 312:
-        					case 319:
+        					case INSERT:
+        					case INTEGER_NUM:
         					case LIMIT:
-        					case 371:
-        					case 375:
-        					case 489:
-        					case 500:
-        					case 573:
+        					case LOAD:
+        					case LOCK:
+        					case ON:
+        					case ORDER_SYM:
+        					case RENAME:
         					case REPLACE:
-        					case 599:
+        					case RPAREN:
         					case SELECT:
         					case SEMI:
-        					case 626:
+        					case SHIFT_LEFT:
         					case TEXT_STRING:
-        					case 726:
-        					case 742:
-        					case 751:
+        					case TRUNCATE:
+        					case UNION_SYM:
+        					case UPDATE:
         					case WITH:
         						alt41 = 2;
         						break;
@@ -1007,31 +1007,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         			case CALL_SYM:
         			case COMMA:
         			case COMMENT_SYM:
-        			case 134:
+        			case CREATE:
         			case DELETE_SYM:
         			case DO_SYM:
         			case DROP:
         			case FOR_SYM:
-        			case 252:
+        			case FROM:
         			case HANDLER_SYM:
         			case ID:
-        			case 312:
-        			case 319:
+        			case INSERT:
+        			case INTEGER_NUM:
         			case LIMIT:
-        			case 371:
-        			case 375:
-        			case 489:
-        			case 500:
-        			case 573:
+        			case LOAD:
+        			case LOCK:
+        			case ON:
+        			case ORDER_SYM:
+        			case RENAME:
         			case REPLACE:
-        			case 599:
+        			case RPAREN:
         			case SELECT:
         			case SEMI:
-        			case 626:
+        			case SHIFT_LEFT:
         			case TEXT_STRING:
-        			case 726:
-        			case 742:
-        			case 751:
+        			case TRUNCATE:
+        			case UNION_SYM:
+        			case UPDATE:
         			case WITH:
         				alt41 = 2;
         				break;
@@ -1042,7 +1042,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					alt41 = 1;
         					break;
         				case ID:
-        				case 355:
+        				case LBRACK:
         				case TEXT_STRING:
         					alt41 = 2;
         					break;
@@ -1054,7 +1054,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					}
         				}
         				break;
-        			case 552:
+        			case RBRACK:
         				switch (input.LA(5))
         				{
         				case DOT:
@@ -1064,7 +1064,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						alt41 = 1;
         						break;
         					case ID:
-        					case 355:
+        					case LBRACK:
         					case TEXT_STRING:
         						alt41 = 2;
         						break;
@@ -1082,31 +1082,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				case CALL_SYM:
         				case COMMA:
         				case COMMENT_SYM:
-        				case 134:
+        				case CREATE:
         				case DELETE_SYM:
         				case DO_SYM:
         				case DROP:
         				case FOR_SYM:
-        				case 252:
+        				case FROM:
         				case HANDLER_SYM:
         				case ID:
-        				case 312:
-        				case 319:
+        				case INSERT:
+        				case INTEGER_NUM:
         				case LIMIT:
-        				case 371:
-        				case 375:
-        				case 489:
-        				case 500:
-        				case 573:
+        				case LOAD:
+        				case LOCK:
+        				case ON:
+        				case ORDER_SYM:
+        				case RENAME:
         				case REPLACE:
-        				case 599:
+        				case RPAREN:
         				case SELECT:
         				case SEMI:
-        				case 626:
+        				case SHIFT_LEFT:
         				case TEXT_STRING:
-        				case 726:
-        				case 742:
-        				case 751:
+        				case TRUNCATE:
+        				case UNION_SYM:
+        				case UPDATE:
         				case WITH:
         					alt41 = 2;
         					break;
@@ -1135,31 +1135,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         			case CALL_SYM:
         			case COMMA:
         			case COMMENT_SYM:
-        			case 134:
+        			case CREATE:
         			case DELETE_SYM:
         			case DO_SYM:
         			case DROP:
         			case FOR_SYM:
-        			case 252:
+        			case FROM:
         			case HANDLER_SYM:
         			case ID:
-        			case 312:
-        			case 319:
+        			case INSERT:
+        			case INTEGER_NUM:
         			case LIMIT:
-        			case 371:
-        			case 375:
-        			case 489:
-        			case 500:
-        			case 573:
+        			case LOAD:
+        			case LOCK:
+        			case ON:
+        			case ORDER_SYM:
+        			case RENAME:
         			case REPLACE:
-        			case 599:
+        			case RPAREN:
         			case SELECT:
         			case SEMI:
-        			case 626:
+        			case SHIFT_LEFT:
         			case TEXT_STRING:
-        			case 726:
-        			case 742:
-        			case 751:
+        			case TRUNCATE:
+        			case UNION_SYM:
+        			case UPDATE:
         			case WITH:
         				alt41 = 2;
         				break;
@@ -1170,7 +1170,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					alt41 = 1;
         					break;
         				case ID:
-        				case 355:
+        				case LBRACK:
         				case TEXT_STRING:
         					alt41 = 2;
         					break;
@@ -1182,7 +1182,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					}
         				}
         				break;
-        			case 552:
+        			case RBRACK:
         				switch (input.LA(5))
         				{
         				case DOT:
@@ -1192,7 +1192,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         						alt41 = 1;
         						break;
         					case ID:
-        					case 355:
+        					case LBRACK:
         					case TEXT_STRING:
         						alt41 = 2;
         						break;
@@ -1210,31 +1210,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				case CALL_SYM:
         				case COMMA:
         				case COMMENT_SYM:
-        				case 134:
+        				case CREATE:
         				case DELETE_SYM:
         				case DO_SYM:
         				case DROP:
         				case FOR_SYM:
-        				case 252:
+        				case FROM:
         				case HANDLER_SYM:
         				case ID:
-        				case 312:
-        				case 319:
+        				case INSERT:
+        				case INTEGER_NUM:
         				case LIMIT:
-        				case 371:
-        				case 375:
-        				case 489:
-        				case 500:
-        				case 573:
+        				case LOAD:
+        				case LOCK:
+        				case ON:
+        				case ORDER_SYM:
+        				case RENAME:
         				case REPLACE:
-        				case 599:
+        				case RPAREN:
         				case SELECT:
         				case SEMI:
-        				case 626:
+        				case SHIFT_LEFT:
         				case TEXT_STRING:
-        				case 726:
-        				case 742:
-        				case 751:
+        				case TRUNCATE:
+        				case UNION_SYM:
+        				case UPDATE:
         				case WITH:
         					alt41 = 2;
         					break;
@@ -1262,7 +1262,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         			}
         		}
         		break;
-        	case 552:
+        	case RBRACK:
         		switch (input.LA(3))
         		{
         		case DOT:
@@ -1272,7 +1272,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				alt41 = 1;
         				break;
         			case ID:
-        			case 355:
+        			case LBRACK:
         			case TEXT_STRING:
         				alt41 = 2;
         				break;
@@ -1290,31 +1290,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         		case CALL_SYM:
         		case COMMA:
         		case COMMENT_SYM:
-        		case 134:
+        		case CREATE:
         		case DELETE_SYM:
         		case DO_SYM:
         		case DROP:
         		case FOR_SYM:
-        		case 252:
+        		case FROM:
         		case HANDLER_SYM:
         		case ID:
-        		case 312:
-        		case 319:
+        		case INSERT:
+        		case INTEGER_NUM:
         		case LIMIT:
-        		case 371:
-        		case 375:
-        		case 489:
-        		case 500:
-        		case 573:
+        		case LOAD:
+        		case LOCK:
+        		case ON:
+        		case ORDER_SYM:
+        		case RENAME:
         		case REPLACE:
-        		case 599:
+        		case RPAREN:
         		case SELECT:
         		case SEMI:
-        		case 626:
+        		case SHIFT_LEFT:
         		case TEXT_STRING:
-        		case 726:
-        		case 742:
-        		case 751:
+        		case TRUNCATE:
+        		case UNION_SYM:
+        		case UPDATE:
         		case WITH:
         			alt41 = 2;
         			break;
@@ -1334,7 +1334,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         		}
         	}
         	break;
-        case 355:
+        case LBRACK:
         	switch (input.LA(2))
         	{
         	case ID:
@@ -1346,31 +1346,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         		case CALL_SYM:
         		case COMMA:
         		case COMMENT_SYM:
-        		case 134:
+        		case CREATE:
         		case DELETE_SYM:
         		case DO_SYM:
         		case DROP:
         		case FOR_SYM:
-        		case 252:
+        		case FROM:
         		case HANDLER_SYM:
         		case ID:
-        		case 312:
-        		case 319:
+        		case INSERT:
+        		case INTEGER_NUM:
         		case LIMIT:
-        		case 371:
-        		case 375:
-        		case 489:
-        		case 500:
-        		case 573:
+        		case LOAD:
+        		case LOCK:
+        		case ON:
+        		case ORDER_SYM:
+        		case RENAME:
         		case REPLACE:
-        		case 599:
+        		case RPAREN:
         		case SELECT:
         		case SEMI:
-        		case 626:
+        		case SHIFT_LEFT:
         		case TEXT_STRING:
-        		case 726:
-        		case 742:
-        		case 751:
+        		case TRUNCATE:
+        		case UNION_SYM:
+        		case UPDATE:
         		case WITH:
         			alt41 = 2;
         			break;
@@ -1381,7 +1381,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				alt41 = 1;
         				break;
         			case ID:
-        			case 355:
+        			case LBRACK:
         			case TEXT_STRING:
         				alt41 = 2;
         				break;
@@ -1393,7 +1393,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				}
         			}
         			break;
-        		case 552:
+        		case RBRACK:
         			switch (input.LA(4))
         			{
         			case DOT:
@@ -1403,7 +1403,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					alt41 = 1;
         					break;
         				case ID:
-        				case 355:
+        				case LBRACK:
         				case TEXT_STRING:
         					alt41 = 2;
         					break;
@@ -1421,31 +1421,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         			case CALL_SYM:
         			case COMMA:
         			case COMMENT_SYM:
-        			case 134:
+        			case CREATE:
         			case DELETE_SYM:
         			case DO_SYM:
         			case DROP:
         			case FOR_SYM:
-        			case 252:
+        			case FROM:
         			case HANDLER_SYM:
         			case ID:
-        			case 312:
-        			case 319:
+        			case INSERT:
+        			case INTEGER_NUM:
         			case LIMIT:
-        			case 371:
-        			case 375:
-        			case 489:
-        			case 500:
-        			case 573:
+        			case LOAD:
+        			case LOCK:
+        			case ON:
+        			case ORDER_SYM:
+        			case RENAME:
         			case REPLACE:
-        			case 599:
+        			case RPAREN:
         			case SELECT:
         			case SEMI:
-        			case 626:
+        			case SHIFT_LEFT:
         			case TEXT_STRING:
-        			case 726:
-        			case 742:
-        			case 751:
+        			case TRUNCATE:
+        			case UNION_SYM:
+        			case UPDATE:
         			case WITH:
         				alt41 = 2;
         				break;
@@ -1474,31 +1474,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         		case CALL_SYM:
         		case COMMA:
         		case COMMENT_SYM:
-        		case 134:
+        		case CREATE:
         		case DELETE_SYM:
         		case DO_SYM:
         		case DROP:
         		case FOR_SYM:
-        		case 252:
+        		case FROM:
         		case HANDLER_SYM:
         		case ID:
-        		case 312:
-        		case 319:
+        		case INSERT:
+        		case INTEGER_NUM:
         		case LIMIT:
-        		case 371:
-        		case 375:
-        		case 489:
-        		case 500:
-        		case 573:
+        		case LOAD:
+        		case LOCK:
+        		case ON:
+        		case ORDER_SYM:
+        		case RENAME:
         		case REPLACE:
-        		case 599:
+        		case RPAREN:
         		case SELECT:
         		case SEMI:
-        		case 626:
+        		case SHIFT_LEFT:
         		case TEXT_STRING:
-        		case 726:
-        		case 742:
-        		case 751:
+        		case TRUNCATE:
+        		case UNION_SYM:
+        		case UPDATE:
         		case WITH:
         			alt41 = 2;
         			break;
@@ -1509,7 +1509,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				alt41 = 1;
         				break;
         			case ID:
-        			case 355:
+        			case LBRACK:
         			case TEXT_STRING:
         				alt41 = 2;
         				break;
@@ -1521,7 +1521,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         				}
         			}
         			break;
-        		case 552:
+        		case RBRACK:
         			switch (input.LA(4))
         			{
         			case DOT:
@@ -1531,7 +1531,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         					alt41 = 1;
         					break;
         				case ID:
-        				case 355:
+        				case LBRACK:
         				case TEXT_STRING:
         					alt41 = 2;
         					break;
@@ -1549,31 +1549,31 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
         			case CALL_SYM:
         			case COMMA:
         			case COMMENT_SYM:
-        			case 134:
+        			case CREATE:
         			case DELETE_SYM:
         			case DO_SYM:
         			case DROP:
         			case FOR_SYM:
-        			case 252:
+        			case FROM:
         			case HANDLER_SYM:
         			case ID:
-        			case 312:
-        			case 319:
+        			case INSERT:
+        			case INTEGER_NUM:
         			case LIMIT:
-        			case 371:
-        			case 375:
-        			case 489:
-        			case 500:
-        			case 573:
+        			case LOAD:
+        			case LOCK:
+        			case ON:
+        			case ORDER_SYM:
+        			case RENAME:
         			case REPLACE:
-        			case 599:
+        			case RPAREN:
         			case SELECT:
         			case SEMI:
-        			case 626:
+        			case SHIFT_LEFT:
         			case TEXT_STRING:
-        			case 726:
-        			case 742:
-        			case 751:
+        			case TRUNCATE:
+        			case UNION_SYM:
+        			case UPDATE:
         			case WITH:
         				alt41 = 2;
         				break;
@@ -1654,7 +1654,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
                 int alt40 = 2;
                 switch (input.LA(1)) 
                 {
-                    case 30:
+                    case AS_SYM:
                     case ID:
                     case TEXT_STRING:
                     	{

@@ -142,7 +142,7 @@ public partial  class DDLParser : Parser
             				nameIndex = 3;
             				allowQualified = true;
             			}
-            			else if ( (LA77_1 == 355) )
+            			else if ( (LA77_1 == LBRACK) )
             			{
             				int LA77_2 = input.LA(3);
 
@@ -178,7 +178,7 @@ public partial  class DDLParser : Parser
             			{
             				int LA77_3 = input.LA(nameIndex + 1);
 
-            				if ( (LA77_3 == 355) )
+            				if ( (LA77_3 == LBRACK) )
             				{
             					int LA77_4 = input.LA(nameIndex + 2);
 
@@ -222,7 +222,7 @@ public partial  class DDLParser : Parser
 
             			int LA77_5 = input.LA(nameIndex);
 
-            			if ( (LA77_5 == 552) )
+            			if ( (LA77_5 == RBRACK) )
             			{
             				nameState = 7;
             				nameIndex++;
@@ -232,57 +232,57 @@ public partial  class DDLParser : Parser
             			switch ( LA77_5 ) 
             			{
             			case EOF:
-            			case 19:
-            			case 68:
-            			case 97:
-            			case 134:
-            			case 172:
-            			case 187:
-            			case 188:
-            			case 277:
-            			case 312:
-            			case 319:
-            			case 365:
-            			case 371:
-            			case 500:
-            			case 514:
-            			case 573:
-            			case 578:
-            			case 610:
-            			case 611:
-            			case 626:
-            			case 726:
-            			case 751:
+            			case ALTER:
+            			case CALL_SYM:
+            			case COMMENT_SYM:
+            			case CREATE:
+            			case DELETE_SYM:
+            			case DO_SYM:
+            			case DROP:
+            			case HANDLER_SYM:
+            			case INSERT:
+            			case INTEGER_NUM:
+            			case LIMIT:
+            			case LOAD:
+            			case ORDER_SYM:
+            			case PARTITION_SYM:
+            			case RENAME:
+            			case REPLACE:
+            			case SELECT:
+            			case SEMI:
+            			case SHIFT_LEFT:
+            			case TRUNCATE:
+            			case UPDATE:
             			case WHERE:
             				{
             				alt77 = 1;
             				}
             				break;
-            			case 18:
-            			case 763:
+            			case ALL_FIELDS:
+            			case USING_SYM:
             				{
             				alt77 = 3;
             				}
             				break;
-            			case 96:
+            			case COMMA:
             				{
             				int LA77_6 = input.LA(nameIndex + 1);
 
             				switch ( LA77_6 ) 
             				{
-            				case 19:
-            				case 68:
-            				case 97:
-            				case 134:
-            				case 172:
-            				case 277:
-            				case 312:
-            				case 371:
-            				case 573:
-            				case 578:
-            				case 610:
-            				case 626:
-            				case 726:
+            				case ALTER:
+            				case CALL_SYM:
+            				case COMMENT_SYM:
+            				case CREATE:
+            				case DELETE_SYM:
+            				case HANDLER_SYM:
+            				case INSERT:
+            				case LOAD:
+            				case RENAME:
+            				case REPLACE:
+            				case SELECT:
+            				case SHIFT_LEFT:
+            				case TRUNCATE:
             					{
             					alt77 = 1;
             					}
@@ -293,7 +293,7 @@ public partial  class DDLParser : Parser
             					{
             						alt77 = 1;
             					}
-            					else if ( (LA77_6 == ID || LA77_6 == 355 || LA77_6 == TEXT_STRING) )
+            					else if ( (LA77_6 == ID || LA77_6 == LBRACK || LA77_6 == TEXT_STRING) )
             					{
             						alt77 = 3;
             					}
@@ -321,7 +321,7 @@ public partial  class DDLParser : Parser
             				}
             			}
             		}
-            		else if ( (LA77_0 == ID || LA77_0 == 355 || LA77_0 == TEXT_STRING) )
+            		else if ( (LA77_0 == ID || LA77_0 == LBRACK || LA77_0 == TEXT_STRING) )
             		{
             			alt77 = 2;
             		}

@@ -88,16 +88,16 @@ public partial class DDLParser : Parser {
 	    			alt27 = 4;
 	    			}
 	    			break;
-	    		// Token 294 and TEXT_STRING both start an index name, so one more token of
+	    		// ID and TEXT_STRING both start an index name, so one more token of
 	    		// lookahead is needed to choose between alternatives 2 and 3.
-	    		case 294:
+	    		case ID:
 	    		case TEXT_STRING:
 	    			{
 	    			int LA27_3 = input.LA(3);
 	    			// A third token that is a relational operator means the key-comparison form;
 	    			// FIRST, LAST, NEXT or PREV means the index-navigation form. Any other third
 	    			// token cannot be told apart and fails here.
-	    			if ( LA27_3 == 207 || LA27_3 == 265 || LA27_3 == 275 || LA27_3 == 362 || LA27_3 == 391 || LA27_3 == NOT_EQ )
+	    			if ( LA27_3 == EQ_SYM || LA27_3 == GET || LA27_3 == GTH || LA27_3 == LET || LA27_3 == LTH || LA27_3 == NOT_EQ )
 	    			{
 	    				alt27 = 2;
 	    			}
@@ -276,7 +276,7 @@ public partial class DDLParser : Parser {
 
 	        	// Only these three token types begin an alias; anything else leaves OPEN with no
 	        	// alias, and the statement ends there.
-	        	if ( (LA28_0 == TEXT_STRING || LA28_0 == 294 || LA28_0 == 30) )
+	        	if ( (LA28_0 == TEXT_STRING || LA28_0 == ID || LA28_0 == AS_SYM) )
 	        	{
 	            	alt28 = 1;
 	        	}

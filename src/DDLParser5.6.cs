@@ -83,43 +83,43 @@ public partial class DDLParser : Parser
 
 					switch (LA75_1)
 					{
-					case 4: case 6: case 8: case 9: case 11: case 12: case 26: case 28: case 31: case 32:
-					case 37: case 43: case 47: case 48: case 51: case 52: case 53: case 54: case BIT_XOR:
-					case 71: case 72: case 73: case 74: case 78: case 80: case 81: case 89: case COLLATION:
-					case 104: case 105: case 108: case 117: case 118: case 119: case 121: case 122: case 123:
-					case 133: case 138: case 140: case 142: case 144: case 146: case 149: case 150: case 151:
-					case 152: case 153: case 154: case 155: case DAYOFYEAR:
-					case 166: case 167: case 169: case 174: case DES_ENCRYPT:
-					case 197: case 200: case 201: case 219: case 221: case 223: case 226: case FALSE_SYM:
-					case 232: case FIND_IN_SET:
-					case 242: case 246: case 248: case 253: case 254: case FROM_UNIXTIME:
-					case 266: case 267: case GROUP_CONCAT:
-					case 282: case 283: case 288: case 294: case 296: case IFNULL:
-					case 302: case 303:
-					case 315: case 319: case 321: case 330: case IS_USED_LOCK:
-					case 346: case 347: case LBRACK:
-					case 359: case 360: case 370: case 372: case 374: case 377: case 378: case 379: case 387:
-					case 389: case 390: case 392: case 396: case 397: case MAKE_SET:
-					case 405: case MATCH:
-					case 424: case 427: case 434: case 435: case 438: case MINUTE:
-					case 443: case MOD:
-					case 452: case 453: case NAME_CONST:
-					case 464: case 476: case 479: case 485: case OLD_PASSWORD:
-					case 499: case 518: case 519: case 521: case 524: case 526: case POWER:
-					case 542: case 545: case 548: case 549: case REAL_NUMBER:
-					case 569: case 576:
-					case 588: case 590: case 593: case 597: case 598: case RTRIM:
-					case 605: case 606: case 609: case SESSION_USER:
-					case 630: case 633: case SLEEP:
-					case 642: case SPACE:
-					case 659: case 666: case 667: case 668: case 669: case 673: case 675: case 679: case 680:
-					case 681: case 682: case 688: case SYSTEM_USER:
-					case 695: case 699: case 703: case 704: case 705: case 706: case 707: case 708: case 709:
-					case 714: case 716: case 717: case 724: case 725:
-					case 739: case 745: case 753: case 755: case USER_VAR:
-					case 764: case 765: case 766: case UUID:
-					case 775: case 781: case 783: case 784: case 785: case 791: case 792: case 793: case 794:
-					case 810: case 811:
+					case ABS: case ACOS: case ADDDATE: case ADDTIME: case AES_DECRYPT: case AES_ENCRYPT: case ASCII_SYM: case ASIN: case ATAN: case ATAN2:
+					case AVG: case BENCHMARK: case BIN: case BINARY: case BIT_AND: case BIT_LENGTH: case BIT_NUM: case BIT_OR: case BIT_XOR:
+					case CASE_SYM: case CAST_SYM: case CEIL: case CEILING: case CHAR: case CHARSET: case CHAR_LENGTH: case COERCIBILITY: case COLLATION:
+					case CONCAT: case CONCAT_WS: case CONNECTION_ID: case CONV: case CONVERT_SYM: case CONVERT_TZ: case COS: case COT: case COUNT:
+					case CRC32: case CURDATE: case CURRENT_USER: case CURTIME: case DATABASE: case DATEDIFF: case DATE_ADD: case DATE_FORMAT: case DATE_SUB:
+					case DATE_SYM: case DAYNAME: case DAYOFMONTH: case DAYOFWEEK: case DAYOFYEAR:
+					case DECODE: case DEFAULT: case DEGREES: case DES_DECRYPT: case DES_ENCRYPT:
+					case ELT: case ENCODE: case ENCRYPT: case EXISTS: case EXP: case EXPORT_SET: case EXTRACT: case FALSE_SYM:
+					case FIELD: case FIND_IN_SET:
+					case FLOOR: case FORMAT: case FOUND_ROWS: case FROM_BASE64: case FROM_DAYS: case FROM_UNIXTIME:
+					case GET_FORMAT: case GET_LOCK: case GROUP_CONCAT:
+					case HEX: case HEX_DIGIT: case HOUR: case ID: case IF: case IFNULL:
+					case INET_ATON: case INET_NTOA:
+					case INSTR: case INTEGER_NUM: case INTERVAL_SYM: case IS_FREE_LOCK: case IS_USED_LOCK:
+					case LAST_DAY: case LAST_INSERT_ID: case LBRACK:
+					case LEFT: case LENGTH: case LN: case LOAD_FILE: case LOCATE: case LOG: case LOG10: case LOG2: case LOWER:
+					case LPAD: case LPAREN: case LTRIM: case MAKEDATE: case MAKETIME: case MAKE_SET:
+					case MASTER_POS_WAIT: case MATCH:
+					case MAX_SYM: case MD5: case MICROSECOND: case MID: case MINUS: case MINUTE:
+					case MIN_SYM: case MOD:
+					case MONTH: case MONTHNAME: case NAME_CONST:
+					case NEGATION: case NOW: case NULL_SYM: case OCT: case OLD_PASSWORD:
+					case ORD: case PERIOD_ADD: case PERIOD_DIFF: case PI: case PLUS: case POW: case POWER:
+					case QUARTER: case QUOTE: case RADIANS: case RAND: case REAL_NUMBER:
+					case RELEASE_LOCK: case REPEAT:
+					case REVERSE: case RIGHT: case ROUND: case ROW_SYM: case RPAD: case RTRIM:
+					case SCHEMA: case SECOND: case SEC_TO_TIME: case SESSION_USER:
+					case SIGN: case SIN: case SLEEP:
+					case SOUNDEX: case SPACE:
+					case SQRT: case STD: case STDDEV: case STDDEV_POP: case STDDEV_SAMP: case STRCMP: case STR_TO_DATE: case SUBSTRING: case SUBSTRING_INDEX:
+					case SUBTIME: case SUM: case SYSDATE: case SYSTEM_USER:
+					case TAN: case TEXT_STRING: case TIMEDIFF: case TIMESTAMP: case TIMESTAMPADD: case TIMESTAMPDIFF: case TIME_FORMAT: case TIME_SYM: case TIME_TO_SEC:
+					case TO_BASE64: case TO_DAYS: case TO_SECONDS: case TRIM: case TRUE_SYM:
+					case UNHEX: case UNIX_TIMESTAMP: case UPPER: case USER: case USER_VAR:
+					case UTC_DATE: case UTC_TIME: case UTC_TIMESTAMP: case UUID:
+					case VALUES: case VARIANCE: case VAR_POP: case VAR_SAMP: case VERSION_SYM: case WEEK: case WEEKDAY: case WEEKOFYEAR: case WEIGHT_STRING:
+					case YEAR: case YEARWEEK:
 						alt75 = 1;
 						break;
 
@@ -132,7 +132,7 @@ public partial class DDLParser : Parser
 						// ends and those words are left for whatever follows the clause.
 						int LA75_2 = input.LA(3);
 
-						if ( (LA75_2 == -1 || LA75_2 == ALTER || LA75_2 == ASTERISK || LA75_2 == BITAND || LA75_2 == CALL_SYM || (LA75_2 >= COMMA && LA75_2 <= COMMENT_SYM) || LA75_2 == 134 || LA75_2 == 172 || LA75_2 == 184 || (LA75_2 >= DO_SYM && LA75_2 <= DROP) || LA75_2 == 247 || LA75_2 == 277 || LA75_2 == 279 || LA75_2 == INSERT || LA75_2 == 319 || LA75_2 == 365 || LA75_2 == 371 || LA75_2 == 375 || LA75_2 == 390 || LA75_2 == 438 || LA75_2 == 450 || LA75_2 == 489 || LA75_2 == 500 || LA75_2 == 524 || LA75_2 == 528 || LA75_2 == 573 || LA75_2 == REPLACE || LA75_2 == 599 || (LA75_2 >= SELECT && LA75_2 <= SEMI) || (LA75_2 >= SHIFT_LEFT && LA75_2 <= SHIFT_RIGHT) || LA75_2 == TRUNCATE || LA75_2 == 742 || LA75_2 == 751 || LA75_2 == 786 || LA75_2 == WITH) )
+						if ( (LA75_2 == -1 || LA75_2 == ALTER || LA75_2 == ASTERISK || LA75_2 == BITAND || LA75_2 == CALL_SYM || (LA75_2 >= COMMA && LA75_2 <= COMMENT_SYM) || LA75_2 == CREATE || LA75_2 == DELETE_SYM || LA75_2 == DIVIDE || (LA75_2 >= DO_SYM && LA75_2 <= DROP) || LA75_2 == FOR_SYM || LA75_2 == HANDLER_SYM || LA75_2 == HAVING || LA75_2 == INSERT || LA75_2 == INTEGER_NUM || LA75_2 == LIMIT || LA75_2 == LOAD || LA75_2 == LOCK || LA75_2 == LPAREN || LA75_2 == MINUS || LA75_2 == MOD_SYM || LA75_2 == ON || LA75_2 == ORDER_SYM || LA75_2 == PLUS || LA75_2 == POWER_OP || LA75_2 == RENAME || LA75_2 == REPLACE || LA75_2 == RPAREN || (LA75_2 >= SELECT && LA75_2 <= SEMI) || (LA75_2 >= SHIFT_LEFT && LA75_2 <= SHIFT_RIGHT) || LA75_2 == TRUNCATE || LA75_2 == UNION_SYM || LA75_2 == UPDATE || LA75_2 == VERTBAR || LA75_2 == WITH) )
 						{
 							alt75 = 1;
 						}

@@ -296,10 +296,9 @@ public partial class DDLParser : Parser {
                     int LA37_2 = input.LA(2);
 
                     // The second-token check limits a repeat to a comma followed by something that
-                    // can start a column spec; the raw numbers 294 and 355 are token types left as
-                    // they stand. Any other comma ends the clause here and is left for the caller,
-                    // so a trailing or stray comma never raises an error inside this rule.
-                    if ( (LA37_2 == 294 || LA37_2 == 355 || LA37_2 == TEXT_STRING) )
+                    // can start a column spec. Any other comma ends the clause here and is left for
+                    // the caller, so a trailing or stray comma never raises an error inside this rule.
+                    if ( (LA37_2 == ID || LA37_2 == LBRACK || LA37_2 == TEXT_STRING) )
                     {
                         alt37 = 1;
                     }
