@@ -1004,7 +1004,7 @@ public partial class DDLLexer : Lexer {
 					// The first character matched but the second fits neither alternative, so no
 					// UPPER token can start here and the error reports lookahead position 2.
 					NoViableAltException nvae1 =
-						new NoViableAltException("", AFTER_SYM, 1, input, 2);
+						new NoViableAltException("", 13, 1, input, 2);
 					throw nvae1;
 				}
 
@@ -1013,7 +1013,7 @@ public partial class DDLLexer : Lexer {
 				// The first character cannot begin either spelling; the error is raised before any
 				// input is consumed.
 				NoViableAltException nvae =
-					new NoViableAltException("", AFTER_SYM, 0, input, 1);
+					new NoViableAltException("", 13, 0, input, 1);
 				throw nvae;
 			}
 
@@ -3015,7 +3015,7 @@ public partial class DDLLexer : Lexer {
 				// No alternative can start with the current character, so the rule fails before
 				// consuming anything.
 				NoViableAltException nvae2 =
-					new NoViableAltException("", AGAINST, 0, input, 1);
+					new NoViableAltException("", 14, 0, input, 1);
 				throw nvae2;
 			}
 
@@ -3075,7 +3075,7 @@ public partial class DDLLexer : Lexer {
 				// Neither alternative fits the current character, so the rule throws without
 				// consuming input.
 				NoViableAltException nvae3 =
-					new NoViableAltException("", AGGREGATE_SYM, 0, input, 1);
+					new NoViableAltException("", 15, 0, input, 1);
 				throw nvae3;
 			}
 

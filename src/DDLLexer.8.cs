@@ -646,7 +646,7 @@ namespace UniversalDDLParser
                 {
                     // A second character that fits neither spelling is reported with lookahead
                     // depth 2, which points the error at that character rather than the first.
-                    NoViableAltException nvae = new NoViableAltException("", AES_DECRYPT, 1, input, 2);
+                    NoViableAltException nvae = new NoViableAltException("", 11, 1, input, 2);
 
                     throw nvae;
 
@@ -657,7 +657,7 @@ namespace UniversalDDLParser
                 // Failing here reports depth 1, because the first character already rules out both
                 // spellings.
                 NoViableAltException nvae =
-                    new NoViableAltException("", AES_DECRYPT, 0, input, 1);
+                    new NoViableAltException("", 11, 0, input, 1);
 
                 throw nvae;
 

@@ -1359,7 +1359,7 @@ public partial class DDLLexer : Lexer {
 								// position being examined (6). Each level further up passes the
 								// previous pair, down to 0 and 1 at the first position.
 								NoViableAltException nvae =
-									new NoViableAltException("", AES_ENCRYPT, 5, input, 6);
+									new NoViableAltException("", 12, 5, input, 6);
 								throw nvae;
 								}
 							}
@@ -1368,7 +1368,7 @@ public partial class DDLLexer : Lexer {
 						default:
 							{
 							NoViableAltException nvae =
-								new NoViableAltException("", AES_ENCRYPT, 4, input, 5);
+								new NoViableAltException("", 12, 4, input, 5);
 							throw nvae;
 							}
 						}
@@ -1377,7 +1377,7 @@ public partial class DDLLexer : Lexer {
 					default:
 						{
 						NoViableAltException nvae =
-							new NoViableAltException("", AES_ENCRYPT, 3, input, 4);
+							new NoViableAltException("", 12, 3, input, 4);
 						throw nvae;
 						}
 					}
@@ -1386,7 +1386,7 @@ public partial class DDLLexer : Lexer {
 				default:
 					{
 					NoViableAltException nvae =
-						new NoViableAltException("", AES_ENCRYPT, 2, input, 3);
+						new NoViableAltException("", 12, 2, input, 3);
 					throw nvae;
 					}
 				}
@@ -1395,7 +1395,7 @@ public partial class DDLLexer : Lexer {
 			default:
 				{
 				NoViableAltException nvae =
-					new NoViableAltException("", AES_ENCRYPT, 1, input, 2);
+					new NoViableAltException("", 12, 1, input, 2);
 				throw nvae;
 				}
 			}
@@ -1406,7 +1406,7 @@ public partial class DDLLexer : Lexer {
 			// A mismatch at any of the first six positions fails the whole rule here, before any
 			// character is consumed. state.type is then never set.
 			NoViableAltException nvae =
-				new NoViableAltException("", AES_ENCRYPT, 0, input, 1);
+				new NoViableAltException("", 12, 0, input, 1);
 			throw nvae;
 			}
 		}

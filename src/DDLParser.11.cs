@@ -51,7 +51,7 @@ namespace  UniversalDDLParser
 			// While backtracking, a memo entry for this start position means this rule was already
 			// tried here. The rule returns at once and the stored result decides the outcome, so
 			// the speculative parse is not repeated.
-			if (state.backtracking > 0 && AlreadyParsedRule(input, ATAN2))
+			if (state.backtracking > 0 && AlreadyParsedRule(input, 32))
 			{
 				return retval;
 			}
@@ -102,7 +102,7 @@ namespace  UniversalDDLParser
 				// enclosing predicate can try another path. Outside backtracking it throws, and
 				// the catch below reports the error and recovers.
 				if (state.backtracking > 0) {state.failed = true; return retval;}
-				NoViableAltException nvae = new NoViableAltException("", B_, 0, input, 1);
+				NoViableAltException nvae = new NoViableAltException("", 66, 0, input, 1);
 				throw nvae;
 			}
 			switch (alt89)
@@ -183,7 +183,7 @@ namespace  UniversalDDLParser
 					// As for the first value: fail quietly while backtracking, otherwise throw so
 					// the catch block reports and recovers.
 					if (state.backtracking > 0) {state.failed = true; return retval;}
-					NoViableAltException nvae = new NoViableAltException("", CACHE_SYM, 0, input, 1);
+					NoViableAltException nvae = new NoViableAltException("", 67, 0, input, 1);
 					throw nvae;
 				}
 				switch (alt90)
@@ -256,7 +256,7 @@ namespace  UniversalDDLParser
 				// Memoization happens only while backtracking, and it records this start index
 				// under the same key, ATAN2, that the check at the top of the rule reads. Changing
 				// one of them without the other stops earlier results from being reused.
-				Memoize(input, ATAN2, column_value_list_StartIndex);
+				Memoize(input, 32, column_value_list_StartIndex);
 			}
 		}
 		return retval;

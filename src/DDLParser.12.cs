@@ -32,7 +32,7 @@ public partial class DDLParser : Parser
 			// the memo records whether it succeeded and where it stopped. The token type passed
 			// here serves only as this rule's key in the memo table and has to match the key used
 			// in Memoize below.
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, AT_SYM) )
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 33) )
 			{
 				return retval;
 			}
@@ -115,7 +115,7 @@ public partial class DDLParser : Parser
 		    	// Records success or failure for this start index so a repeated trial at the same
 		    	// position returns at once. This runs on every exit path, the early returns
 		    	// included.
-		    	Memoize(input, AT_SYM, insert_statement2_StartIndex);
+		    	Memoize(input, 33, insert_statement2_StartIndex);
 		    }
 		}
 		return retval;
@@ -144,7 +144,7 @@ public partial class DDLParser : Parser
 		{
 			// The key passed here is this rule's slot in the memo table and has to match the one
 			// in the finally block.
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, AUTHORS_SYM) )
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 34) )
 			{
 				return retval;
 			}
@@ -236,7 +236,7 @@ public partial class DDLParser : Parser
 		{
 		    if ( state.backtracking > 0 )
 		    {
-		    	Memoize(input, AUTHORS_SYM, set_columns_cluase_StartIndex);
+		    	Memoize(input, 34, set_columns_cluase_StartIndex);
 		    }
 		}
 		return retval;
@@ -265,7 +265,7 @@ public partial class DDLParser : Parser
 		{
 			// Memo key for this rule; it has to match the one used in Memoize in the finally
 			// block.
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, AUTOEXTEND_SIZE_SYM) )
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 35) )
 			{
 				return retval;
 			}
@@ -354,7 +354,7 @@ public partial class DDLParser : Parser
 				// parse can try another path; the exception is raised only in a real parse.
 				if ( state.backtracking > 0 ) {state.failed = true; return retval;}
 				NoViableAltException nvae_d200s0 =
-				    new NoViableAltException("", CASE_SYM, 0, input, 1);
+				    new NoViableAltException("", 71, 0, input, 1);
 
 				throw nvae_d200s0;
 			}
@@ -407,7 +407,7 @@ public partial class DDLParser : Parser
 		{
 		    if ( state.backtracking > 0 )
 		    {
-		    	Memoize(input, AUTOEXTEND_SIZE_SYM, set_column_cluase_StartIndex);
+		    	Memoize(input, 35, set_column_cluase_StartIndex);
 		    }
 		}
 		return retval;
@@ -433,7 +433,7 @@ public partial class DDLParser : Parser
 		{
 			// Memo key for this rule; it has to match the one used in Memoize in the finally
 			// block.
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, AUTO_INCREMENT) )
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 36) )
 			{
 				return retval;
 			}
@@ -532,7 +532,7 @@ public partial class DDLParser : Parser
 		{
 		    if ( state.backtracking > 0 )
 		    {
-		    	Memoize(input, AUTO_INCREMENT, insert_statement3_StartIndex);
+		    	Memoize(input, 36, insert_statement3_StartIndex);
 		    }
 		}
 		return retval;

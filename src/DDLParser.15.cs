@@ -128,7 +128,7 @@ public partial class DDLParser : Parser
 
 		try 
     	{
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, BINARY) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 48) ) 
     	    {
     	    	return retval; 
     	    }
@@ -688,7 +688,7 @@ public partial class DDLParser : Parser
 			        {
 			            if ( state.backtracking > 0 ) {state.failed = true; return retval;}
 			            NoViableAltException nvae_d267s0 =
-			                new NoViableAltException("", CONSISTENT_SYM, 0, input, 1);
+			                new NoViableAltException("", 110, 0, input, 1);
 
 			            throw nvae_d267s0;
 			        }
@@ -757,7 +757,7 @@ public partial class DDLParser : Parser
 			            {
 			                if ( state.backtracking > 0 ) {state.failed = true; return retval;}
 			                NoViableAltException nvae_d270s0 =
-			                    new NoViableAltException("", CONSTRAINT, 0, input, 1);
+			                    new NoViableAltException("", 111, 0, input, 1);
 
 			                throw nvae_d270s0;
 			            }
@@ -852,7 +852,7 @@ public partial class DDLParser : Parser
     	{
         	if ( state.backtracking > 0 ) 
         	{
-        		Memoize(input, BINARY, load_data_statement_StartIndex); 
+        		Memoize(input, 48, load_data_statement_StartIndex); 
         	}
         }
         return retval;

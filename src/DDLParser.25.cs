@@ -101,7 +101,7 @@ public partial class DDLParser : Parser {
     		// While backtracking, a position already tried for this rule is not parsed again. The
     		// early return has no tree, which is fine because no trees are built during
     		// speculation.
-    		if ( (state.backtracking > 0) && AlreadyParsedRule(input, CHARACTER_SYM) ) 
+    		if ( (state.backtracking > 0) && AlreadyParsedRule(input, 79) ) 
     		{
     			return retval;
     		}
@@ -156,7 +156,7 @@ public partial class DDLParser : Parser {
     				    // through an exception.
     				    if (state.backtracking > 0) {state.failed = true; return retval;}
     					NoViableAltException nvae_d13s7 =
-    						new NoViableAltException("", EXECUTE_SYM, LA13_5 == ID ? 9 : ADD_SYM, input, 3);
+    						new NoViableAltException("", 218, LA13_5 == ID ? 9 : ADD_SYM, input, 3);
     					throw nvae_d13s7;
     				}
     			}
@@ -178,7 +178,7 @@ public partial class DDLParser : Parser {
     			    // so no alternative fits.
     			    if (state.backtracking > 0) {state.failed = true; return retval;}
     				NoViableAltException nvae_d13s5 =
-    					new NoViableAltException("", EXECUTE_SYM, 2, input, 2);
+    					new NoViableAltException("", 218, 2, input, 2);
     				throw nvae_d13s5;
     			}
     		}
@@ -204,7 +204,7 @@ public partial class DDLParser : Parser {
     		    // caught below and becomes an error node.
     		    if (state.backtracking > 0) {state.failed = true; return retval;}
     			NoViableAltException nvae_d13s0 =
-    				new NoViableAltException("", EXECUTE_SYM, 0, input, 1);
+    				new NoViableAltException("", 218, 0, input, 1);
     			throw nvae_d13s0;
     		}
     		switch (alt13) 
@@ -513,7 +513,7 @@ public partial class DDLParser : Parser {
     		   	    		    // lookaheads.
     		   	    		    if (state.backtracking > 0) {state.failed = true; return retval;}
     		   	    			NoViableAltException nvae_d8s0 =
-    		   	    				new NoViableAltException("", ELT, 0, input, 1);
+    		   	    				new NoViableAltException("", 197, 0, input, 1);
     		   	    		
     		   	    			throw nvae_d8s0;
     		   	    		}
@@ -974,7 +974,7 @@ public partial class DDLParser : Parser {
     		   	    		{
     		   	    		    if (state.backtracking > 0) {state.failed = true; return retval;}
     		   	    			NoViableAltException nvae_d20s0 =
-    		   	    				new NoViableAltException("", ESCAPED, 0, input, 1);
+    		   	    				new NoViableAltException("", 209, 0, input, 1);
     		   	    		
     		   	    			throw nvae_d20s0;
     		   	    		}
@@ -1379,7 +1379,7 @@ public partial class DDLParser : Parser {
             // once.
             if (state.backtracking > 0) 
             {
-            	Memoize(input, CHARACTER_SYM, create_definition_StartIndex); 
+            	Memoize(input, 79, create_definition_StartIndex); 
             }
         }
         // Callers must check state.failed while backtracking. On a failed speculative pass the

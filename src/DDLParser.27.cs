@@ -563,7 +563,7 @@ public partial class DDLParser : Parser
                                     // Raised when the token after LONG fits none of the three LONG
                                     // forms. The last argument marks that the decision was made on
                                     // the second lookahead token.
-                                    var nvae = new NoViableAltException("", KEY_SYM, 14, input, 2);
+                                    var nvae = new NoViableAltException("", 340, 14, input, 2);
 
                                     throw nvae;
                                 }
@@ -751,7 +751,7 @@ public partial class DDLParser : Parser
                         }
                         // Thrown when the first token starts none of the 46 data types. The catch
                         // block below turns it into an error node.
-                        var nvae = new NoViableAltException("", KEY_SYM, 0, input, 1);
+                        var nvae = new NoViableAltException("", 340, 0, input, 1);
 
                         throw nvae;
                     }

@@ -179,7 +179,7 @@ public partial class DDLParser : Parser {
             // While backtracking, a rule already tried at this input position is not parsed again,
             // and the memoized result is reused. The finally block records that result under the
             // same rule key and start index.
-            if ( (state.backtracking > 0) && AlreadyParsedRule(input, CONCURRENT) )
+            if ( (state.backtracking > 0) && AlreadyParsedRule(input, 106) )
             {
                 return retval;
             }
@@ -225,7 +225,7 @@ public partial class DDLParser : Parser {
                 {
                     if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     NoViableAltException nvae_d34s3 =
-                        new NoViableAltException("", LTRIM, 4, input, 2);
+                        new NoViableAltException("", 392, 4, input, 2);
                     throw nvae_d34s3;
                 }
                 }
@@ -335,7 +335,7 @@ public partial class DDLParser : Parser {
                     // attempt can try another path.
                     if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     NoViableAltException nvae_d34s10 =
-                        new NoViableAltException("", LTRIM, 10, input, 2);
+                        new NoViableAltException("", 392, 10, input, 2);
                     throw nvae_d34s10;
                 }
                 }
@@ -366,7 +366,7 @@ public partial class DDLParser : Parser {
             default:
                 if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                 NoViableAltException nvae_d34s0 =
-                    new NoViableAltException("", LTRIM, 0, input, 1);
+                    new NoViableAltException("", 392, 0, input, 1);
                 throw nvae_d34s0;
             }
 
@@ -397,7 +397,7 @@ public partial class DDLParser : Parser {
                         {
                             if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                             NoViableAltException nvae_d13s0 =
-                                new NoViableAltException("", LIMIT, 0, input, 1);
+                                new NoViableAltException("", 365, 0, input, 1);
                             throw nvae_d13s0;
                         }
 
@@ -570,7 +570,7 @@ public partial class DDLParser : Parser {
                         {
                             if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                             NoViableAltException nvae_d19s0 =
-                                new NoViableAltException("", LN, 0, input, 1);
+                                new NoViableAltException("", 370, 0, input, 1);
                             throw nvae_d19s0;
                         }
 
@@ -1021,7 +1021,7 @@ public partial class DDLParser : Parser {
                         {
                             if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                             NoViableAltException nvae_d30s0 =
-                                new NoViableAltException("", LOGGING, 0, input, 1);
+                                new NoViableAltException("", 381, 0, input, 1);
                             throw nvae_d30s0;
                         }
 
@@ -1535,7 +1535,7 @@ public partial class DDLParser : Parser {
             // speculative retry at the same index can short-circuit at the top of the rule.
             if ( state.backtracking > 0 )
             {
-                Memoize(input, CONCURRENT, table_option_StartIndex);
+                Memoize(input, 106, table_option_StartIndex);
             }
         }
 

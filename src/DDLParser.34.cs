@@ -94,7 +94,7 @@ public partial class DDLParser : Parser
 
         try 
     	{
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, CONDITION_SYM) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 107) ) 
     	    {
     	    	return retval; 
     	    }
@@ -175,7 +175,7 @@ public partial class DDLParser : Parser
             	default:
             	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             	    NoViableAltException nvae_d244s0 =
-            	        new NoViableAltException("", MASTER_POS_WAIT, 0, input, 1);
+            	        new NoViableAltException("", 405, 0, input, 1);
 
             	    throw nvae_d244s0;
             }
@@ -436,7 +436,7 @@ public partial class DDLParser : Parser
                     	        	{
                     	        	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	        	    NoViableAltException nvae_d228s0 =
-                    	        	        new NoViableAltException("", MAKEDATE, 0, input, 1);
+                    	        	        new NoViableAltException("", 396, 0, input, 1);
 
                     	        	    throw nvae_d228s0;
                     	        	}
@@ -856,7 +856,7 @@ public partial class DDLParser : Parser
     	{
             if ( state.backtracking > 0 )
             {
-            	Memoize(input, CONDITION_SYM, physical_options_StartIndex); 
+            	Memoize(input, 107, physical_options_StartIndex); 
             }
         }
         return retval;

@@ -120,7 +120,7 @@ public partial class DDLParser : Parser
     	// memo table, so speculative passes do not re-parse the same partitioning clause; the memo
     	// is keyed by the value passed here and must match the one passed to Memoize in the
     	// finally block.
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, CONSISTENT_SYM) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 110) ) 
     	{
     		return retval; 
     	}
@@ -164,7 +164,7 @@ public partial class DDLParser : Parser
 				// caller try another alternative; an exception is thrown only on a real parse.
 				if (state.backtracking > 0) {state.failed = true; return retval;}
 				NoViableAltException nvae_d71s1 =
-					new NoViableAltException("", MASTER_SSL_KEY_SYM, 1, input, 2);
+					new NoViableAltException("", 411, 1, input, 2);
 				throw nvae_d71s1;
 			}
 			}
@@ -194,7 +194,7 @@ public partial class DDLParser : Parser
 		default:
 			if (state.backtracking > 0) {state.failed = true; return retval;}
 			NoViableAltException nvae_d71s0 =
-				new NoViableAltException("", MASTER_SSL_KEY_SYM, 0, input, 1);
+				new NoViableAltException("", 411, 0, input, 1);
 			throw nvae_d71s0;
 		}
 		switch (alt71) 
@@ -312,7 +312,7 @@ public partial class DDLParser : Parser
 			{
 				if (state.backtracking > 0) {state.failed = true; return retval;}
 				NoViableAltException nvae_d65s0 =
-					new NoViableAltException("", MASTER_SSL_CERT_SYM, 0, input, 1);
+					new NoViableAltException("", 409, 0, input, 1);
 				throw nvae_d65s0;
 			}
 			switch (alt65) 
@@ -387,7 +387,7 @@ public partial class DDLParser : Parser
 			{
 				if (state.backtracking > 0) {state.failed = true; return retval;}
 				NoViableAltException nvae_d66s0 =
-					new NoViableAltException("", MASTER_SSL_CIPHER_SYM, 0, input, 1);
+					new NoViableAltException("", 410, 0, input, 1);
 				throw nvae_d66s0;
 			}
 			switch (alt66) 
@@ -518,7 +518,7 @@ public partial class DDLParser : Parser
 				{
 					if (state.backtracking > 0) {state.failed = true; return retval;}
 					NoViableAltException nvae_d72s3 =
-						new NoViableAltException("", MASTER_USER_SYM, 1, input, 2);
+						new NoViableAltException("", 415, 1, input, 2);
 					throw nvae_d72s3;
 				}
 			}
@@ -526,7 +526,7 @@ public partial class DDLParser : Parser
 			{
 				if (state.backtracking > 0) {state.failed = true; return retval;}
 				NoViableAltException nvae_d72s0 =
-					new NoViableAltException("", MASTER_USER_SYM, 0, input, 1);
+					new NoViableAltException("", 415, 0, input, 1);
 				throw nvae_d72s0;
 			}
 			switch (alt72) 
@@ -747,7 +747,7 @@ public partial class DDLParser : Parser
         	// Records the start index of this attempt whenever the rule ran under backtracking,
         	// whether it succeeded or failed, so a later speculative pass at the same position can
         	// return at once.
-        	Memoize(input, CONSISTENT_SYM, partition_options_StartIndex); 
+        	Memoize(input, 110, partition_options_StartIndex); 
         }
     	}
 		return retval;

@@ -38,7 +38,7 @@ namespace UniversalDDLParser {
 
 			try
 			{
-				if (state.backtracking > 0 && AlreadyParsedRule(input, CONTINUE_SYM)) { return retval; }
+				if (state.backtracking > 0 && AlreadyParsedRule(input, 115)) { return retval; }
 				// DDLParser.g:219:3: ( ALTER ( IGNORE_SYM )? TABLE table_name_def ( alter_table_specification ( COMMA alter_table_specification )* )? ( partition_options )? -> ^( ALTER_TABLE_STATEMENT ALTER ( IGNORE_SYM )? TABLE table_name_def ( alter_table_specification )* ( partition_options )? ALTER_TABLE_STATEMENT_E ) )
 				// DDLParser.g:219:5: ALTER ( IGNORE_SYM )? TABLE table_name_def ( alter_table_specification ( COMMA alter_table_specification )* )? ( partition_options )?
 				{
@@ -508,7 +508,7 @@ namespace UniversalDDLParser {
 			{
 				if ( state.backtracking > 0 )
 				{
-					Memoize(input, CONTINUE_SYM, alter_table_statement_StartIndex); 
+					Memoize(input, 115, alter_table_statement_StartIndex); 
 				}
 			}
 			return retval;

@@ -373,7 +373,7 @@ public partial class DDLParser : Parser {
     	    // that case AlreadyParsedRule skips the work and reuses the memoized outcome. The rule
     	    // key CONTRIBUTORS_SYM must match the key passed to Memoize in the finally block, or
     	    // memoized results are never found.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, CONTRIBUTORS_SYM) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 116) ) 
     	    {
     	    	return retval; 
     	    }
@@ -2331,7 +2331,7 @@ public partial class DDLParser : Parser {
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d36s0 =
-                    	        new NoViableAltException("", OPEN_SYM, 0, input, 1);
+                    	        new NoViableAltException("", 493, 0, input, 1);
 
                     	    throw nvae_d36s0;
                     	}
@@ -3231,7 +3231,7 @@ public partial class DDLParser : Parser {
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d51s0 =
-                    	        new NoViableAltException("", PAGE_CHECKSUM_SYM, 0, input, 1);
+                    	        new NoViableAltException("", 507, 0, input, 1);
 
                     	    throw nvae_d51s0;
                     	}
@@ -3423,7 +3423,7 @@ public partial class DDLParser : Parser {
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d53s0 =
-                    	        new NoViableAltException("", PARALLEL, 0, input, 1);
+                    	        new NoViableAltException("", 509, 0, input, 1);
 
                     	    throw nvae_d53s0;
                     	}
@@ -3485,7 +3485,7 @@ public partial class DDLParser : Parser {
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d54s0 =
-                    	        new NoViableAltException("", PARSER_SYM, 0, input, 1);
+                    	        new NoViableAltException("", 510, 0, input, 1);
 
                     	    throw nvae_d54s0;
                     	}
@@ -3547,7 +3547,7 @@ public partial class DDLParser : Parser {
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d55s0 =
-                    	        new NoViableAltException("", PARTIAL, 0, input, 1);
+                    	        new NoViableAltException("", 511, 0, input, 1);
 
                     	    throw nvae_d55s0;
                     	}
@@ -3609,7 +3609,7 @@ public partial class DDLParser : Parser {
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d56s0 =
-                    	        new NoViableAltException("", PARTITIONING_SYM, 0, input, 1);
+                    	        new NoViableAltException("", 512, 0, input, 1);
 
                     	    throw nvae_d56s0;
                     	}
@@ -3671,7 +3671,7 @@ public partial class DDLParser : Parser {
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d57s0 =
-                    	        new NoViableAltException("", PARTITIONS_SYM, 0, input, 1);
+                    	        new NoViableAltException("", 513, 0, input, 1);
 
                     	    throw nvae_d57s0;
                     	}
@@ -3751,7 +3751,7 @@ public partial class DDLParser : Parser {
             // parsed again, and the check at the top of the method reads the memo back.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, CONTRIBUTORS_SYM, alter_table_specification_StartIndex); 
+            	Memoize(input, 116, alter_table_specification_StartIndex); 
             }
         }
         return retval;

@@ -29,7 +29,7 @@ public partial class DDLParser : Parser {
     	    // While backtracking, a rule already tried at this input position returns at once
     	    // using the memo; DATE_SUB is used here as this rule's memo index, not as the token it
     	    // names.
-    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, DATE_SUB) ) 
+    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, 151) ) 
     	    {
     	    	return retval; 
     	    }
@@ -95,7 +95,7 @@ public partial class DDLParser : Parser {
 				// REAL_NUMBER is passed as the decision number of this exception, not as an
 				// expected token.
 				NoViableAltException nvae_d26s0 =
-					new NoViableAltException("", REAL_NUMBER, 0, input, 1);
+					new NoViableAltException("", 558, 0, input, 1);
 
 				throw nvae_d26s0;
 			}
@@ -172,7 +172,7 @@ public partial class DDLParser : Parser {
             // AlreadyParsedRule above.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, DATE_SUB, syntacticPredicate_StartIndex); 
+            	Memoize(input, 151, syntacticPredicate_StartIndex); 
             }
         }
 		return retval;
@@ -195,7 +195,7 @@ public partial class DDLParser : Parser {
     	{
     	    // DATE_SYM serves as this rule's memo index, paired with the Memoize call in the
     	    // finally block.
-    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, DATE_SYM) ) 
+    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, 152) ) 
     	    {
     	    	return retval; 
     	    }
@@ -238,7 +238,7 @@ public partial class DDLParser : Parser {
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, DATE_SYM, syntacticPredicate_StartIndex); 
+            	Memoize(input, 152, syntacticPredicate_StartIndex); 
             }
         }
 		return retval;
@@ -261,7 +261,7 @@ public partial class DDLParser : Parser {
     	{
     	    // DAYNAME serves as this rule's memo index; the predicate in functionList can call
     	    // this rule speculatively, so the memo avoids repeated work at the same position.
-    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, DAYNAME) ) 
+    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, 153) ) 
     	    {
     	    	return retval; 
     	    }
@@ -300,7 +300,7 @@ public partial class DDLParser : Parser {
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, DAYNAME, syntacticPredicate_StartIndex); 
+            	Memoize(input, 153, syntacticPredicate_StartIndex); 
             }
         }
 		return retval;
@@ -323,7 +323,7 @@ public partial class DDLParser : Parser {
     	{
     	    // DAYOFMONTH serves as this rule's memo index, paired with the Memoize call in the
     	    // finally block.
-    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, DAYOFMONTH) ) 
+    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, 154) ) 
     	    {
     	    	return retval; 
     	    }
@@ -363,7 +363,7 @@ public partial class DDLParser : Parser {
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, DAYOFMONTH, syntacticPredicate_StartIndex); 
+            	Memoize(input, 154, syntacticPredicate_StartIndex); 
             }
         }
 		return retval;

@@ -62,7 +62,7 @@ public partial class DDLParser : Parser {
 			// Memoization for this rule is keyed by the DISTINCTROW token type, and the same key
 			// is written in the finally block below; if one changes and the other does not, a
 			// speculative re-entry at the same index will no longer short-circuit.
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, DISTINCTROW) ) 
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 183) ) 
 			{
 				return retval;
 			}
@@ -191,7 +191,7 @@ public partial class DDLParser : Parser {
 				        // the caller can try another path; outside backtracking it becomes a
 				        // NoViableAltException that the catch below reports.
 				        if ( state.backtracking > 0 ) {state.failed = true; return retval;}
-				        NoViableAltException nvae = new NoViableAltException("", ROW_FORMAT_SYM, 1, input, 2);
+				        NoViableAltException nvae = new NoViableAltException("", 596, 1, input, 2);
 
 				        throw nvae;
 				    }
@@ -202,7 +202,7 @@ public partial class DDLParser : Parser {
 				    // subquery or a list, so this alternative fails at the first token of
 				    // lookahead.
 				    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
-				    NoViableAltException nvae = new NoViableAltException("", ROW_FORMAT_SYM, 0, input, 1);
+				    NoViableAltException nvae = new NoViableAltException("", 596, 0, input, 1);
 
 				    throw nvae;
 				}
@@ -504,7 +504,7 @@ public partial class DDLParser : Parser {
 			// attempt at this start index is recorded, whether it succeeded or failed.
 			if ( state.backtracking > 0 ) 
 			{
-				Memoize(input, DISTINCTROW, predicate_StartIndex); 
+				Memoize(input, 183, predicate_StartIndex); 
 			}
 		}
 		return retval;

@@ -31,7 +31,7 @@ public partial class DDLParser : Parser
             // During backtracking, a rule already tried at this start index returns at once
             // instead of parsing again. The memo key is DUMPFILE, the same value Memoize uses in
             // the finally block, so both must change together.
-            if (state.backtracking > 0 && AlreadyParsedRule(input, DUMPFILE))
+            if (state.backtracking > 0 && AlreadyParsedRule(input, 190))
             {
                 return retval;
             }
@@ -76,7 +76,7 @@ public partial class DDLParser : Parser
                     // of throwing, so the enclosing predicate can try another alternative cheaply.
                     if (state.backtracking > 0) { state.failed = true; return retval; }
                     NoViableAltException nvae_d36s1 =
-                        new NoViableAltException("", SECURITY_SYM, 1, input, 2);
+                        new NoViableAltException("", 608, 1, input, 2);
 
                     throw nvae_d36s1;
                 }
@@ -89,7 +89,7 @@ public partial class DDLParser : Parser
             {
                 if (state.backtracking > 0) { state.failed = true; return retval; }
                 NoViableAltException nvae_d36s0 =
-                    new NoViableAltException("", SECURITY_SYM, 0, input, 1);
+                    new NoViableAltException("", 608, 0, input, 1);
 
                 throw nvae_d36s0;
             }
@@ -180,7 +180,7 @@ public partial class DDLParser : Parser
             // Results are memoised only while backtracking, keyed by the start index. A later
             // speculative attempt at the same position then skips the work through the check at
             // the top.
-            if (state.backtracking > 0) { Memoize(input, DUMPFILE, factor6_StartIndex); }
+            if (state.backtracking > 0) { Memoize(input, 190, factor6_StartIndex); }
         }
         return retval;
     }

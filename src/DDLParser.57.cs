@@ -45,7 +45,7 @@ public partial class DDLParser : Parser
 
 		try
 		{
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, DYNAMIC_SYM) )
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 192) )
 			{
 				return retval;
 			}
@@ -281,7 +281,7 @@ public partial class DDLParser : Parser
 				{
 					if (state.backtracking > 0) {state.failed = true; return retval;}
 					NoViableAltException nvae61_1 =
-						new NoViableAltException("", SELECT, 1, input, 2);
+						new NoViableAltException("", 610, 1, input, 2);
 					throw nvae61_1;
 				}
 				}
@@ -323,7 +323,7 @@ public partial class DDLParser : Parser
 				{
 					if (state.backtracking > 0) {state.failed = true; return retval;}
 					NoViableAltException nvae61_6 =
-						new NoViableAltException("", SELECT, 6, input, 2);
+						new NoViableAltException("", 610, 6, input, 2);
 					throw nvae61_6;
 				}
 				}
@@ -357,7 +357,7 @@ public partial class DDLParser : Parser
 				{
 				if (state.backtracking > 0) {state.failed = true; return retval;}
 				NoViableAltException nvae61_0 =
-					new NoViableAltException("", SELECT, 0, input, 1);
+					new NoViableAltException("", 610, 0, input, 1);
 				throw nvae61_0;
 				}
 			}
@@ -569,7 +569,7 @@ public partial class DDLParser : Parser
 		{
 			if (state.backtracking > 0)
 			{
-				Memoize(input, DYNAMIC_SYM, simple_expr_StartIndex);
+				Memoize(input, 192, simple_expr_StartIndex);
 			}
 		}
 		return retval;

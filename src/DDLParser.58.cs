@@ -78,7 +78,7 @@ public partial class DDLParser : Parser
 			// While a predicate is trial-parsing, this rule may be re-entered at the same input
 			// index. If the outcome there was already recorded by Memoize in the finally block, it
 			// returns at once instead of parsing again.
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, D_) )
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 193) )
 				return retval;
 
 			// The starting value never survives. Every case below either sets alt5 or fails, so
@@ -283,7 +283,7 @@ public partial class DDLParser : Parser
 					// enclosing predicate can reject this path and try another alternative.
 					if (state.backtracking > 0) {state.failed = true; return retval;}
 					NoViableAltException nvae_d5s3 =
-					    new NoViableAltException("", SERIAL4_SYM, BIG5, input, 2);
+					    new NoViableAltException("", 615, BIG5, input, 2);
 
 					throw nvae_d5s3;
 				}
@@ -316,7 +316,7 @@ public partial class DDLParser : Parser
 			default:
 				if (state.backtracking > 0) {state.failed = true; return retval;}
 				NoViableAltException nvae_d5s0 =
-				    new NoViableAltException("", SERIAL4_SYM, 0, input, 1);
+				    new NoViableAltException("", 615, 0, input, 1);
 
 				throw nvae_d5s0;
 			}
@@ -696,7 +696,7 @@ public partial class DDLParser : Parser
 			// the top of the method reads.
 			if ( state.backtracking > 0 ) 
 			{
-				Memoize(input, D_, function_call_StartIndex);
+				Memoize(input, 193, function_call_StartIndex);
 			}
 		}
 		return retval;

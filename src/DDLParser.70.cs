@@ -272,7 +272,7 @@ public partial class DDLParser : Parser {
 
         public DFA364(BaseRecognizer recognizer, SpecialStateTransitionHandler specialStateTransition) : base(specialStateTransition) {
             this.recognizer = recognizer;
-            this.decisionNumber = DDLParser.LIKE_SYM;
+            this.decisionNumber = 364;
             this.eot = DFA364_eot;
             this.eof = DFA364_eof;
             this.min = DFA364_min;

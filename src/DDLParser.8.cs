@@ -34,7 +34,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
 
     try 
     {
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ANY) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 22) ) 
     	{
     	    return retval; 
     	}
@@ -1704,7 +1704,7 @@ private AstParserRuleReturnScope<CommonTree, IToken> displayed_column()
     {
     	if ( state.backtracking > 0 ) 
     	{
-    	    Memoize(input, ANY, displayed_column_StartIndex); 
+    	    Memoize(input, 22, displayed_column_StartIndex); 
     	}
     }
     return retval; 

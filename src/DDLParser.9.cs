@@ -34,7 +34,7 @@ public partial  class DDLParser : Parser
         CommonTree IGNORE_SYM169_tree=null;
 
         try {
-            if ( state.backtracking > 0 && AlreadyParsedRule(input, ARMSCII8) ) 
+            if ( state.backtracking > 0 && AlreadyParsedRule(input, 23) ) 
             {
                 return retval; 
             }
@@ -158,7 +158,7 @@ public partial  class DDLParser : Parser
             				{
             					if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             					NoViableAltException nvae =
-            						new NoViableAltException("", BETWEEN, 5, input, 3);
+            						new NoViableAltException("", 44, 5, input, 3);
 
             					throw nvae;
             				}
@@ -169,7 +169,7 @@ public partial  class DDLParser : Parser
             			{
             				if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             				NoViableAltException nvae =
-            					new NoViableAltException("", BETWEEN, 1, input, 2);
+            					new NoViableAltException("", 44, 1, input, 2);
 
             				throw nvae;
             			}
@@ -194,7 +194,7 @@ public partial  class DDLParser : Parser
             					{
             						if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             						NoViableAltException nvae =
-            							new NoViableAltException("", BETWEEN, 5, input, nameIndex + 2);
+            							new NoViableAltException("", 44, 5, input, nameIndex + 2);
 
             						throw nvae;
             					}
@@ -214,7 +214,7 @@ public partial  class DDLParser : Parser
             				{
             					if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             					NoViableAltException nvae =
-            						new NoViableAltException("", BETWEEN, 6, input, nameIndex + 1);
+            						new NoViableAltException("", 44, 6, input, nameIndex + 1);
 
             					throw nvae;
             				}
@@ -301,7 +301,7 @@ public partial  class DDLParser : Parser
             					{
             						if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             						NoViableAltException nvae =
-            							new NoViableAltException("", BETWEEN, 9, input, nameIndex + 1);
+            							new NoViableAltException("", 44, 9, input, nameIndex + 1);
 
             						throw nvae;
             					}
@@ -315,7 +315,7 @@ public partial  class DDLParser : Parser
             				{
             				if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             				NoViableAltException nvae =
-            					new NoViableAltException("", BETWEEN, nameState, input, nameIndex);
+            					new NoViableAltException("", 44, nameState, input, nameIndex);
 
             				throw nvae;
             				}
@@ -329,7 +329,7 @@ public partial  class DDLParser : Parser
             		{
             			if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             			NoViableAltException nvae =
-            				new NoViableAltException("", BETWEEN, 0, input, 1);
+            				new NoViableAltException("", 44, 0, input, 1);
 
             			throw nvae;
             		}
@@ -397,7 +397,7 @@ public partial  class DDLParser : Parser
         {
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ARMSCII8, delete_statements_StartIndex); 
+            	Memoize(input, 23, delete_statements_StartIndex); 
             }
         }
         return retval;
