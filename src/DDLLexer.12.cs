@@ -83,7 +83,7 @@ namespace UniversalDDLParser
 		private void mWHITE_SPACE()
 		{
 			int _type = WHITE_SPACE;
-			int _channel = 0;
+			int _channel = DefaultTokenChannel;
 			// One character per call; the set is 9 through ADD_SYM plus AFTER_SYM and ATAN2.
 			if ((input.LA(1) >= 9 && input.LA(1) <= ADD_SYM) || input.LA(1) == AFTER_SYM || input.LA(1) == ATAN2) 
 			{
@@ -95,9 +95,9 @@ namespace UniversalDDLParser
 				Recover(mse);
 				throw mse;
 			}
-			// Routing to channel COMMIT_SYM keeps whitespace tokens out of the parser's default
+			// Routing to the Hidden channel keeps whitespace tokens out of the parser's default
 			// channel.
-			_channel = COMMIT_SYM;
+			_channel = Hidden;
 			 state.type = _type; state.channel = _channel;
 		}
 		// $ANTLR end "WHITE_SPACE"
@@ -107,7 +107,7 @@ namespace UniversalDDLParser
 		private void mSL_COMMENT()
 		{
 			int _type = SL_COMMENT;
-			int _channel = 0;
+			int _channel = DefaultTokenChannel;
 			{
 			int alt25 = 2;
 			int LA25_0 = input.LA(1);
@@ -190,7 +190,7 @@ namespace UniversalDDLParser
 
 			// A comment at end of input with no terminator fails here.
 			Match(ADD_SYM); 
-			 _channel=COMMIT_SYM; 
+			 _channel=Hidden; 
 			}
 
 			 state.type = _type; state.channel = _channel;
@@ -202,7 +202,7 @@ namespace UniversalDDLParser
 		private void mML_COMMENT()
 		{
 			int _type = ML_COMMENT;
-			int _channel = 0;
+			int _channel = DefaultTokenChannel;
 			{
 			Match("/*"); 
 
@@ -240,7 +240,7 @@ namespace UniversalDDLParser
 
 			Match("*/"); 
 
-			 _channel=COMMIT_SYM; 
+			 _channel=Hidden; 
 			}
 
 			 state.type = _type; state.channel = _channel;

@@ -14,7 +14,7 @@ namespace UniversalDDLParser
             int _type = FIELD;
             // Channel 0 is the default channel, so the parser sees this token. Hidden-channel
             // rules would set a different value here.
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             // Each letter is consumed by its own helper rule, in spelling order. The rule has no
             // branches, so it either consumes the whole word or throws at the first letter that
             // does not match.
@@ -36,7 +36,7 @@ namespace UniversalDDLParser
             // This rule shares its first two letters with the field rule and the longer names
             // below. The order of the helper calls is the spelling.
             int _type = FILE_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mI_();
             mL_();
@@ -51,7 +51,7 @@ namespace UniversalDDLParser
         private void mFIND_IN_SET() {
             // The first separator follows four letters and the second follows two more.
             int _type = FIND_IN_SET;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mI_();
             mN_();
@@ -77,7 +77,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("FIRST_SYM")]
         private void mFIRST_SYM() {
             int _type = FIRST_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mI_();
             mR_();
@@ -92,7 +92,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("FIXED_SYM")]
         private void mFIXED_SYM() {
             int _type = FIXED_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mI_();
             mX_();
@@ -107,7 +107,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("FLOAT_SYM")]
         private void mFLOAT_SYM() {
             int _type = FLOAT_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mL_();
             mO_();
@@ -124,7 +124,7 @@ namespace UniversalDDLParser
             // The doubled letter needs two consecutive helper calls, since each call consumes
             // exactly one character.
             int _type = FLOOR;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mL_();
             mO_();
@@ -139,7 +139,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("FLUSH_SYM")]
         private void mFLUSH_SYM() {
             int _type = FLUSH_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mL_();
             mU_();
@@ -156,7 +156,7 @@ namespace UniversalDDLParser
             // This three-letter rule is the prefix of the force, foreign and format rules below
             // it.
             int _type = FOR_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mO_();
             mR_();
@@ -169,7 +169,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("FORCE_SYM")]
         private void mFORCE_SYM() {
             int _type = FORCE_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mO_();
             mR_();
@@ -184,7 +184,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("FOREIGN")]
         private void mFOREIGN() {
             int _type = FOREIGN;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mO_();
             mR_();
@@ -201,7 +201,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("FORMAT")]
         private void mFORMAT() {
             int _type = FORMAT;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mO_();
             mR_();
@@ -219,7 +219,7 @@ namespace UniversalDDLParser
             // The separator joins found to the rows word. The plain found rule has the same first
             // five steps.
             int _type = FOUND_ROWS;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mO_();
             mU_();
@@ -240,7 +240,7 @@ namespace UniversalDDLParser
         private void mFOUND_SYM() {
             // These five steps are the prefix shared with the rows form above.
             int _type = FOUND_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mO_();
             mU_();
@@ -257,7 +257,7 @@ namespace UniversalDDLParser
             // This rule consumes only the four letters, which are the prefix shared by the three
             // compound names below.
             int _type = FROM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mR_();
             mO_();
@@ -271,7 +271,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("FROM_BASE64")]
         private void mFROM_BASE64() {
             int _type = FROM_BASE64;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mR_();
             mO_();
@@ -296,7 +296,7 @@ namespace UniversalDDLParser
         private void mFROM_DAYS() {
             // The separator is followed by the days word.
             int _type = FROM_DAYS;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mR_();
             mO_();
@@ -316,7 +316,7 @@ namespace UniversalDDLParser
         private void mFROM_UNIXTIME() {
             // The separator is followed by the word matched letter by letter.
             int _type = FROM_UNIXTIME;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mR_();
             mO_();
@@ -341,7 +341,7 @@ namespace UniversalDDLParser
             // The plural form matches every letter of the singular form and then one more. On
             // input ending after the singular's last letter, this rule throws at its final step.
             int _type = FREELISTS;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mR_();
             // The doubled letter needs two consecutive helper calls here as well.
@@ -364,7 +364,7 @@ namespace UniversalDDLParser
             // these letters; which of the two names is chosen for a given input is decided before
             // this method is entered.
             int _type = FREELIST;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mR_();
             mE_();
@@ -383,7 +383,7 @@ namespace UniversalDDLParser
         private void mFULL() {
             // This rule consumes four letters, and the fulltext rule starts with the same four.
             int _type = FULL;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mU_();
             mL_();
@@ -398,7 +398,7 @@ namespace UniversalDDLParser
         private void mFULLTEXT_SYM() {
             // The second word follows directly, with no separator.
             int _type = FULLTEXT_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mU_();
             mL_();
@@ -416,7 +416,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("FUNCTION_SYM")]
         private void mFUNCTION_SYM() {
             int _type = FUNCTION_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mF_();
             mU_();
             mN_();
@@ -434,7 +434,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("GB2312")]
         private void mGB2312() {
             int _type = GB2312;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mB_();
             // These digits are matched as a literal string. Only the leading letters go through
@@ -451,7 +451,7 @@ namespace UniversalDDLParser
             // This rule and the rule above share two letters and then diverge on the third
             // character.
             int _type = GBK;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mB_();
             mK_();
@@ -466,7 +466,7 @@ namespace UniversalDDLParser
             // This name is the prefix of the collection form below, and it ends after these eight
             // letters.
             int _type = GEOMETRY_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mE_();
             mO_();
@@ -486,7 +486,7 @@ namespace UniversalDDLParser
             // The first eight steps repeat the geometry rule, and the collection word follows with
             // no separator.
             int _type = GEOMETRYCOLLECTION;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mE_();
             mO_();
@@ -514,7 +514,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("GEOSTD8")]
         private void mGEOSTD8() {
             int _type = GEOSTD8;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mE_();
             mO_();
@@ -535,7 +535,7 @@ namespace UniversalDDLParser
         private void mGET_FORMAT() {
             // The separator joins the get prefix to the format word.
             int _type = GET_FORMAT;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mE_();
             mT_();
@@ -556,7 +556,7 @@ namespace UniversalDDLParser
         private void mGET_LOCK() {
             // The separator joins the get prefix to the lock word.
             int _type = GET_LOCK;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mE_();
             mT_();
@@ -574,7 +574,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("GLOBAL_SYM")]
         private void mGLOBAL_SYM() {
             int _type = GLOBAL_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mL_();
             mO_();
@@ -590,7 +590,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("GRANT")]
         private void mGRANT() {
             int _type = GRANT;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mR_();
             mA_();
@@ -606,7 +606,7 @@ namespace UniversalDDLParser
         private void mGRANTS() {
             // This rule adds one letter to the grant rule.
             int _type = GRANTS;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mR_();
             mA_();
@@ -622,7 +622,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("GREEK")]
         private void mGREEK() {
             int _type = GREEK;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mR_();
             // The doubled letter is matched by two consecutive calls.
@@ -640,7 +640,7 @@ namespace UniversalDDLParser
             // The separator follows the group letters. This rule and the bare group rule share
             // their first five steps.
             int _type = GROUP_CONCAT;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mR_();
             mO_();
@@ -663,7 +663,7 @@ namespace UniversalDDLParser
         private void mGROUP_SYM() {
             // This rule consumes only the five letters, which the longer names below extend.
             int _type = GROUP_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mR_();
             mO_();
@@ -679,7 +679,7 @@ namespace UniversalDDLParser
         private void mGROUPS_SYM() {
             // This rule adds one trailing letter to the bare group form.
             int _type = GROUPS_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mG_();
             mR_();
             mO_();
@@ -695,7 +695,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("HANDLER_SYM")]
         private void mHANDLER_SYM() {
             int _type = HANDLER_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mA_();
             mN_();
@@ -712,7 +712,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("HASH_SYM")]
         private void mHASH_SYM() {
             int _type = HASH_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mA_();
             mS_();
@@ -726,7 +726,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("HAVING")]
         private void mHAVING() {
             int _type = HAVING;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mA_();
             mV_();
@@ -742,7 +742,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("HEBREW")]
         private void mHEBREW() {
             int _type = HEBREW;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mE_();
             mB_();
@@ -758,7 +758,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("HELP_SYM")]
         private void mHELP_SYM() {
             int _type = HELP_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mE_();
             mL_();
@@ -772,7 +772,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("HEX")]
         private void mHEX() {
             int _type = HEX;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mE_();
             mX_();
@@ -787,7 +787,7 @@ namespace UniversalDDLParser
             // The separator sits between the two words, and the second word is matched letter by
             // letter.
             int _type = HIGH_PRIORITY;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mI_();
             mG_();
@@ -810,7 +810,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("HOST_SYM")]
         private void mHOST_SYM() {
             int _type = HOST_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mO_();
             mS_();
@@ -825,7 +825,7 @@ namespace UniversalDDLParser
         private void mHOSTS_SYM() {
             // This rule adds one letter to the host rule.
             int _type = HOSTS_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mO_();
             mS_();
@@ -840,7 +840,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("HOUR")]
         private void mHOUR() {
             int _type = HOUR;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mO_();
             mU_();
@@ -856,7 +856,7 @@ namespace UniversalDDLParser
             // The separator follows the four letters of the hour word. The three sibling rules
             // share this prefix and differ only after it.
             int _type = HOUR_MICROSECOND;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mO_();
             mU_();
@@ -883,7 +883,7 @@ namespace UniversalDDLParser
         private void mHOUR_MINUTE() {
             // This rule shares its prefix and separator with the rule above it.
             int _type = HOUR_MINUTE;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mO_();
             mU_();
@@ -905,7 +905,7 @@ namespace UniversalDDLParser
         private void mHOUR_SECOND() {
             // This rule shares its prefix and separator with the two rules above it.
             int _type = HOUR_SECOND;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mO_();
             mU_();
@@ -926,7 +926,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("HP8")]
         private void mHP8() {
             int _type = HP8;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mH_();
             mP_();
             // This is the same numeric single-character match on BIT_XOR as in the other names
@@ -941,7 +941,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("IDENTIFIED_SYM")]
         private void mIDENTIFIED_SYM() {
             int _type = IDENTIFIED_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mD_();
             mE_();
@@ -963,7 +963,7 @@ namespace UniversalDDLParser
             // This shortest rule is a prefix of the longer name below it. On its own it consumes
             // only two characters.
             int _type = IF;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mF_();
             state.type = _type;
@@ -977,7 +977,7 @@ namespace UniversalDDLParser
             // This name extends the two-letter keyword above, and each extra letter is a separate
             // helper call.
             int _type = IFNULL;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mF_();
             mN_();
@@ -993,7 +993,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("IGNORE_SYM")]
         private void mIGNORE_SYM() {
             int _type = IGNORE_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mG_();
             mN_();
@@ -1009,7 +1009,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("IMPORT")]
         private void mIMPORT() {
             int _type = IMPORT;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mM_();
             mP_();
@@ -1027,7 +1027,7 @@ namespace UniversalDDLParser
             // This two-letter keyword is a prefix of many names that follow. The method consumes
             // only these two letters.
             int _type = IN_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             state.type = _type;
@@ -1039,7 +1039,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INDEX_SYM")]
         private void mINDEX_SYM() {
             int _type = INDEX_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mD_();
@@ -1055,7 +1055,7 @@ namespace UniversalDDLParser
         private void mINDEXES() {
             // This rule is the plural of the index rule above, adding two letters.
             int _type = INDEXES;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mD_();
@@ -1074,7 +1074,7 @@ namespace UniversalDDLParser
             // The separator between the two words is matched numerically by the value of
             // COLUMN_SYM.
             int _type = INET_ATON;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mE_();
@@ -1095,7 +1095,7 @@ namespace UniversalDDLParser
             // This rule has the same layout as the one above, with the letters of the second word
             // in a different order.
             int _type = INET_NTOA;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mE_();
@@ -1114,7 +1114,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INFILE")]
         private void mINFILE() {
             int _type = INFILE;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mF_();
@@ -1130,7 +1130,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INITIAL")]
         private void mINITIAL() {
             int _type = INITIAL;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mI_();
@@ -1147,7 +1147,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INITIAL_SIZE_SYM")]
         private void mINITIAL_SIZE_SYM() {
             int _type = INITIAL_SIZE_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mI_();
@@ -1171,7 +1171,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INNER_SYM")]
         private void mINNER_SYM() {
             int _type = INNER_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             // The doubled letter is matched by two consecutive calls.
@@ -1187,7 +1187,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INOUT_SYM")]
         private void mINOUT_SYM() {
             int _type = INOUT_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mO_();
@@ -1202,7 +1202,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INPLACE_SYM")]
         private void mINPLACE_SYM() {
             int _type = INPLACE_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mP_();
@@ -1219,7 +1219,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INSENSITIVE_SYM")]
         private void mINSENSITIVE_SYM() {
             int _type = INSENSITIVE_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mS_();
@@ -1240,7 +1240,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INSERT")]
         private void mINSERT() {
             int _type = INSERT;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mS_();
@@ -1258,7 +1258,7 @@ namespace UniversalDDLParser
             // The separator follows the complete letters of the insert keyword, and the method
             // name is matched afterwards.
             int _type = INSERT_METHOD;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mS_();
@@ -1281,7 +1281,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INSTALL_SYM")]
         private void mINSTALL_SYM() {
             int _type = INSTALL_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mS_();
@@ -1298,7 +1298,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INSTR")]
         private void mINSTR() {
             int _type = INSTR;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mS_();
@@ -1313,7 +1313,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INITRANS")]
         private void mINITRANS() {
             int _type = INITRANS;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mI_();
@@ -1333,7 +1333,7 @@ namespace UniversalDDLParser
             // This three-letter name is a prefix of the longer integer and interval names. The
             // rule stops after its last letter.
             int _type = INT_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mT_();
@@ -1346,7 +1346,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INTEGER_SYM")]
         private void mINTEGER_SYM() {
             int _type = INTEGER_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mT_();
@@ -1363,7 +1363,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INTERVAL_SYM")]
         private void mINTERVAL_SYM() {
             int _type = INTERVAL_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mT_();
@@ -1381,7 +1381,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INTO")]
         private void mINTO() {
             int _type = INTO;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mT_();
@@ -1395,7 +1395,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("INVOKER_SYM")]
         private void mINVOKER_SYM() {
             int _type = INVOKER_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mN_();
             mV_();
@@ -1412,7 +1412,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("IO_SYM")]
         private void mIO_SYM() {
             int _type = IO_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mO_();
             state.type = _type;
@@ -1424,7 +1424,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("IPC_SYM")]
         private void mIPC_SYM() {
             int _type = IPC_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mP_();
             mC_();
@@ -1439,7 +1439,7 @@ namespace UniversalDDLParser
             // The separator is matched twice, once between each pair of words. The text is
             // consumed left to right with no backtracking inside the rule.
             int _type = IS_FREE_LOCK;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mS_();
             Match(COLUMN_SYM);
@@ -1463,7 +1463,7 @@ namespace UniversalDDLParser
             // This two-letter keyword is a prefix of the longer names that begin with the same
             // letters and a separator. This method stops after the second letter.
             int _type = IS_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mS_();
             state.type = _type;
@@ -1476,7 +1476,7 @@ namespace UniversalDDLParser
         private void mIS_USED_LOCK() {
             // This rule has the same shape as its sibling above, and only the middle word differs.
             int _type = IS_USED_LOCK;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mS_();
             Match(COLUMN_SYM);
@@ -1498,7 +1498,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("ISOLATION")]
         private void mISOLATION() {
             int _type = ISOLATION;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mS_();
             mO_();
@@ -1517,7 +1517,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("ISSUER_SYM")]
         private void mISSUER_SYM() {
             int _type = ISSUER_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mS_();
             // The doubled letter is matched by two consecutive calls.
@@ -1534,7 +1534,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("ITERATE_SYM")]
         private void mITERATE_SYM() {
             int _type = ITERATE_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mI_();
             mT_();
             mE_();
@@ -1551,7 +1551,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("JOIN_SYM")]
         private void mJOIN_SYM() {
             int _type = JOIN_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mJ_();
             mO_();
             mI_();
@@ -1566,7 +1566,7 @@ namespace UniversalDDLParser
         private void mKEY_BLOCK_SIZE() {
             // Two separators join three words, and each one is a numeric single-character match.
             int _type = KEY_BLOCK_SIZE;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mK_();
             mE_();
             mY_();
@@ -1592,7 +1592,7 @@ namespace UniversalDDLParser
             // This three-letter name is the prefix shared by the compound and plural names around
             // it.
             int _type = KEY_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mK_();
             mE_();
             mY_();
@@ -1607,7 +1607,7 @@ namespace UniversalDDLParser
             // This rule shares the three letters of the key rule and then continues directly with
             // more letters.
             int _type = KEYBCS2;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mK_();
             mE_();
             mY_();
@@ -1627,7 +1627,7 @@ namespace UniversalDDLParser
         private void mKEYS() {
             // This rule adds one letter to the key rule.
             int _type = KEYS;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mK_();
             mE_();
             mY_();
@@ -1641,7 +1641,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("KILL_SYM")]
         private void mKILL_SYM() {
             int _type = KILL_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mK_();
             mI_();
             mL_();
@@ -1655,7 +1655,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("KOI8R")]
         private void mKOI8R() {
             int _type = KOI8R;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mK_();
             mO_();
             mI_();
@@ -1672,7 +1672,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("KOI8U")]
         private void mKOI8U() {
             int _type = KOI8U;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mK_();
             mO_();
             mI_();
@@ -1691,7 +1691,7 @@ namespace UniversalDDLParser
             // The separator joins the two words, and the second word is matched one letter at a
             // time.
             int _type = LAST_DAY;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mL_();
             mA_();
             mS_();
@@ -1711,7 +1711,7 @@ namespace UniversalDDLParser
             // Two separators appear here, and the middle word repeats the letters of the insert
             // rule.
             int _type = LAST_INSERT_ID;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mL_();
             mA_();
             mS_();
@@ -1735,7 +1735,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("LAST_SYM")]
         private void mLAST_SYM() {
             int _type = LAST_SYM;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mL_();
             mA_();
             mS_();
@@ -1749,7 +1749,7 @@ namespace UniversalDDLParser
         [Antlr.Runtime.GrammarRuleAttribute("LATIN1_BIN")]
         private void mLATIN1_BIN() {
             int _type = LATIN1_BIN;
-            int _channel = 0;
+            int _channel = DefaultTokenChannel;
             mL_();
             mA_();
             mT_();
