@@ -5,7 +5,6 @@ using Antlr.Runtime;
 
 
 using System.Collections.Generic;
-using Antlr.Runtime;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
 

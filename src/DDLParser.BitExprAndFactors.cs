@@ -278,7 +278,6 @@ public partial class DDLParser : Parser
 		AstParserRuleReturnScope<CommonTree, IToken> factor31751 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 		AstParserRuleReturnScope<CommonTree, IToken> factor31753 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
-		CommonTree set1752_tree = default(CommonTree);
 		try { DebugEnterRule(GrammarFileName, "factor2");
 		DebugLocation(836, 1);
 		try
@@ -426,7 +425,6 @@ public partial class DDLParser : Parser
 		AstParserRuleReturnScope<CommonTree, IToken> factor41754 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 		AstParserRuleReturnScope<CommonTree, IToken> factor41756 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
-		CommonTree set1755_tree = default(CommonTree);
 		try { DebugEnterRule(GrammarFileName, "factor3");
 		DebugLocation(840, 1);
 		try
@@ -563,7 +561,6 @@ public partial class DDLParser : Parser
 		AstParserRuleReturnScope<CommonTree, IToken> factor51757 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 		AstParserRuleReturnScope<CommonTree, IToken> factor51759 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
-		CommonTree set1758_tree = default(CommonTree);
 		try { DebugEnterRule(GrammarFileName, "factor4");
 		DebugLocation(844, 1);
 		try
@@ -700,7 +697,6 @@ public partial class DDLParser : Parser
 		AstParserRuleReturnScope<CommonTree, IToken> factor61760 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 		AstParserRuleReturnScope<CommonTree, IToken> interval_expr1762 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
-		CommonTree set1761_tree = default(CommonTree);
 		try { DebugEnterRule(GrammarFileName, "factor5");
 		DebugLocation(848, 1);
 		try

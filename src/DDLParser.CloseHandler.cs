@@ -28,7 +28,6 @@ public partial class DDLParser : Parser
 		AstParserRuleReturnScope<CommonTree, IToken> limit_clause259 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
 		CommonTree READ_SYM256_tree = default(CommonTree);
-		CommonTree set257_tree = default(CommonTree);
 		try { DebugEnterRule(GrammarFileName, "handler_statement3");
 		DebugLocation(276, 1);
 		try

@@ -29,11 +29,6 @@ public partial class DDLParser : Parser
 		IToken DESC613 = default(IToken);
 		AstParserRuleReturnScope<CommonTree, IToken> column_name608 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
-		CommonTree LPAREN609_tree = default(CommonTree);
-		CommonTree INTEGER_NUM610_tree = default(CommonTree);
-		CommonTree RPAREN611_tree = default(CommonTree);
-		CommonTree ASC612_tree = default(CommonTree);
-		CommonTree DESC613_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_INTEGER_NUM=new RewriteRuleITokenStream(adaptor,"token INTEGER_NUM");
 		RewriteRuleITokenStream stream_ASC=new RewriteRuleITokenStream(adaptor,"token ASC");
 		RewriteRuleITokenStream stream_LPAREN=new RewriteRuleITokenStream(adaptor,"token LPAREN");
@@ -381,7 +376,6 @@ public partial class DDLParser : Parser
 		CommonTree COMMENT_SYM621_tree = default(CommonTree);
 		CommonTree TEXT_STRING622_tree = default(CommonTree);
 		CommonTree COLUMN_FORMAT623_tree = default(CommonTree);
-		CommonTree set624_tree = default(CommonTree);
 		CommonTree CHECK_SYM625_tree = default(CommonTree);
 		CommonTree LPAREN626_tree = default(CommonTree);
 		CommonTree RPAREN628_tree = default(CommonTree);

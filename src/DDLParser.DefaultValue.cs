@@ -364,8 +364,6 @@ public partial class DDLParser : Parser
 		IToken NULL_SYM904 = default(IToken);
 		AstParserRuleReturnScope<CommonTree, IToken> bit_literal903 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
-		CommonTree DEFAULT902_tree = default(CommonTree);
-		CommonTree NULL_SYM904_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_NULL_SYM=new RewriteRuleITokenStream(adaptor,"token NULL_SYM");
 		RewriteRuleITokenStream stream_DEFAULT=new RewriteRuleITokenStream(adaptor,"token DEFAULT");
 		RewriteRuleSubtreeStream stream_bit_literal=new RewriteRuleSubtreeStream(adaptor,"rule bit_literal");
@@ -539,8 +537,6 @@ public partial class DDLParser : Parser
 		IToken NULL_SYM907 = default(IToken);
 		AstParserRuleReturnScope<CommonTree, IToken> number_literal906 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
-		CommonTree DEFAULT905_tree = default(CommonTree);
-		CommonTree NULL_SYM907_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_NULL_SYM=new RewriteRuleITokenStream(adaptor,"token NULL_SYM");
 		RewriteRuleITokenStream stream_DEFAULT=new RewriteRuleITokenStream(adaptor,"token DEFAULT");
 		RewriteRuleSubtreeStream stream_number_literal=new RewriteRuleSubtreeStream(adaptor,"rule number_literal");
@@ -714,8 +710,6 @@ public partial class DDLParser : Parser
 		IToken NULL_SYM910 = default(IToken);
 		AstParserRuleReturnScope<CommonTree, IToken> float_literal909 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
-		CommonTree DEFAULT908_tree = default(CommonTree);
-		CommonTree NULL_SYM910_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_NULL_SYM=new RewriteRuleITokenStream(adaptor,"token NULL_SYM");
 		RewriteRuleITokenStream stream_DEFAULT=new RewriteRuleITokenStream(adaptor,"token DEFAULT");
 		RewriteRuleSubtreeStream stream_float_literal=new RewriteRuleSubtreeStream(adaptor,"rule float_literal");

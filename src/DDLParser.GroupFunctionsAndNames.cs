@@ -24,7 +24,6 @@ public partial class DDLParser : Parser
 
 		IToken set1646 = default(IToken);
 
-		CommonTree set1646_tree = default(CommonTree);
 		try { DebugEnterRule(GrammarFileName, "group_functions");
 		DebugLocation(716, 1);
 		try
@@ -105,8 +104,6 @@ public partial class DDLParser : Parser
 		IToken ID1647 = default(IToken);
 		IToken TEXT_STRING1648 = default(IToken);
 
-		CommonTree ID1647_tree = default(CommonTree);
-		CommonTree TEXT_STRING1648_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");
 		try { DebugEnterRule(GrammarFileName, "schema_name");
@@ -274,10 +271,6 @@ public partial class DDLParser : Parser
 		IToken TEXT_STRING1651 = default(IToken);
 		IToken RBRACK1652 = default(IToken);
 
-		CommonTree LBRACK1649_tree = default(CommonTree);
-		CommonTree ID1650_tree = default(CommonTree);
-		CommonTree TEXT_STRING1651_tree = default(CommonTree);
-		CommonTree RBRACK1652_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_RBRACK=new RewriteRuleITokenStream(adaptor,"token RBRACK");
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_LBRACK=new RewriteRuleITokenStream(adaptor,"token LBRACK");
@@ -503,8 +496,6 @@ public partial class DDLParser : Parser
 		IToken ID1653 = default(IToken);
 		IToken TEXT_STRING1654 = default(IToken);
 
-		CommonTree ID1653_tree = default(CommonTree);
-		CommonTree TEXT_STRING1654_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");
 		try { DebugEnterRule(GrammarFileName, "engine_name");
@@ -672,10 +663,6 @@ public partial class DDLParser : Parser
 		IToken TEXT_STRING1657 = default(IToken);
 		IToken RBRACK1658 = default(IToken);
 
-		CommonTree LBRACK1655_tree = default(CommonTree);
-		CommonTree ID1656_tree = default(CommonTree);
-		CommonTree TEXT_STRING1657_tree = default(CommonTree);
-		CommonTree RBRACK1658_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_RBRACK=new RewriteRuleITokenStream(adaptor,"token RBRACK");
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_LBRACK=new RewriteRuleITokenStream(adaptor,"token LBRACK");

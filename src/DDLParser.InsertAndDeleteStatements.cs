@@ -6,7 +6,6 @@ using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 
 
-using Antlr.Runtime.Tree;
 #pragma warning disable 168, 219
 #pragma warning disable 162
 

@@ -241,7 +241,6 @@ public partial class DDLParser : Parser
 		IToken GROUP_SYM721 = null;
 		IToken BY_SYM722 = null;
 
-		CommonTree set718_tree=null;
 		CommonTree f_tree=null;
 		CommonTree JOIN_SYM_tree=null;
 		CommonTree ORDER_SYM719_tree=null;

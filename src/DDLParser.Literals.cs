@@ -24,7 +24,6 @@ public partial class DDLParser : Parser
 
 		IToken set1584 = default(IToken);
 
-		CommonTree set1584_tree = default(CommonTree);
 		try { DebugEnterRule(GrammarFileName, "collation_names");
 		DebugLocation(660, 1);
 		try
@@ -243,8 +242,6 @@ public partial class DDLParser : Parser
 		IToken set1587 = default(IToken);
 		IToken set1588 = default(IToken);
 
-		CommonTree set1587_tree = default(CommonTree);
-		CommonTree set1588_tree = default(CommonTree);
 		try { DebugEnterRule(GrammarFileName, "number_literal");
 		DebugLocation(672, 1);
 		try
@@ -504,7 +501,6 @@ public partial class DDLParser : Parser
 
 		IToken set1591 = default(IToken);
 
-		CommonTree set1591_tree = default(CommonTree);
 		try { DebugEnterRule(GrammarFileName, "boolean_literal");
 		DebugLocation(684, 1);
 		try

@@ -90,16 +90,13 @@ public partial class DDLParser : Parser
 
 		CommonTree LOAD1966_tree=null;
 		CommonTree DATA_SYM1967_tree=null;
-		CommonTree set1968_tree=null;
 		CommonTree LOCAL_SYM1969_tree=null;
 		CommonTree INFILE1970_tree=null;
 		CommonTree TEXT_STRING1971_tree=null;
-		CommonTree set1972_tree=null;
 		CommonTree INTO1973_tree=null;
 		CommonTree TABLE1974_tree=null;
 		CommonTree CHARACTER_SYM1977_tree=null;
 		CommonTree SET_SYM1978_tree=null;
-		CommonTree set1981_tree=null;
 		CommonTree TERMINATED1983_tree=null;
 		CommonTree BY_SYM1984_tree=null;
 		CommonTree TEXT_STRING1985_tree=null;
@@ -119,7 +116,6 @@ public partial class DDLParser : Parser
 		CommonTree TEXT_STRING1999_tree=null;
 		CommonTree IGNORE_SYM2000_tree=null;
 		CommonTree INTEGER_NUM2001_tree=null;
-		CommonTree set2002_tree=null;
 		CommonTree LPAREN2003_tree=null;
 		CommonTree USER_VAR2005_tree=null;
 		CommonTree COMMA2006_tree=null;

@@ -40,11 +40,9 @@ public partial class DDLParser : Parser {
         AstParserRuleReturnScope<global::Antlr.Runtime.Tree.CommonTree, global::Antlr.Runtime.IToken> set_columns_cluase206 = default(AstParserRuleReturnScope<global::Antlr.Runtime.Tree.CommonTree, global::Antlr.Runtime.IToken>);
         global::Antlr.Runtime.Tree.CommonTree LOAD178_tree=null;
         global::Antlr.Runtime.Tree.CommonTree XML_SYM179_tree=null;
-        global::Antlr.Runtime.Tree.CommonTree set180_tree=null;
         global::Antlr.Runtime.Tree.CommonTree LOCAL_SYM181_tree=null;
         global::Antlr.Runtime.Tree.CommonTree INFILE182_tree=null;
         global::Antlr.Runtime.Tree.CommonTree TEXT_STRING183_tree=null;
-        global::Antlr.Runtime.Tree.CommonTree set184_tree=null;
         global::Antlr.Runtime.Tree.CommonTree INTO185_tree=null;
         global::Antlr.Runtime.Tree.CommonTree TABLE186_tree=null;
         global::Antlr.Runtime.Tree.CommonTree CHARACTER_SYM189_tree=null;
@@ -55,7 +53,6 @@ public partial class DDLParser : Parser {
         global::Antlr.Runtime.Tree.CommonTree TEXT_STRING195_tree=null;
         global::Antlr.Runtime.Tree.CommonTree IGNORE_SYM196_tree=null;
         global::Antlr.Runtime.Tree.CommonTree INTEGER_NUM197_tree=null;
-        global::Antlr.Runtime.Tree.CommonTree set198_tree=null;
         global::Antlr.Runtime.Tree.CommonTree LPAREN199_tree=null;
         global::Antlr.Runtime.Tree.CommonTree USER_VAR201_tree=null;
         global::Antlr.Runtime.Tree.CommonTree COMMA202_tree=null;

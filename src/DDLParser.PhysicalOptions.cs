@@ -57,7 +57,6 @@ public partial class DDLParser : Parser
     	AstParserRuleReturnScope<CommonTree, IToken> number_literal384 = null;
     	AstParserRuleReturnScope<CommonTree, IToken> number_literal385 = null;
     	AstParserRuleReturnScope<CommonTree, IToken> number_literal386 = null;
-    	AstParserRuleReturnScope<CommonTree, IToken> number_literal387 = null;
     	AstParserRuleReturnScope<CommonTree, IToken> size_clause384 = null;
     	AstParserRuleReturnScope<CommonTree, IToken> size_clause386 = null;
     	AstParserRuleReturnScope<CommonTree, IToken> number_literal388 = null;

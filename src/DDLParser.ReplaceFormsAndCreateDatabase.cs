@@ -29,7 +29,6 @@ public partial class DDLParser : Parser
 		AstParserRuleReturnScope<CommonTree, IToken> partition_clause341 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
 		CommonTree REPLACE337_tree = default(CommonTree);
-		CommonTree set338_tree = default(CommonTree);
 		CommonTree INTO339_tree = default(CommonTree);
 		try { DebugEnterRule(GrammarFileName, "replace_statement_header");
 		DebugLocation(296, 1);
@@ -486,13 +485,6 @@ public partial class DDLParser : Parser
 		AstParserRuleReturnScope<CommonTree, IToken> create_specification354 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 		AstParserRuleReturnScope<CommonTree, IToken> create_specification356 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
-		CommonTree CREATE347_tree = default(CommonTree);
-		CommonTree DATABASE348_tree = default(CommonTree);
-		CommonTree SCHEMA349_tree = default(CommonTree);
-		CommonTree IF350_tree = default(CommonTree);
-		CommonTree NOT_SYM351_tree = default(CommonTree);
-		CommonTree EXISTS352_tree = default(CommonTree);
-		CommonTree COMMA355_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_COMMA=new RewriteRuleITokenStream(adaptor,"token COMMA");
 		RewriteRuleITokenStream stream_CREATE=new RewriteRuleITokenStream(adaptor,"token CREATE");
 		RewriteRuleITokenStream stream_DATABASE=new RewriteRuleITokenStream(adaptor,"token DATABASE");

@@ -505,9 +505,6 @@ public partial class DDLParser : Parser {
     IToken BYTE_SYM321 = null;
     IToken CHAR322 = null;
 
-    CommonTree INTEGER_NUM320_tree = null;
-    CommonTree BYTE_SYM321_tree = null;
-    CommonTree CHAR322_tree = null;
     // Matched tokens go into rewrite streams rather than straight into the tree, because the
     // rewrite below rebuilds the output from these streams.
     var stream_INTEGER_NUM = new RewriteRuleTokenStream(adaptor, "token INTEGER_NUM");

@@ -25,8 +25,6 @@ public partial class DDLParser : Parser
 		IToken ID1669 = default(IToken);
 		IToken TEXT_STRING1670 = default(IToken);
 
-		CommonTree ID1669_tree = default(CommonTree);
-		CommonTree TEXT_STRING1670_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");
 		try { DebugEnterRule(GrammarFileName, "constraint_symbol_name");
@@ -192,8 +190,6 @@ public partial class DDLParser : Parser
 		IToken ID1671 = default(IToken);
 		IToken TEXT_STRING1672 = default(IToken);
 
-		CommonTree ID1671_tree = default(CommonTree);
-		CommonTree TEXT_STRING1672_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");
 		try { DebugEnterRule(GrammarFileName, "foreign_key_symbol_name");
@@ -359,8 +355,6 @@ public partial class DDLParser : Parser
 		IToken ID1673 = default(IToken);
 		IToken TEXT_STRING1674 = default(IToken);
 
-		CommonTree ID1673_tree = default(CommonTree);
-		CommonTree TEXT_STRING1674_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");
 		try { DebugEnterRule(GrammarFileName, "collation_name");
@@ -526,8 +520,6 @@ public partial class DDLParser : Parser
 		IToken ID1675 = default(IToken);
 		IToken TEXT_STRING1676 = default(IToken);
 
-		CommonTree ID1675_tree = default(CommonTree);
-		CommonTree TEXT_STRING1676_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");
 		try { DebugEnterRule(GrammarFileName, "event_name");
@@ -693,8 +685,6 @@ public partial class DDLParser : Parser
 		IToken ID1677 = default(IToken);
 		IToken TEXT_STRING1678 = default(IToken);
 
-		CommonTree ID1677_tree = default(CommonTree);
-		CommonTree TEXT_STRING1678_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");
 		try { DebugEnterRule(GrammarFileName, "user_name");
@@ -860,8 +850,6 @@ public partial class DDLParser : Parser
 		IToken ID1679 = default(IToken);
 		IToken TEXT_STRING1680 = default(IToken);
 
-		CommonTree ID1679_tree = default(CommonTree);
-		CommonTree TEXT_STRING1680_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");
 		try { DebugEnterRule(GrammarFileName, "function_name");
@@ -1027,8 +1015,6 @@ public partial class DDLParser : Parser
 		IToken ID1681 = default(IToken);
 		IToken TEXT_STRING1682 = default(IToken);
 
-		CommonTree ID1681_tree = default(CommonTree);
-		CommonTree TEXT_STRING1682_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");
 		try { DebugEnterRule(GrammarFileName, "procedure_name");
@@ -1194,8 +1180,6 @@ public partial class DDLParser : Parser
 		IToken ID1683 = default(IToken);
 		IToken TEXT_STRING1684 = default(IToken);
 
-		CommonTree ID1683_tree = default(CommonTree);
-		CommonTree TEXT_STRING1684_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");
 		try { DebugEnterRule(GrammarFileName, "server_name");
@@ -1361,8 +1345,6 @@ public partial class DDLParser : Parser
 		IToken ID1685 = default(IToken);
 		IToken TEXT_STRING1686 = default(IToken);
 
-		CommonTree ID1685_tree = default(CommonTree);
-		CommonTree TEXT_STRING1686_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");
 		try { DebugEnterRule(GrammarFileName, "wrapper_name");
@@ -1529,9 +1511,6 @@ public partial class DDLParser : Parser
 		IToken ID1688 = default(IToken);
 		IToken TEXT_STRING1689 = default(IToken);
 
-		CommonTree AS_SYM1687_tree = default(CommonTree);
-		CommonTree ID1688_tree = default(CommonTree);
-		CommonTree TEXT_STRING1689_tree = default(CommonTree);
 		RewriteRuleITokenStream stream_AS_SYM=new RewriteRuleITokenStream(adaptor,"token AS_SYM");
 		RewriteRuleITokenStream stream_TEXT_STRING=new RewriteRuleITokenStream(adaptor,"token TEXT_STRING");
 		RewriteRuleITokenStream stream_ID=new RewriteRuleITokenStream(adaptor,"token ID");

@@ -580,7 +580,6 @@ public partial class DDLParser : Parser
 		AstParserRuleReturnScope<CommonTree, IToken> table_atom1858 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 		AstParserRuleReturnScope<CommonTree, IToken> join_condition1859 = default(AstParserRuleReturnScope<CommonTree, IToken>);
 
-		CommonTree set1856_tree = default(CommonTree);
 		CommonTree JOIN_SYM1857_tree = default(CommonTree);
 		try { DebugEnterRule(GrammarFileName, "table_factor1");
 		DebugLocation(904, 1);
