@@ -20,6 +20,17 @@ public partial class DDLLexer : Lexer {
     public override void ReportError(RecognitionException e)
     {
         base.ReportError(e);
+        sErr += ErrorEntry(e);
+        // Writes the full accumulated log to the console, not just the entry added by this call.
+        System.Console.WriteLine(sErr);
+    }
+
+    /// <summary>
+    /// Formats one error as the lexer and the parser record it: line and position, the offending
+    /// token's text or character, and the source line it stands on.
+    /// </summary>
+    internal static string ErrorEntry(RecognitionException e)
+    {
         // Uses the token text when the exception carries a token, and otherwise the single
         // offending character. At end of input the character value is negative, and the char cast
         // turns it into an unprintable character rather than failing.
@@ -31,15 +42,12 @@ public partial class DDLLexer : Lexer {
 
         // The line number from the exception is 1-based, while the position within the line is
         // 0-based as reported.
-        sErr = sErr + "-  line,pos : " + e.Line + "," + e.CharPositionInLine;
-        sErr = sErr + "\n   Character : " + lxChrs;
-        // Line 1 maps to index 0 here. A line value of 0, or one larger than the number of split
-        // lines, throws IndexOutOfRangeException from inside error reporting.
-        sErr = sErr + "\n   String : " + srcInputs[e.Line - 1];
-
-        sErr += "\n";
-        // Writes the full accumulated log to the console, not just the entry added by this call.
-        System.Console.WriteLine(sErr);
+        return "-  line,pos : " + e.Line + "," + e.CharPositionInLine
+            + "\n   Character : " + lxChrs
+            // Line 1 maps to index 0 here. A line value of 0, or one larger than the number of
+            // split lines, throws IndexOutOfRangeException from inside error reporting.
+            + "\n   String : " + srcInputs[e.Line - 1]
+            + "\n";
     }
 
     /// <summary>

@@ -959,21 +959,13 @@ public partial class DDLParser : Parser
 	private string sErr = "";
 
 	/// <summary>
-	/// The parser's twin of DDLLexer.ReportError: records each syntax error on top of the base
-	/// report, with its line and position, the offending token's text and the source line it
-	/// stands on.
+	/// Records each syntax error on top of the base report, in the lexer's format
+	/// (DDLLexer.ErrorEntry), and prints the accumulated log as the lexer does.
 	/// </summary>
 	public override void ReportError(RecognitionException e)
 	{
 		base.ReportError(e);
-		string lxChrs = e.Token != null ? e.Token.Text : ((char)e.Character).ToString();
-		string[] srcInputs = e.Input.ToString().Split('\n');
-
-		sErr = sErr + "-  line,pos : " + e.Line + "," + e.CharPositionInLine;
-		sErr = sErr + "\n   Character : " + lxChrs;
-		sErr = sErr + "\n   String : " + srcInputs[e.Line - 1];
-
-		sErr += "\n";
+		sErr += DDLLexer.ErrorEntry(e);
 		System.Console.WriteLine(sErr);
 	}
 
